@@ -1,0 +1,74 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+/// <summary>
+/// Fluent API query builder for the <b>AdditionalRequisitePagedEdge</b> GraphQL object type.
+/// </summary>
+public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisitePagedEdgeQueryBuilder>
+{
+	/// <summary>
+	/// This is the edge type for the page-numbered attribute connection.
+	/// </summary>
+	protected override string TypeName => "AdditionalRequisitePagedEdge";
+
+	/// <summary>
+	/// cursor is a scalar. node and fullTextHit each need a nested builder of the type named in
+	/// their entry.
+	/// </summary>
+	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	{
+		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		{
+			Name = "cursor"
+		},
+		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		{
+			// node holds one attribute, selected through the interface builder.
+			Name = "node",
+			IsComplex = true,
+			QueryBuilderType = typeof(IAdditionalRequisiteQueryBuilder)
+		},
+		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		{
+			// Search hit details apply only when the list came from a full-text search.
+			Name = "fullTextHit",
+			IsComplex = true,
+			QueryBuilderType = typeof(FullTextHitQueryBuilder)
+		},
+	};
+
+	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+	public AdditionalRequisitePagedEdgeQueryBuilder WithCursor(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	{
+		// The cursor is requested as a scalar, renamed if an alias is given.
+		return WithScalarField("cursor", alias, new []{include, skip});
+	}
+
+	public AdditionalRequisitePagedEdgeQueryBuilder ExceptCursor()
+	{
+		return ExceptField("cursor");
+	}
+
+	public AdditionalRequisitePagedEdgeQueryBuilder WithNode(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	{
+		// The nested builder chooses the attribute fields for this edge.
+		return WithObjectField("node", alias, iAdditionalRequisiteQueryBuilder, new []{include, skip});
+	}
+
+	public AdditionalRequisitePagedEdgeQueryBuilder ExceptNode()
+	{
+		return ExceptField("node");
+	}
+
+	public AdditionalRequisitePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	{
+		// Omitting this call leaves search hit details out of the query.
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+	}
+
+	public AdditionalRequisitePagedEdgeQueryBuilder ExceptFullTextHit()
+	{
+		return ExceptField("fullTextHit");
+	}
+}
+}

@@ -1,0 +1,11 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>РазрешенныйТип</summary>
+	public enum AllowedType
+	{
+		/// <summary>Запрещен</summary>
+		Disallowed = 0,
+		/// <summary>Разрешен</summary>
+		Allowed = 1,
+	}
+}

@@ -1,0 +1,26 @@
+using GraphQlApiManager.Configurator.Attributes;
+using GraphQlApiManager.Configurator.Json.Converters;
+using Newtonsoft.Json;
+using GraphQlApiManager.Configurator.Interfaces;
+using GraphQlApiManager.Configurator.Json;
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// 
+    /// <seealso cref="IIBufMessageBody"/>
+    /// </summary>
+    [GraphQlObjectType("BufMessageBody")]
+    public class BufMessageBody : IIBufMessageBody
+    {
+        /// <summary>
+        /// Holds only the key and a link back to the message.
+        /// </summary>
+        public object IsnMessage { get; set;}
+
+        [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
+        public IIBufMessage BufMessage { get; set;}
+    }
+
+}

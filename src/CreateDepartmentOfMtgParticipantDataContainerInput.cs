@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using GraphQL.Client.Abstractions.Utilities;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Department options for a participant: create one or attach an existing one.
+	/// </summary>
+	public class CreateDepartmentOfMtgParticipantDataContainerInput: IGraphQlInputObject
+	{
+		private InputPropertyInfo _createDepartment;
+		[JsonConverter(typeof(QueryBuilderParameterConverter<CreateDepartmentDataInput>))]
+		public QueryBuilderParameter<CreateDepartmentDataInput> CreateDepartment {
+			get { return (QueryBuilderParameter<CreateDepartmentDataInput>)_createDepartment.Value; }
+			set { _createDepartment = new InputPropertyInfo { Name = "createDepartment", Value = value}; }
+		}
+		
+		private InputPropertyInfo _attachDepartment;
+		/// <summary>
+		/// Attaching uses the update payload to identify the department.
+		/// </summary>
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UpdateDepartmentDataInput>))]
+		public QueryBuilderParameter<UpdateDepartmentDataInput> AttachDepartment {
+			get { return (QueryBuilderParameter<UpdateDepartmentDataInput>)_attachDepartment.Value; }
+			set { _attachDepartment = new InputPropertyInfo { Name = "attachDepartment", Value = value}; }
+		}
+		
+		/// <inheritdoc />
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			// Only options that were set are emitted.
+			if (_createDepartment.Name != null)
+				yield return _createDepartment;
+			
+			if (_attachDepartment.Name != null)
+				yield return _attachDepartment;
+		}
+	}
+}

@@ -1,0 +1,95 @@
+using QUAVEREL.GraphQlApiManager.Client;
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	#nullable enable annotations
+	public partial class CreateMrevtAssociationPayloadQueryBuilder : GraphQlQueryBuilder<CreateMrevtAssociationPayloadQueryBuilder>
+	{
+		/// <summary>
+		/// The name is sent as the GraphQL type name, so it must match the server schema exactly,
+		/// case included.
+		/// </summary>
+		protected override string TypeName => @"CreateMrevtAssociationPayload";
+		/// <summary>
+		/// Returns the shared static list, so every instance of this builder sees the same seven
+		/// fields.
+		/// </summary>
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+		/// <summary>
+		/// Only data is complex and needs a nested IMrevtAssociationQueryBuilder to choose its
+		/// subfields.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+{
+new GraphQlFieldMetadata { Name = "clientMutationId" }, 
+new GraphQlFieldMetadata { Name = "success" }, 
+new GraphQlFieldMetadata { Name = "message" }, 
+new GraphQlFieldMetadata { Name = "messageCode" }, 
+new GraphQlFieldMetadata { Name = "messageData" }, 
+new GraphQlFieldMetadata { Name = "systemMessage" }, 
+new GraphQlFieldMetadata { Name = "data", IsComplex = true, QueryBuilderType = typeof(IMrevtAssociationQueryBuilder) }		};
+
+		/// <summary>
+		/// Alias renames the field in the response; include and skip are attached as directives,
+		/// and a null one is left for the base builder to handle.
+		/// </summary>
+		public CreateMrevtAssociationPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("clientMutationId", alias, new GraphQlDirective?[]{include, skip});
+
+		/// <summary>
+		/// Removes the field from the selection, for use after selecting all fields.
+		/// </summary>
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
+
+
+		public CreateMrevtAssociationPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("success", alias, new GraphQlDirective?[]{include, skip});
+
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
+
+
+		public CreateMrevtAssociationPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("message", alias, new GraphQlDirective?[]{include, skip});
+
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptMessage() => ExceptField("message");
+
+
+		public CreateMrevtAssociationPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("messageCode", alias, new GraphQlDirective?[]{include, skip});
+
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
+
+
+		public CreateMrevtAssociationPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("messageData", alias, new GraphQlDirective?[]{include, skip});
+
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
+
+
+		public CreateMrevtAssociationPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) =>
+			WithScalarField("systemMessage", alias, new GraphQlDirective?[]{include, skip});
+
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
+
+		/// <summary>
+		/// The nested builder decides which fields of the created record are returned; the name
+		/// "data" must match the metadata entry.
+		/// </summary>
+		public CreateMrevtAssociationPayloadQueryBuilder WithData(IMrevtAssociationQueryBuilder iMrevtAssociationQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
+		{
+			return WithObjectField("data", alias, iMrevtAssociationQueryBuilder, new GraphQlDirective?[]{include, skip});
+
+		}
+		/// <summary>
+		/// Drops the record from the result when only the success flag and messages are wanted.
+		/// </summary>
+		public CreateMrevtAssociationPayloadQueryBuilder ExceptData()
+		{
+			return ExceptField("data");
+		}
+
+	}
+}
+#nullable restore

@@ -1,0 +1,64 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// An input mutation for the CreateNtfyOperation operation.<br/>Exposes the fields {<br/>&nbsp;&nbsp;clientMutationId (of type string), <br/>&nbsp;&nbsp;data (of type CreateNtfyOperationData)<br/>}.
+    /// </summary>
+    public class CreateNtfyOperationInput : IGraphQlInputObject
+    {
+
+        /// <summary>
+        /// ClientMutationId is optional and is sent only when assigned.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<System.String>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<System.String> ClientMutationId
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<System.String>)_clientMutationId.Value;
+            }
+            set
+            {
+                _clientMutationId = new InputPropertyInfo
+                {
+                    Name = "clientMutationId",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _clientMutationId;
+
+        /// <summary>
+        /// Payload for the create. It is left out of the request unless assigned.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput> Data
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput>)_data.Value;
+            }
+            set
+            {
+                _data = new InputPropertyInfo
+                {
+                    Name = "data",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _data;
+
+        /// <summary>
+        /// Yields clientMutationId then data. Either may be absent.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if(_clientMutationId.Name != null)
+                yield return _clientMutationId;
+            if(_data.Name != null)
+                yield return _data;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// An input mutation for the CreateNtfyOperationOfNtfySubscriptionDataContainer operation.<br/>Exposes the fields {<br/>&nbsp;&nbsp;createNtfyOperation (of type CreateNtfyOperationData), <br/>&nbsp;&nbsp;attachNtfyOperation (of type UpdateNtfyOperationData)<br/>}.
+    /// </summary>
+    public class CreateNtfyOperationOfNtfySubscriptionDataContainerInput : IGraphQlInputObject
+    {
+
+        /// <summary>
+        /// Creation-time container linking an operation from a subscription. It offers only create
+        /// or attach.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput> CreateNtfyOperation
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.CreateNtfyOperationDataInput>)_createNtfyOperation.Value;
+            }
+            set
+            {
+                _createNtfyOperation = new InputPropertyInfo
+                {
+                    Name = "createNtfyOperation",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _createNtfyOperation;
+
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput> AttachNtfyOperation
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput>)_attachNtfyOperation.Value;
+            }
+            set
+            {
+                _attachNtfyOperation = new InputPropertyInfo
+                {
+                    Name = "attachNtfyOperation",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _attachNtfyOperation;
+
+        /// <summary>
+        /// Yields create then attach, each only if its setter ran.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if(_createNtfyOperation.Name != null)
+                yield return _createNtfyOperation;
+            if(_attachNtfyOperation.Name != null)
+                yield return _attachNtfyOperation;
+        }
+    }
+}

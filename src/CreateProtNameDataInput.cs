@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+using QUAVEREL.GraphQlApiManager.Schema;
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+/// <summary>
+/// Values for a new protocol operation name. The wire names are the string literals in the setters,
+/// not the C# property names, so renaming a property does not change the request. Each field is
+/// sent only after it has been assigned.
+/// </summary>
+public class CreateProtNameDataInput : IGraphQlInputObject
+{
+    private InputPropertyInfo _tableId;
+    private InputPropertyInfo _operId;
+    private InputPropertyInfo _suboperId;
+    private InputPropertyInfo _operDescribe;
+    private InputPropertyInfo _describtion;
+    private InputPropertyInfo _note;
+    private InputPropertyInfo _viewParmPosition;
+
+
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> TableId
+    {
+        get
+        {return (QueryBuilderParameter<string>) _tableId.Value; }
+        set
+        {_tableId = new InputPropertyInfo { Name = "tableId", Value = value }; }
+    }
+
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> OperId
+    {
+        get
+        {return (QueryBuilderParameter<string>) _operId.Value; }
+        set
+        {_operId = new InputPropertyInfo { Name = "operId", Value = value }; }
+    }
+
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> SuboperId
+    {
+        get
+        {return (QueryBuilderParameter<string>) _suboperId.Value; }
+        set
+        {_suboperId = new InputPropertyInfo { Name = "suboperId", Value = value }; }
+    }
+
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> OperDescribe
+    {
+        get
+        {return (QueryBuilderParameter<string>) _operDescribe.Value; }
+        set
+        {_operDescribe = new InputPropertyInfo { Name = "operDescribe", Value = value }; }
+    }
+
+    /// <summary>
+    /// The wire name is "describtion" as written. Changing that literal changes which schema field
+    /// receives the value.
+    /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> Describtion
+    {
+        get
+        {return (QueryBuilderParameter<string>) _describtion.Value; }
+        set
+        {_describtion = new InputPropertyInfo { Name = "describtion", Value = value }; }
+    }
+
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+    public QueryBuilderParameter<string> Note
+    {
+        get
+        {return (QueryBuilderParameter<string>) _note.Value; }
+        set
+        {_note = new InputPropertyInfo { Name = "note", Value = value }; }
+    }
+
+    /// <summary>
+    /// Typed as object, so the compiler places no limit on what is assigned here.
+    /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+    public QueryBuilderParameter<object> ViewParmPosition
+    {
+        get
+        {return (QueryBuilderParameter<object>) _viewParmPosition.Value; }
+        set
+        {_viewParmPosition = new InputPropertyInfo { Name = "viewParmPosition", Value = value }; }
+    }
+
+
+    /// <summary>
+    /// Entries are yielded in field order, one for each property assigned at least once. Assigning
+    /// again replaces the entry and does not add a second one.
+    /// </summary>
+    IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+    {
+        if (_tableId.Name != null)
+            yield return _tableId;
+
+        if (_operId.Name != null)
+            yield return _operId;
+
+        if (_suboperId.Name != null)
+            yield return _suboperId;
+
+        if (_operDescribe.Name != null)
+            yield return _operDescribe;
+
+        if (_describtion.Name != null)
+            yield return _describtion;
+
+        if (_note.Name != null)
+            yield return _note;
+
+        if (_viewParmPosition.Name != null)
+            yield return _viewParmPosition;
+    }
+}

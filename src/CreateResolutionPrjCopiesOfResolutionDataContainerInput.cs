@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using GraphQL.Client.Abstractions.Utilities;
+using GraphQL.Client.Http;
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// This class has no settable fields, so it always contributes no fields to the request.
+    /// </summary>
+    public  class CreateResolutionPrjCopiesOfResolutionDataContainerInput: IGraphQlInputObject
+    {
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            return new InputPropertyInfo[] { };
+        }
+    }
+}

@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// A query builder for the <see cref="CreateSecurityClPayload" /> complex type.
+	/// </summary>
+	public class CreateSecurityClPayloadQueryBuilder : GraphQlQueryBuilder<CreateSecurityClPayloadQueryBuilder>
+	{
+		/// <summary>
+		/// Has seven fields. Data is complex and built with ISecurityClQueryBuilder. Each Name must
+		/// match the server's field name, since the With and Except methods reuse these strings.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = 
+		{
+			new GraphQlFieldMetadata { Name = "clientMutationId" },
+			new GraphQlFieldMetadata { Name = "success" },
+			new GraphQlFieldMetadata { Name = "message" },
+			new GraphQlFieldMetadata { Name = "messageCode" },
+			new GraphQlFieldMetadata { Name = "messageData" },
+			new GraphQlFieldMetadata { Name = "systemMessage" },
+			new GraphQlFieldMetadata { Name = "data", IsComplex = true, QueryBuilderType = typeof(ISecurityClQueryBuilder) },
+		};
+		
+		protected override string TypeName
+		{
+			// Must match the server's create payload type name for access-level entries.
+			get { return "CreateSecurityClPayload"; }
+		}
+
+		/// <summary>
+		/// Returns the shared static array, so all instances share one field list.
+		/// </summary>
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields { get { return AllFieldMetadata; } }
+
+		/// <summary>
+		/// The exact same `clientMutationId` that was provided in the mutation input,
+		/// unchanged and unused. May be used by a client to track mutations.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			// The directive array always holds include and then skip, and either may be null.
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptClientMutationId()
+		{
+			return ExceptField("clientMutationId");
+		}
+
+		/// <summary>
+		/// This field is true, if mutation succeed.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptSuccess()
+		{
+			return ExceptField("success");
+		}
+
+		/// <summary>
+		/// This field has nonempty value, if mutation failed and may or may not succeed during retry.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptMessage()
+		{
+			return ExceptField("message");
+		}
+
+		/// <summary>
+		/// This field contains a special code which identifies the message and serves for localization purposes.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptMessageCode()
+		{
+			return ExceptField("messageCode");
+		}
+
+		/// <summary>
+		/// This field contains optional data supplementing message.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptMessageData()
+		{
+			return ExceptField("messageData");
+		}
+
+		/// <summary>
+		/// This field contains a system message which usually explains errors.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptSystemMessage()
+		{
+			return ExceptField("systemMessage");
+		}
+
+		/// <summary>
+		/// This field contains new state of updated entity.
+		/// It is nil, if record was deleted.
+		/// </summary>
+		public CreateSecurityClPayloadQueryBuilder WithData(ISecurityClQueryBuilder iSecurityClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) 
+		{
+			// The nested builder chooses which fields of the created access-level entry come back.
+			// The alias lets the same field appear twice under different names.
+			return WithObjectField("data", alias, iSecurityClQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+
+		public CreateSecurityClPayloadQueryBuilder ExceptData()
+		{
+			// Removes the nested data selection and leaves only the scalar result fields.
+			return ExceptField("data");
+		}
+	}
+}

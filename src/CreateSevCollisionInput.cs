@@ -1,0 +1,46 @@
+using GraphQL;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Http;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema {
+	/// <summary>
+	/// Create request input wrapping CreateSevCollisionDataInput. Only assigned fields are sent.
+	/// </summary>
+	public class CreateSevCollisionInput : IGraphQlInputObject {
+		private InputPropertyInfo _clientMutationId;
+
+		private InputPropertyInfo _data;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> ClientMutationId {
+			get { return (QueryBuilderParameter<string>)_clientMutationId.Value; }
+			set { _clientMutationId = new InputPropertyInfo { Name = "clientMutationId", Value = value  }; }
+
+		}
+
+		/// <summary>
+		/// Any assignment, null included, marks "data" as present.
+		/// </summary>
+		[JsonConverter(typeof(QueryBuilderParameterConverter<CreateSevCollisionDataInput>))]
+		public QueryBuilderParameter<CreateSevCollisionDataInput> Data {
+			get { return (QueryBuilderParameter<CreateSevCollisionDataInput>)_data.Value; }
+			set { _data = new InputPropertyInfo { Name = "data", Value = value  }; }
+
+		}
+
+		/// <summary>
+		/// Unassigned fields keep a null Name and are omitted.
+		/// </summary>
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues() {
+			if (_clientMutationId.Name != null) {
+				yield return _clientMutationId;
+			}
+			if (_data.Name != null) {
+				yield return _data;
+			}
+		    
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// For a new forum message, the linked user can only be created or attached.
+	/// </summary>
+	public class CreateUserInsOfForumMsgDataContainerInput : IGraphQlInputObject
+	{
+		private InputPropertyInfo _createUserCl;
+		private InputPropertyInfo _attachUserCl;
+
+		/// <summary>
+		/// Attach takes the update data shape.
+		/// </summary>
+		[JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
+		public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl { get => (QueryBuilderParameter<CreateUserClDataInput>)_createUserCl.Value; set => _createUserCl = new InputPropertyInfo { Name = "createUserCl", Value = value}; }
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+		public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl { get => (QueryBuilderParameter<UpdateUserClDataInput>)_attachUserCl.Value; set => _attachUserCl = new InputPropertyInfo { Name = "attachUserCl", Value = value}; }
+
+		/// <summary>
+		/// Fields that were never assigned are left out.
+		/// </summary>
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (_createUserCl.Name != null)
+				yield return _createUserCl;
+			if (_attachUserCl.Name != null)
+				yield return _attachUserCl;
+		}
+	}
+}

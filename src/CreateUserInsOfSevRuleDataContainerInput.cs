@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Links the user recorded as inserting the rule, either created inline or attached through the
+	/// update input type.
+	/// </summary>
+	public  class CreateUserInsOfSevRuleDataContainerInput
+		: IGraphQlInputObject
+	{
+		private InputPropertyInfo _createUserCl;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
+		public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl
+		{
+			get { return (QueryBuilderParameter<CreateUserClDataInput>)_createUserCl.Value; }
+			set { _createUserCl = new InputPropertyInfo { Name = "createUserCl", Value = value }; }
+		}
+
+		private InputPropertyInfo _attachUserCl;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+		public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl
+		{
+			get { return (QueryBuilderParameter<UpdateUserClDataInput>)_attachUserCl.Value; }
+			set { _attachUserCl = new InputPropertyInfo { Name = "attachUserCl", Value = value }; }
+		}
+
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			// Unassigned options are left out, so an untouched container serializes as an empty
+			// object.
+			if (_createUserCl.Name != null) yield return _createUserCl;
+			if (_attachUserCl.Name != null) yield return _attachUserCl;
+		}
+	}
+}

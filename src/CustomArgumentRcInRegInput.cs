@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using GraphQL.Client.Abstractions.Utilities;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Зарегистрировать документы при вставке в реестр
+	/// </summary>
+	public class CustomArgumentRcInRegInput : IGraphQlInputObject
+	{
+		/// <summary>
+		/// This option has no fields. Its presence alone is the argument, so the property list is
+		/// always empty.
+		/// </summary>
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			return Array.Empty<InputPropertyInfo>();;
+		}
+	}
+}

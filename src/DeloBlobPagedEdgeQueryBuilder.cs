@@ -1,0 +1,90 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Selection set for one edge of a paged blob result.
+	/// </summary>
+	public class DeloBlobPagedEdgeQueryBuilder
+		: GraphQlQueryBuilder<DeloBlobPagedEdgeQueryBuilder>
+	{
+	    /// <summary>
+	    /// Must match the schema type name exactly.
+	    /// </summary>
+	    protected override string TypeName => "DeloBlobPagedEdge";
+	
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	
+		public DeloBlobPagedEdgeQueryBuilder WithCursor(
+			string? alias = null,
+			IncludeDirective? include = null,
+			SkipDirective? skip = null
+		)
+		{
+			return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder ExceptCursor()
+		{
+			return ExceptField("cursor");
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder WithNode(
+			IDeloBlobQueryBuilder iDeloBlobQueryBuilder,
+			string? alias = null,
+			IncludeDirective? include = null,
+			SkipDirective? skip = null
+		)
+		{
+			// The node is typed by the interface builder, so concrete blob fields come through
+			// fragments.
+			return WithObjectField("node", alias, iDeloBlobQueryBuilder, new GraphQlDirective[]{include, skip});
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder ExceptNode()
+		{
+			return ExceptField("node");
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder WithFullTextHit(
+			FullTextHitQueryBuilder fullTextHitQueryBuilder,
+			string? alias = null,
+			IncludeDirective? include = null,
+			SkipDirective? skip = null
+		)
+		{
+			// Only meaningful for full-text searches.
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder ExceptFullTextHit()
+		{
+			return ExceptField("fullTextHit");
+		}
+	
+		public DeloBlobPagedEdgeQueryBuilder()
+			: base(fragmentName: null, graphQlType: null)
+		{
+		}
+
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+		{
+			new GraphQlFieldMetadata
+			{
+				// Cursor is scalar. Node and fullTextHit need nested builders, as named in
+				// QueryBuilderType.
+				Name = "cursor",
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "node",
+				IsComplex = true,
+				QueryBuilderType = typeof(IDeloBlobQueryBuilder),
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "fullTextHit",
+				IsComplex = true,
+				QueryBuilderType = typeof(FullTextHitQueryBuilder),
+			},
+		};
+	}
+}

@@ -1,0 +1,79 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Filter over a collection of DepReplace records. Each of any, all, none and count is sent
+    /// only after its property has been assigned.
+    /// </summary>
+    public class DepReplaceCollectionOperationSet : IGraphQlInputObject
+    {
+        #region fields
+
+        /// <summary>
+        /// A field that is never assigned keeps a null Name, and GetPropertyValues uses that null
+        /// Name to leave the field out of the query.
+        /// </summary>
+        private InputPropertyInfo _any;
+        private InputPropertyInfo _all;
+        private InputPropertyInfo _none;
+        private InputPropertyInfo _count;
+
+        #endregion
+
+        #region properties
+
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>))]
+        public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput> Any
+        {
+            // If Any was never set, this returns null. It cannot tell an unset field from one set
+            // to null.
+            get => (QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>)_any.Value;
+            // Any assignment, including null, marks the field as set, so assigning null sends
+            // "any" with a null value instead of leaving it out.
+            set => _any = new InputPropertyInfo { Name = "any", Value = value };
+        }
+
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>))]
+        public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput> All
+        {
+            get => (QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>)_all.Value;
+            set => _all = new InputPropertyInfo { Name = "all", Value = value };
+        }
+
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>))]
+        public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput> None
+        {
+            get => (QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceQueryFilterInput>)_none.Value;
+            set => _none = new InputPropertyInfo { Name = "none", Value = value };
+        }
+
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceCountInput>))]
+        public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceCountInput> Count
+        {
+            get => (QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DepReplaceCountInput>)_count.Value;
+            // Assigning again replaces the earlier value, so "count" is emitted at most once.
+            set => _count = new InputPropertyInfo { Name = "count", Value = value };
+        }
+
+        #endregion
+
+        #region interface implementations
+
+        /// <summary>
+        /// Yields only the assigned fields, in the fixed order any, all, none, count. If nothing
+        /// was set, the sequence is empty.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if (_any.Name != null)
+                yield return _any;
+            if (_all.Name != null)
+                yield return _all;
+            if (_none.Name != null)
+                yield return _none;
+            if (_count.Name != null)
+                yield return _count;
+        }
+
+        #endregion
+    }
+}

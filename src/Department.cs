@@ -1,0 +1,16 @@
+using GraphQL;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    #region fragments
+
+    
+    #endregion
+
+    #region inputs
+    
+
+    
+    #endregion
+
+}

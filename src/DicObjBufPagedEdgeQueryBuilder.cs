@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using GraphQL.Client.Abstractions.Utilities;
+using QUAVEREL.GraphQlApiManager.Schema;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+#pragma warning disable 1591
+
+/// <summary>
+/// One edge of the paged DicObjBuf list, holding the cursor, the entry as node, and fullTextHit.
+/// </summary>
+public class DicObjBufPagedEdgeQueryBuilder : GraphQlQueryBuilder<DicObjBufPagedEdgeQueryBuilder>
+{
+    /// <summary>
+    /// Only cursor is a scalar here. Node and fullTextHit need a nested builder, named by
+    /// QueryBuilderType.
+    /// </summary>
+    private static readonly GraphQlFieldMetadata[] AllFieldMetadata = {
+        new GraphQlFieldMetadata
+        {
+            Name = "cursor"
+        },
+        new GraphQlFieldMetadata
+        {
+            Name = "node",
+            IsComplex = true,
+            QueryBuilderType = typeof(IDicObjBufQueryBuilder)
+        },
+        new GraphQlFieldMetadata
+        {
+            Name = "fullTextHit",
+            IsComplex = true,
+            QueryBuilderType = typeof(FullTextHitQueryBuilder)
+        }
+    };
+
+    public DicObjBufPagedEdgeQueryBuilder() : base(null, null)
+    {
+    }
+
+    protected override string TypeName => "DicObjBufPagedEdge";
+
+    public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+    /// <summary>
+    /// An alias changes only the response key. Include and skip may each be left null.
+    /// </summary>
+    public DicObjBufPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+    {
+        return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
+    }
+
+    public DicObjBufPagedEdgeQueryBuilder ExceptCursor()
+    {
+        return ExceptField("cursor");
+    }
+
+    /// <summary>
+    /// Uses the same interface builder as the connection's items field.
+    /// </summary>
+    public DicObjBufPagedEdgeQueryBuilder WithNode(IDicObjBufQueryBuilder iDicObjBufQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+    {
+        return WithObjectField("node", alias: alias, iDicObjBufQueryBuilder, new GraphQlDirective[] { include, skip });
+    }
+
+    public DicObjBufPagedEdgeQueryBuilder ExceptNode()
+    {
+        return ExceptField("node");
+    }
+
+    /// <summary>
+    /// The nested builder decides which hit fields come back.
+    /// </summary>
+    public DicObjBufPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+    {
+        return WithObjectField("fullTextHit", alias: alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+    }
+
+    public DicObjBufPagedEdgeQueryBuilder ExceptFullTextHit()
+    {
+        return ExceptField("fullTextHit");
+    }
+}
+}
+#pragma warning restore 1591

@@ -1,0 +1,13 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "DocRcReadView" type; both identifiers are untyped.
+/// </summary>
+[GraphQlObjectType("DocRcReadView")]
+public class DocRcReadView : IIDocRcReadView
+{
+    public object? IsnDoc { get; set; }
+    public object? IsnLclassif { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "DocRcRfStrongFigurantView" type, a pair of untyped identifiers.
+/// </summary>
+[GraphQlObjectType("DocRcRfStrongFigurantView")]
+public class DocRcRfStrongFigurantView : IIDocRcRfStrongFigurantView
+{
+    public object? IsnDoc { get; set; }
+    public object? IsnLclassif { get; set; }
+}

@@ -1,0 +1,28 @@
+using QUAVEREL.GraphQlApiManager;
+using GraphQL;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Serializer.Newtonsoft;
+using GraphQL.Client.Http;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// "docgroup rc type",
+    /// </summary>
+    public enum DocgroupRcType
+    {
+        /// <summary>
+        /// "draft",
+        /// </summary>
+        DRAFT,
+        /// <summary>
+        /// "in_work",
+        /// </summary>
+        IN_WORK,
+        /// <summary>
+        /// "reg",
+        /// </summary>
+        REG,
+    }
+}

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using GraphQL.Client.Abstractions.Utilities;
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+		/// <summary>
+		/// Condition on a to-one relation to an observed event. Matches and IsNull are independent,
+		/// and each is sent only if assigned.
+		/// </summary>
+		public class EvntObservedXToOneOperationSet : IGraphQlInputObject
+		{
+					
+			private InputPropertyInfo _matches;
+				
+					/// <summary>
+					/// Use this to set the property <c><paramref name="matches"/></c> of your query.
+					///  <br />
+					///  You must use the functions like for example: _.op_Equality() or _.op_Inequality() or _.StartsWith() <br />...<br />
+					///  Do not assign this property directly (obj.Property = val) cause that's not going to work!
+					/// <example>
+					///  For example: <code>p.Matches.op_Equality()</code>
+					/// </example>
+					/// <remarks>
+					/// Do not assign this property directly (obj.Property = val) cause that's not going to work! 
+					/// </remarks>
+					/// </summary>
+					[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<EvntObservedQueryFilterInput?>))]
+
+					public QueryBuilderParameter<EvntObservedQueryFilterInput?> Matches {
+						// Carries a nested filter, so the condition applies to the related
+						// object's own fields.
+						get => (QueryBuilderParameter<EvntObservedQueryFilterInput?>) _matches.Value; 
+						set => _matches = new InputPropertyInfo { Name = "matches", Value = value };
+					}
+				
+			private InputPropertyInfo _isNull;
+				
+					/// <summary>
+					/// Use this to set the property <c><paramref name="isNull"/></c> of your query.
+					///  <br />
+					///  You must use the functions like for example: _.op_Equality() or _.op_Inequality() or _.StartsWith() <br />...<br />
+					///  Do not assign this property directly (obj.Property = val) cause that's not going to work!
+					/// <example>
+					///  For example: <code>p.IsNull.op_Equality()</code>
+					/// </example>
+					/// <remarks>
+					/// Do not assign this property directly (obj.Property = val) cause that's not going to work! 
+					/// </remarks>
+					/// </summary>
+					[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<bool?>))]
+
+					public QueryBuilderParameter<bool?> IsNull {
+						get => (QueryBuilderParameter<bool?>) _isNull.Value; 
+						// Assigning null still marks IsNull as set, and it is then sent as an
+						// explicit null.
+						set => _isNull = new InputPropertyInfo { Name = "isNull", Value = value };
+					}
+				
+        /// <summary>
+        /// Yields Matches before IsNull whenever both are set.
+        /// </summary>
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+			
+				if (_matches.Name != null)
+				{
+					yield return _matches;
+				}
+			
+				if (_isNull.Name != null)
+				{
+					yield return _isNull;
+				}
+			
+        }
+    }

@@ -1,0 +1,94 @@
+using GraphQL.Client.Abstractions;
+using System.Collections.Generic;
+using GraphQL.Client.Abstractions.Utilities;
+
+#pragma warning disable CS0169, CS0414, CS1591
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Selects fields of one edge in a page-numbered list of operation types. An edge pairs a node
+	/// with its cursor and full-text hit.
+	/// </summary>
+	public  class ExtProtOperTypesPagedEdgeQueryBuilder
+		: GraphQlQueryBuilder<ExtProtOperTypesPagedEdgeQueryBuilder>
+	{
+	
+		#region -- protected properties --
+		
+		/// <summary>
+		/// This must match the schema type name exactly.
+		/// </summary>
+		protected override string TypeName => "ExtProtOperTypesPagedEdge";
+		
+
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields { get; } =  AllFieldMetadata;
+
+		#endregion
+
+		#region -- field selection methods --
+		
+		public  ExtProtOperTypesPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
+		}
+		
+		public  ExtProtOperTypesPagedEdgeQueryBuilder ExceptCursor()
+		{
+			return ExceptField("cursor");
+		}
+		
+		/// <summary>
+		/// The node is typed by the interface builder, the same builder the connection's items
+		/// field uses.
+		/// </summary>
+		public  ExtProtOperTypesPagedEdgeQueryBuilder WithNode(IExtProtOperTypesQueryBuilder iExtProtOperTypesQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithObjectField("node", alias, iExtProtOperTypesQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+		
+		public  ExtProtOperTypesPagedEdgeQueryBuilder ExceptNode()
+		{
+			return ExceptField("node");
+		}
+		
+		/// <summary>
+		/// Requests the full-text match data attached to the edge.
+		/// </summary>
+		public  ExtProtOperTypesPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+		
+		public  ExtProtOperTypesPagedEdgeQueryBuilder ExceptFullTextHit()
+		{
+			return ExceptField("fullTextHit");
+		}
+		#endregion
+	
+		#region Constructors
+		/// <summary>
+		/// Passes null to the base constructor, so the builder starts with no operation name or
+		/// parameters.
+		/// </summary>
+		public ExtProtOperTypesPagedEdgeQueryBuilder()
+			: base(null)
+		{
+		}
+		
+
+		#endregion
+
+		/// <summary>
+		/// The cursor is scalar. The node and fullTextHit fields are complex and name the builder
+		/// used for their subfields.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
+		{
+			new GraphQlFieldMetadata { Name = "cursor" }, 
+			new GraphQlFieldMetadata { Name = "node", IsComplex = true, QueryBuilderType  = typeof(IExtProtOperTypesQueryBuilder) }, 
+			new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderType  = typeof(FullTextHitQueryBuilder) }, 
+		};
+	}
+}
+#pragma warning restore CS0169, CS0414, CS1591

@@ -1,0 +1,11 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>ВидСобытияПубликации</summary>
+	public enum FeedEventKind
+	{
+		/// <summary>Создание</summary>
+		Creation = 0,
+		/// <summary>Модификация</summary>
+		Modification = 1,
+	}
+}

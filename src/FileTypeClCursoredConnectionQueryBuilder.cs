@@ -1,0 +1,110 @@
+using System.Collections.Generic;
+using GraphQL;
+using Newtonsoft.Json;
+using QUAVEREL.GraphQlApiManager;
+
+// ReSharper disable RedundantUsingDirective
+// ReSharper disable InconsistentNaming
+// ReSharper disable CheckNamespace
+// ReSharper disable PartialTypeWithSinglePart
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	#region QueryBuilder
+	
+	/// <summary>
+	/// Selects fields of a cursor-based file type classifier page: totals, edges, page info and
+	/// items.
+	/// </summary>
+	public class FileTypeClCursoredConnectionQueryBuilder : GraphQlQueryBuilder<FileTypeClCursoredConnectionQueryBuilder>
+	{
+		
+		/// <summary>
+		/// Must match the schema type name exactly.
+		/// </summary>
+		protected override string TypeName => "FileTypeClCursoredConnection";
+		
+		/// <summary>
+		/// Page info here uses the cursored page info builder, unlike the paged connections, which
+		/// use the paged one.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = 
+		{
+			new GraphQlFieldMetadata {Name = "totalCount"},
+			new GraphQlFieldMetadata {Name = "any"},
+			new GraphQlFieldMetadata {Name = "edges", IsComplex = true, QueryBuilderType = typeof(FileTypeClCursoredEdgeQueryBuilder)},
+			new GraphQlFieldMetadata {Name = "pageInfo", IsComplex = true, QueryBuilderType = typeof(CursoredPageInfoQueryBuilder)},
+			new GraphQlFieldMetadata {Name = "items", IsComplex = true, QueryBuilderType = typeof(IFileTypeClQueryBuilder)}
+		};
+		
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+		
+		/// <summary>
+		/// Both base arguments are null, so this builder starts with no operation name and no
+		/// parameters of its own.
+		/// </summary>
+		public FileTypeClCursoredConnectionQueryBuilder() : base(null, null)
+		{
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// The alias, when given, renames the total count field in the response; include and
+			// skip are passed as directives.
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder ExceptTotalCount()
+		{
+			return ExceptField("totalCount");
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Any is a scalar field selected the same way as the total count.
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder ExceptAny()
+		{
+			return ExceptField("any");
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder WithEdges(FileTypeClCursoredEdgeQueryBuilder fileTypeClCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Edges take the cursored edge builder, which matches the cursored connection type.
+			return WithObjectField("edges", alias, fileTypeClCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder ExceptEdges()
+		{
+			return ExceptField("edges");
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Only a cursored page info builder is accepted here, matching the metadata entry for
+			// this field.
+			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder ExceptPageInfo()
+		{
+			return ExceptField("pageInfo");
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder WithItems(IFileTypeClQueryBuilder iFileTypeClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Items select file type classifiers directly, without the edge wrapper.
+			return WithObjectField("items", alias, iFileTypeClQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+		
+		public FileTypeClCursoredConnectionQueryBuilder ExceptItems()
+		{
+			return ExceptField("items");
+		}
+	}
+	
+	#endregion
+}

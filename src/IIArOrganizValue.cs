@@ -1,0 +1,21 @@
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+/// <summary>
+/// The ArJsonInterfaceConverter on the interface type handles every property of this record, so its
+/// values come through the indexer.
+/// </summary>
+[JsonConverter(typeof(ArJsonInterfaceConverter))]
+public interface IIArOrganizValue
+{
+    object IsnNode { get; }
+
+    [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
+    IIOrganizCl OrganizCl { get; }
+    /// <summary>
+    /// Looks up a value by field name; properties not declared here are reached only this way.
+    /// </summary>
+    object this[string name] { get; }
+            
+}

@@ -1,0 +1,20 @@
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+/// <summary>
+/// Read by ArJsonInterfaceConverter; members are get-only, so values are set by the converter.
+/// </summary>
+[JsonConverter(typeof(ArJsonInterfaceConverter))]
+public interface IIArPrjValue
+{
+    object IsnPrj { get; }
+
+    [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
+    IIPrjRc PrjRc { get; }
+    /// <summary>
+    /// Gives access to fields by name, including any not declared as properties.
+    /// </summary>
+    object this[string name] { get; }
+            
+}

@@ -1,0 +1,22 @@
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+/// <summary>
+/// Read by ArJsonInterfaceConverter; IsnRc alone has a setter, so it is the only key a caller can
+/// assign.
+/// </summary>
+[JsonConverter(typeof(ArJsonInterfaceConverter))]
+public interface IIArRcValue
+{
+    long? IsnRc { get; set; }
+    long? RcKind { get; }
+
+    /// <summary>
+    /// No converter attribute here, so this nested record relies on how ArJsonInterfaceConverter
+    /// fills it.
+    /// </summary>
+    IIDocRc DocRc { get; }
+    object this[string name] { get; }
+            
+}

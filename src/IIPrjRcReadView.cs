@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using GraphQL.Client.Abstractions;
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Read-view row joining a draft record key to a classifier key.
+    /// </summary>
+    public interface IIPrjRcReadView
+    {
+        object IsnPrj { get; set; }
+        object IsnLclassif { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using GraphQL.Client.Abstractions;
+using QUAVEREL.GraphQlApiManager.Converters;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Extra detail attached to an audit entry, including the channel key.
+    /// </summary>
+    public interface IIProtInfo
+    {
+        object IsnProtInfo { get; set; }
+        string Info { get; set; }
+        object IsnChannel { get; set; }
+    }
+}

@@ -1,0 +1,119 @@
+/*
+ * CAUTION: Generated file. All changes will be lost.
+ */
+
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using QUAVEREL.GraphQlApiManager;
+using GraphQL.Client.Abstractions.Utilities;
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// An edge represent one single item and a cursor offset.
+	/// </summary>
+	public class LicensePagedEdgeQueryBuilder : GraphQlQueryBuilder<LicensePagedEdgeQueryBuilder>
+	{
+		/// <summary>
+		/// Must match the server type name of the paged license edge.
+		/// </summary>
+		protected override string TypeName => "LicensePagedEdge";
+
+		/// <summary>
+		/// Backs WithAllFields for this edge.
+		/// </summary>
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+		/// <summary>
+		/// The cursor offset for the current item.
+		/// </summary>
+		/// <param name="alias">(Optional) An alias with which the result will be returned (defaults to `cursor`)</param>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Scalar cursor field.
+			return WithScalarField("cursor", alias, new[] { include, skip });
+		}
+
+		/// <summary>
+		/// Excludes cursor from the output.
+		/// <para>You can use this in combination with <see cref="WithAllFields"/> to select all fields
+		/// of this complex type except specified ones.</para>
+		/// </summary>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder ExceptCursor()
+		{
+			return ExceptField("cursor");
+		}
+
+		/// <summary>
+		/// The searched item.
+		/// </summary>
+		/// <param name="iLicenseQueryBuilder">Query builder for the sub-document.</param>
+		/// <param name="alias">(Optional) An alias with which the result will be returned (defaults to `node`)</param>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder WithNode(ILicenseQueryBuilder iLicenseQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Takes the ILicense builder, which requests __typename on each node.
+			return WithObjectField("node", alias, iLicenseQueryBuilder, new[] { include, skip });
+		}
+
+		/// <summary>
+		/// Excludes node from the output.
+		/// <para>You can use this in combination with <see cref="WithAllFields"/> to select all fields
+		/// of this complex type except specified ones.</para>
+		/// </summary>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder ExceptNode()
+		{
+			return ExceptField("node");
+		}
+
+		/// <summary>
+		/// The corresponding text hit. 
+		/// </summary>
+		/// <param name="fullTextHitQueryBuilder">Query builder for the sub-document.</param>
+		/// <param name="alias">(Optional) An alias with which the result will be returned (defaults to `fullTextHit`)</param>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Full-text hit details come through their own sub-builder.
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+		}
+
+		/// <summary>
+		/// Excludes fullTextHit from the output.
+		/// <para>You can use this in combination with <see cref="WithAllFields"/> to select all fields
+		/// of this complex type except specified ones.</para>
+		/// </summary>
+		/// <returns>A reference to the QueryBuilder.</returns>
+		public LicensePagedEdgeQueryBuilder ExceptFullTextHit()
+		{
+			return ExceptField("fullTextHit");
+		}
+		
+		/// <summary>
+		/// Keep these entries in step with the With methods above.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = 
+		{
+			new GraphQlFieldMetadata
+			{
+				Name = "cursor"
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "node",
+				IsComplex = true,
+				QueryBuilderType = typeof(ILicenseQueryBuilder)
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "fullTextHit",
+				IsComplex = true,
+				QueryBuilderType = typeof(FullTextHitQueryBuilder)
+			}
+		};
+	}
+}

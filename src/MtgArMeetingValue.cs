@@ -1,0 +1,25 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL;
+using GraphQL.Client.Serializer.Newtonsoft;
+using GraphQL.Types;
+using Microsoft.Extensions.DependencyInjection;
+
+/// <summary>
+/// Maps the "MtgArMeetingValue" type. SesType is a typed enum, unlike most scalars here.
+/// </summary>
+[GraphQlObjectType("MtgArMeetingValue")]
+public class MtgArMeetingValue : IIMtgArMeetingValue
+{
+    public object? IsnMtgMeeting { get; set; }
+    public string? SesConvocation { get; set; }
+    public string? SesNumber { get; set; }
+    public MtgMeetingSesType? SesType { get; set; }
+    public object? SesBegDate { get; set; }
+    public object? SesEndDate { get; set; }
+
+    // Navigation object properties.
+
+    [Newtonsoft.Json.JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
+    public IIMtgMeeting? MtgMeeting { get; set; }
+}

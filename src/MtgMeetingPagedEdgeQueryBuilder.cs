@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using GraphQL;
+using GraphQL.Client.Abstractions.Utilities;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Builder for one edge of a meeting paged connection: its cursor, node and full-text hit.
+    /// </summary>
+    public class MtgMeetingPagedEdgeQueryBuilder
+    	: GraphQlQueryBuilder<MtgMeetingPagedEdgeQueryBuilder>
+    {
+        /// <summary>
+        /// Must match the schema type name exactly, since the base builder emits it.
+        /// </summary>
+        protected override string TypeName => "MtgMeetingPagedEdge";
+
+        public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
+        {
+            new GraphQlFieldMetadata() { Name = "cursor" },
+            new GraphQlFieldMetadata() { Name = "node", IsComplex = true, QueryBuilderType = typeof(IMtgMeetingQueryBuilder) },
+            new GraphQlFieldMetadata() { Name = "fullTextHit", IsComplex = true, QueryBuilderType = typeof(FullTextHitQueryBuilder) },
+        };
+
+        public MtgMeetingPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = default, SkipDirective skip = default)
+        {
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
+        }
+
+        public MtgMeetingPagedEdgeQueryBuilder ExceptCursor()
+        {
+            return ExceptField("cursor");
+        }
+
+        /// <summary>
+        /// The given builder renders the node's fields; without it the edge returns only the cursor
+        /// and the hit.
+        /// </summary>
+        public MtgMeetingPagedEdgeQueryBuilder WithNode(IMtgMeetingQueryBuilder iMtgMeetingQueryBuilder, string alias = null, IncludeDirective include = default, SkipDirective skip = default)
+        {
+            return WithObjectField("node", alias, iMtgMeetingQueryBuilder, new GraphQlDirective[] { include, skip });
+        }
+
+        public MtgMeetingPagedEdgeQueryBuilder ExceptNode()
+        {
+            return ExceptField("node");
+        }
+
+        /// <summary>
+        /// Full-text hit selection is shared with every other edge type through
+        /// FullTextHitQueryBuilder.
+        /// </summary>
+        public MtgMeetingPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = default, SkipDirective skip = default)
+        {
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+        }
+
+        public MtgMeetingPagedEdgeQueryBuilder ExceptFullTextHit()
+        {
+            return ExceptField("fullTextHit");
+        }
+
+        /// <summary>
+        /// Starts empty with no field name or alias; a parent connection attaches it through
+        /// WithEdges.
+        /// </summary>
+        public MtgMeetingPagedEdgeQueryBuilder()
+            : base(null, null)
+        {
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using GraphQL.Client.Http;
+using GraphQL.Client.Abstractions;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+#nullable enable
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Query builder for a single edge of a cursored opinion connection. Its fields match those of
+    /// the paged edge.
+    /// </summary>
+    public class MtgOpinionCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgOpinionCursoredEdgeQueryBuilder>
+    {
+        /// <summary>
+        /// This edge type name is used for selections and for fragments.
+        /// </summary>
+        protected override string TypeName => "MtgOpinionCursoredEdge";
+
+        /// <summary>
+        /// The field table behind AllFields. Cursor is a scalar, and node and fullTextHit need
+        /// nested builders.
+        /// </summary>
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+        {
+            new GraphQlFieldMetadata() { Name = "cursor" },
+            new GraphQlFieldMetadata() { Name = "node", IsComplex = true, QueryBuilderType = typeof(QUAVEREL.GraphQlApiManager.Schema.IMtgOpinionQueryBuilder) },
+            new GraphQlFieldMetadata() { Name = "fullTextHit", IsComplex = true, QueryBuilderType = typeof(QUAVEREL.GraphQlApiManager.Schema.FullTextHitQueryBuilder) }
+        };
+
+        public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+        public MtgOpinionCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
+        {
+            return WithScalarField("cursor", alias, new[] { include, skip }, null);
+        }
+
+        /// <summary>
+        /// Clears the previously requested field cursor.
+        /// </summary>
+        public MtgOpinionCursoredEdgeQueryBuilder ExceptCursor()
+        {
+            return ExceptField("cursor");
+        }
+
+        /// <summary>
+        /// Node holds the opinion itself, and the builder passed in sets which of its fields are
+        /// returned.
+        /// </summary>
+        public MtgOpinionCursoredEdgeQueryBuilder WithNode(IMtgOpinionQueryBuilder iMtgOpinionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
+        {
+            return WithObjectField("node", alias, iMtgOpinionQueryBuilder, new[] { include, skip }, null);
+        }
+
+        /// <summary>
+        /// Clears the previously requested field node.
+        /// </summary>
+        public MtgOpinionCursoredEdgeQueryBuilder ExceptNode()
+        {
+            return ExceptField("node");
+        }
+
+        /// <summary>
+        /// Selects the full-text hit information for this edge, using the fields chosen on the hit
+        /// builder.
+        /// </summary>
+        public MtgOpinionCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
+        {
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip }, null);
+        }
+
+        /// <summary>
+        /// Clears the previously requested field fullTextHit.
+        /// </summary>
+        public MtgOpinionCursoredEdgeQueryBuilder ExceptFullTextHit()
+        {
+            return ExceptField("fullTextHit");
+        }
+    }
+}
+#nullable disable

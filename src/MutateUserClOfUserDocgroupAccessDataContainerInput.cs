@@ -1,0 +1,64 @@
+using GraphQL;
+
+using GraphQL.Client.Abstractions.Utilities;
+
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Operations on the user record of an existing access right; same shape as the container used
+	/// under a user card.
+	/// </summary>
+	public class MutateUserClOfUserDocgroupAccessDataContainerInput : IGraphQlInputObject
+	{
+		private InputPropertyInfo _delete;
+		private InputPropertyInfo _createUserCl;
+		private InputPropertyInfo _attachUserCl;
+		private InputPropertyInfo _updateUserCl;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
+		public QueryBuilderParameter<UserClPrimaryKeyInput> Delete
+		{
+			get { return (QueryBuilderParameter<UserClPrimaryKeyInput>)_delete.Value; }
+			set { _delete = new InputPropertyInfo { Name = "delete", Value = value }; }
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
+		public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl
+		{
+			get { return (QueryBuilderParameter<CreateUserClDataInput>)_createUserCl.Value; }
+			set { _createUserCl = new InputPropertyInfo { Name = "createUserCl", Value = value }; }
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+		public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl
+		{
+			get { return (QueryBuilderParameter<UpdateUserClDataInput>)_attachUserCl.Value; }
+			set { _attachUserCl = new InputPropertyInfo { Name = "attachUserCl", Value = value }; }
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+		public QueryBuilderParameter<UpdateUserClDataInput> UpdateUserCl
+		{
+			get { return (QueryBuilderParameter<UpdateUserClDataInput>)_updateUserCl.Value; }
+			set { _updateUserCl = new InputPropertyInfo { Name = "updateUserCl", Value = value }; }
+		}
+
+		/// <summary>
+		/// Yields the operations whose setter ran; a null assignment still counts as set and is
+		/// sent.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (_delete.Name != null)
+				yield return _delete;
+			if (_createUserCl.Name != null)
+				yield return _createUserCl;
+			if (_attachUserCl.Name != null)
+				yield return _attachUserCl;
+			if (_updateUserCl.Name != null)
+				yield return _updateUserCl;
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using GraphQL.Client.Serializer.Newtonsoft;
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Nested mutation arguments for the UserUpd link of a RefSend record. The target is a UserCl,
+    /// and each assigned member becomes one argument.
+    /// </summary>
+    public class MutateUserUpdOfRefSendDataContainerInput : IGraphQlInputObject
+    {
+        private InputPropertyInfo _delete;
+        /// <summary>
+        /// delete needs only the UserCl primary key. attach and update take UpdateUserClDataInput.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
+        public QueryBuilderParameter<UserClPrimaryKeyInput> Delete
+        {
+          get { return (QueryBuilderParameter<UserClPrimaryKeyInput>)_delete.Value; }
+          // Even a null assignment marks the member as set and sends it as an explicit null.
+          set { _delete = new InputPropertyInfo { Name = "delete", Value = value }; }
+        }
+        private InputPropertyInfo _createUserCl;
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
+        public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl
+        {
+          get { return (QueryBuilderParameter<CreateUserClDataInput>)_createUserCl.Value; }
+          set { _createUserCl = new InputPropertyInfo { Name = "createUserCl", Value = value }; }
+        }
+        private InputPropertyInfo _attachUserCl;
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+        public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl
+        {
+          get { return (QueryBuilderParameter<UpdateUserClDataInput>)_attachUserCl.Value; }
+          set { _attachUserCl = new InputPropertyInfo { Name = "attachUserCl", Value = value }; }
+        }
+        private InputPropertyInfo _updateUserCl;
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+        public QueryBuilderParameter<UpdateUserClDataInput> UpdateUserCl
+        {
+          get { return (QueryBuilderParameter<UpdateUserClDataInput>)_updateUserCl.Value; }
+          set { _updateUserCl = new InputPropertyInfo { Name = "updateUserCl", Value = value }; }
+        }
+
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+          // Fields are yielded in declaration order. An unassigned member keeps a null Name and is
+          // skipped, so an empty container yields no arguments.
+          if (_delete.Name != null) {
+            yield return _delete;
+          }
+          if (_createUserCl.Name != null) {
+            yield return _createUserCl;
+          }
+          if (_attachUserCl.Name != null) {
+            yield return _attachUserCl;
+          }
+          if (_updateUserCl.Name != null) {
+            yield return _updateUserCl;
+          }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using GraphQL;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Implicit values, so do not reorder the members.
+    /// </summary>
+    public enum PrintFileTypes
+    {
+        Docx,
+        
+        Pdf,
+        
+        Odt,
+        
+        Xlsx,
+        
+    }
+}

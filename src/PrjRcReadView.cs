@@ -1,0 +1,13 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "PrjRcReadView" type; both identifiers are untyped.
+/// </summary>
+[GraphQlObjectType("PrjRcReadView")]
+public class PrjRcReadView : IIPrjRcReadView
+{
+    public object? IsnPrj { get; set; }
+    public object? IsnLclassif { get; set; }
+}

@@ -1,0 +1,80 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    using System;
+    using System.Collections.Generic;
+    using GraphQL;
+    using GraphQL.Client.Abstractions.Utilities;
+    using GraphQL.Client.Http;
+    using Newtonsoft.Json;
+    using System.Linq.Expressions;
+
+    /// <summary>An edge in the connection</summary>
+    public class ProtCursoredEdgeQueryBuilder 
+        : GraphQlQueryBuilder<ProtCursoredEdgeQueryBuilder>
+    {
+        /// <summary>Gets the name of the type this attribute applies to</summary>
+        /// <value>ProtCursoredEdge</value>
+        protected override string TypeName => "ProtCursoredEdge";
+        /// <summary>Gets the fields that can be queried on this type</summary>
+        /// <value>Metadata of items in an array with the metadata for this class</value>
+        public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+        /// <summary>
+        /// A cursor for use in pagination.
+        /// </summary>
+        /// <param name="alias">If specified, return this field with an alias name.</param>
+        /// <param name="include">If specified, includes or skips a field depending on a directive.</param>
+        /// <param name="skip">If specified, includes or skips a field depending on a directive.</param>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
+        
+        /// <summary>Excludes <i>cursor</i> from this query</summary>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
+        
+        /// <summary>
+        /// The item at the end of the edge.
+        /// </summary>
+        /// <param name="iProtQueryBuilder">Object builder to select fields from.</param>
+        /// <param name="alias">If specified, return this field with an alias name.</param>
+        /// <param name="include">If specified, includes or skips a field depending on a directive.</param>
+        /// <param name="skip">If specified, includes or skips a field depending on a directive.</param>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder WithNode(IProtQueryBuilder iProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias, iProtQueryBuilder, new GraphQlDirective[] { include, skip });
+
+        /// <summary>Excludes <i>node</i> from this query</summary>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
+        
+        /// <summary>
+        /// Populated with FullTextSearch <c>hit</c> data. Contains the highlighted search terms, with <c>em</c> tags
+        ///                        around the found match.
+        /// </summary>
+        /// <param name="fullTextHitQueryBuilder">Object builder to select fields from.</param>
+        /// <param name="alias">If specified, return this field with an alias name.</param>
+        /// <param name="include">If specified, includes or skips a field depending on a directive.</param>
+        /// <param name="skip">If specified, includes or skips a field depending on a directive.</param>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+
+        /// <summary>Excludes <i>fullTextHit</i> from this query</summary>
+        /// <returns>A ProtCursoredEdgeQueryBuilder instance for chaining field selections.</returns>
+        public ProtCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
+
+        #region Implementation
+        
+        /// <summary>All GraphQL fields on the ProtCursoredEdge type</summary>
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
+        { 
+            new GraphQlFieldMetadata {Name = "cursor"},
+            new GraphQlFieldMetadata {Name = "node", IsComplex = true, QueryBuilderType = typeof(IProtQueryBuilder)},
+            new GraphQlFieldMetadata {Name = "fullTextHit", IsComplex = true, QueryBuilderType = typeof(FullTextHitQueryBuilder)}
+        };
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProtCursoredEdgeQueryBuilder" /> class.
+        /// </summary>
+        public ProtCursoredEdgeQueryBuilder() : base(null, null) { }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "ProtReadView" type. TableId is a string that qualifies RefIsn.
+/// </summary>
+[GraphQlObjectType("ProtReadView")]
+public class ProtReadView : IIProtReadView
+{
+    public string? TableId { get; set; }
+    public object? RefIsn { get; set; }
+    public object? IsnLclassif { get; set; }
+}

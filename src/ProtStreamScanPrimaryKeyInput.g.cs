@@ -1,0 +1,28 @@
+using System;
+using GraphQL;
+using GraphQL.Client.Http;
+using GraphQL.Client.Serializer.Newtonsoft;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Abstractions.Websocket;
+using System.Collections.Generic;
+using QUAVEREL.GraphQlApiManager;
+
+#nullable enable
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	public class ProtStreamScanPrimaryKeyInput : IGraphQlInputObject
+	{
+		private InputPropertyInfo _isnProt;
+
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<Object>))]
+		public QueryBuilderParameter<Object> IsnProt { get => (QueryBuilderParameter<Object>)this._isnProt.Value; set => this._isnProt = new InputPropertyInfo { Name = "isnProt", Value = value }; }
+
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (this._isnProt.Name != null)
+				yield return this._isnProt;
+
+		}
+	}
+}

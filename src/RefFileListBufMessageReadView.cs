@@ -1,0 +1,13 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "RefFileListBufMessageReadView" type, a pair of untyped identifiers.
+/// </summary>
+[GraphQlObjectType("RefFileListBufMessageReadView")]
+public class RefFileListBufMessageReadView : IIRefFileListBufMessageReadView
+{
+    public object? IsnRefFile { get; set; }
+    public object? IsnLclassif { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "ResolutionReadView" type, a pair of untyped identifiers.
+/// </summary>
+[GraphQlObjectType("ResolutionReadView")]
+public class ResolutionReadView : IIResolutionReadView
+{
+    public object? IsnResolution { get; set; }
+    public object? IsnLclassif { get; set; }
+}

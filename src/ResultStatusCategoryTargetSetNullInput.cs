@@ -1,0 +1,28 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Single-value wrapper used by Equal and NotEqual; the category value itself is a nullable
+	/// enum.
+	/// </summary>
+	public class ResultStatusCategoryTargetSetNullInput
+		: IGraphQlInputObject
+	{
+		private InputPropertyInfo _value;
+		[JsonConverter(typeof(QueryBuilderParameterConverter<ResultStatusCategory? >))]
+		public QueryBuilderParameter<ResultStatusCategory? > Value
+		 { get => (QueryBuilderParameter<ResultStatusCategory? >)_value.Value;
+		   set => _value = new InputPropertyInfo { Name = "value", Value = value };}
+
+		/// <summary>
+		/// Only an assigned value is yielded.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (_value.Name != null)
+			     yield return _value;
+		}
+	}
+}

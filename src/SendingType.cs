@@ -1,0 +1,21 @@
+using GraphQL;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Positional values; Box is the default.
+    /// </summary>
+    public enum SendingType
+    {
+        Box,
+        
+        Centralized,
+        
+        Decentralized,
+        
+        Old,
+        
+    }
+}

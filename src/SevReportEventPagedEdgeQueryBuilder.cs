@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Query builder for an edge of a page-numbered report event connection. It has cursor, node
+    /// and fullTextHit fields.
+    /// </summary>
+    public class SevReportEventPagedEdgeQueryBuilder
+        : GraphQlQueryBuilder<SevReportEventPagedEdgeQueryBuilder>
+    {
+        /// <summary>
+        /// This name has to match the schema type exactly, because the base class uses it when it
+        /// renders the query.
+        /// </summary>
+        protected override string TypeName => "SevReportEventPagedEdge";
+
+        /// <summary>
+        /// Only node and fullTextHit need nested builders. The cursor field is a scalar.
+        /// </summary>
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+        {
+            new GraphQlFieldMetadata{Name = "cursor", IsComplex = false},
+            new GraphQlFieldMetadata{Name = "node", IsComplex = true, QueryBuilderType = typeof(ISevReportEventQueryBuilder)},
+            new GraphQlFieldMetadata{Name = "fullTextHit", IsComplex = true, QueryBuilderType = typeof(FullTextHitQueryBuilder)},
+        };
+
+        public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+        public SevReportEventPagedEdgeQueryBuilder WithCursor(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null)
+        {
+            // Both directives are passed even when null, and the base class receives them in the
+            // order include, skip.
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
+        }
+        
+        public SevReportEventPagedEdgeQueryBuilder ExceptCursor()
+        {
+            return ExceptField("cursor");
+        }
+
+        public SevReportEventPagedEdgeQueryBuilder WithNode(
+            ISevReportEventQueryBuilder iSevReportEventQueryBuilder,
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null)
+        {
+            return WithObjectField("node", alias, iSevReportEventQueryBuilder, new GraphQlDirective[] { include, skip });
+        }
+        
+        public SevReportEventPagedEdgeQueryBuilder ExceptNode()
+        {
+            return ExceptField("node");
+        }
+
+        public SevReportEventPagedEdgeQueryBuilder WithFullTextHit(
+            FullTextHitQueryBuilder fullTextHitQueryBuilder,
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null)
+        {
+            // The full-text hit builder selects which match details come back for each node.
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+        }
+        
+        public SevReportEventPagedEdgeQueryBuilder ExceptFullTextHit()
+        {
+            return ExceptField("fullTextHit");
+        }
+        
+        /// <summary>
+        /// Both base arguments are null, so this builder starts with no operation name and no
+        /// parameters.
+        /// </summary>
+        public SevReportEventPagedEdgeQueryBuilder() : base(null, null) { }
+    }
+}

@@ -1,0 +1,24 @@
+using QUAVEREL.GraphQlApiManager.Attributes;
+using QUAVEREL.GraphQlApiManager.Schema;
+using Newtonsoft.Json;
+using QUAVEREL.GraphQlApiManager.Base;
+
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Доп информация к отчёту СЭВ (SevReportInfo)
+    /// </summary>
+    [GraphQlObjectType("SevReportInfo")]
+    public class SevReportInfo: IISevReportInfo
+    {
+        /// <inheritdoc />
+        public object IsnReport { get; set; }
+        /// <summary>
+        /// The report sharing IsnReport, null unless selected.
+        /// </summary>
+        [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
+        public IISevReport SevReport { get; set; } = null;
+    }
+}

@@ -1,0 +1,157 @@
+using System.Collections.Generic;
+
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Search arhier paged connection
+	/// 
+	///  Auto generated class.
+	/// </summary>
+	public class SrchArHierPagedConnectionQueryBuilder : GraphQlQueryBuilder<SrchArHierPagedConnectionQueryBuilder>
+	{
+		/// <summary>
+		/// <see cref="GraphQlFieldMetadata"/> of all of the fields that <see cref="SrchArHierPagedConnection"/> has.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = {
+			new GraphQlFieldMetadata
+			{
+				// These field names must match the strings in the With and Except methods below.
+				Name = "totalCount",
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "any",
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "edges",
+				IsComplex = true,
+				QueryBuilderType = typeof(SrchArHierPagedEdgeQueryBuilder),
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "pageInfo",
+				IsComplex = true,
+				QueryBuilderType = typeof(PagedPageInfoQueryBuilder),
+			},
+			new GraphQlFieldMetadata
+			{
+				Name = "items",
+				IsComplex = true,
+				QueryBuilderType = typeof(ISrchArHierQueryBuilder),
+			},
+		};
+	
+		/// <inheritdoc />
+		protected override string TypeName =>
+			"SrchArHierPagedConnection";
+	
+		/// <inheritdoc />
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields =>
+			AllFieldMetadata;
+	
+		/// <summary>
+		///  Total count
+		/// </summary>
+		/// <param name="alias">Optional alias for this field.</param>
+		/// <param name="include">Optional directive to include this field based on a variable. See <see cref="IncludeDirective" /> for more info.</param>
+		/// <param name="skip">Optional directive to skip this field based on a variable. See <see cref="SkipDirective" /> for more info.</param>
+		public SrchArHierPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+		    // The total count is added as a scalar with optional alias and directives.
+		    return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
+		}
+		/// <summary>
+		/// Removes the totalCount field from the query.
+		/// </summary>
+		public SrchArHierPagedConnectionQueryBuilder ExceptTotalCount()
+		{
+		    // Removal is by the same literal name used in the metadata table.
+		    return ExceptField("totalCount");
+		}
+		
+		/// <summary>
+		///  Any results
+		/// </summary>
+		/// <param name="alias">Optional alias for this field.</param>
+		/// <param name="include">Optional directive to include this field based on a variable. See <see cref="IncludeDirective" /> for more info.</param>
+		/// <param name="skip">Optional directive to skip this field based on a variable. See <see cref="SkipDirective" /> for more info.</param>
+		public SrchArHierPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+		    // The "any" field is a scalar, so it takes no sub-builder.
+		    return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
+		}
+		/// <summary>
+		/// Removes the any field from the query.
+		/// </summary>
+		public SrchArHierPagedConnectionQueryBuilder ExceptAny()
+		{
+		    return ExceptField("any");
+		}
+		
+		/// <summary>
+		///  Edges
+		/// </summary>
+		/// <param name="srchArHierPagedEdgeQueryBuilder">Query specifying the fields to return when querying complex sub-data.</param>
+		/// <param name="alias">Optional alias for this field.</param>
+		/// <param name="include">Optional directive to include this field based on a variable. See <see cref="IncludeDirective" /> for more info.</param>
+		/// <param name="skip">Optional directive to skip this field based on a variable. See <see cref="SkipDirective" /> for more info.</param>
+		public SrchArHierPagedConnectionQueryBuilder WithEdges(SrchArHierPagedEdgeQueryBuilder srchArHierPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+		    // Edges here must use the paged hierarchy edge builder.
+		    return WithObjectField("edges", alias, srchArHierPagedEdgeQueryBuilder, new GraphQlDirective[]{include, skip});
+		}
+		/// <summary>
+		/// Removes the edges field from the query.
+		/// </summary>
+		public SrchArHierPagedConnectionQueryBuilder ExceptEdges()
+		{
+		    return ExceptField("edges");
+		}
+		
+		/// <summary>
+		///  Page info
+		/// </summary>
+		/// <param name="pagedPageInfoQueryBuilder">Query specifying the fields to return when querying complex sub-data.</param>
+		/// <param name="alias">Optional alias for this field.</param>
+		/// <param name="include">Optional directive to include this field based on a variable. See <see cref="IncludeDirective" /> for more info.</param>
+		/// <param name="skip">Optional directive to skip this field based on a variable. See <see cref="SkipDirective" /> for more info.</param>
+		public SrchArHierPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+		    // Paged connections take PagedPageInfoQueryBuilder.
+		    return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{include, skip});
+		}
+		/// <summary>
+		/// Removes the pageInfo field from the query.
+		/// </summary>
+		public SrchArHierPagedConnectionQueryBuilder ExceptPageInfo()
+		{
+		    // The name matches the "pageInfo" entry in AllFieldMetadata.
+		    return ExceptField("pageInfo");
+		}
+		
+		/// <summary>
+		///  Items
+		/// </summary>
+		/// <param name="iSrchArHierQueryBuilder">Query specifying the fields to return when querying complex sub-data.</param>
+		/// <param name="alias">Optional alias for this field.</param>
+		/// <param name="include">Optional directive to include this field based on a variable. See <see cref="IncludeDirective" /> for more info.</param>
+		/// <param name="skip">Optional directive to skip this field based on a variable. See <see cref="SkipDirective" /> for more info.</param>
+		public SrchArHierPagedConnectionQueryBuilder WithItems(ISrchArHierQueryBuilder iSrchArHierQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+		    // Items are typed through the hierarchy interface builder, which requests the type
+		    // name on construction.
+		    return WithObjectField("items", alias, iSrchArHierQueryBuilder, new GraphQlDirective[]{include, skip});
+		}
+		/// <summary>
+		/// Removes the items field from the query.
+		/// </summary>
+		public SrchArHierPagedConnectionQueryBuilder ExceptItems()
+		{
+		    // The name matches the "items" entry in AllFieldMetadata.
+		    return ExceptField("items");
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using GraphQL.Client.Abstractions.Utilities;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <seealso cref="QUAVEREL.GraphQlApiManager.Schema.IGraphQlInputObject" />
+    public class TermExecTypeTargetSetInput 
+        
+        : IGraphQlInputObject
+        
+    {
+        /// <summary>
+        /// Holds the single enum value used as one item of an In or NotIn list. Name is null until
+        /// Value is assigned.
+        /// </summary>
+        private InputPropertyInfo _value;
+        /// <summary>
+        /// Gets or sets the value.
+        /// </summary>
+        /// <value>
+        /// The value.
+        /// </value>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<TermExecType?>))]
+        public QueryBuilderParameter<TermExecType?> Value
+        {
+            get { return (QueryBuilderParameter<TermExecType?>)_value.Value; }
+            // Assigning null still marks the value as set, and it is then sent.
+            set { _value = new InputPropertyInfo { Name = "value", Value = value }; }
+        }
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            // An unset Value yields nothing, so the list item is sent as an empty object.
+            if (_value.Name != null) yield return _value;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+
+
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+/// <summary>
+/// Builds the selection for the reply to updating an application host. Its field set is the same as
+/// the create reply's, including the host record under "data".
+/// </summary>
+public class UpdateAppHostPayloadQueryBuilder
+	: GraphQlQueryBuilder<UpdateAppHostPayloadQueryBuilder>
+{
+	/// <summary>
+	/// Must equal the schema's type name exactly, including case, because GraphQL names are
+	/// case-sensitive.
+	/// </summary>
+	protected override string TypeName => "UpdateAppHostPayload";
+
+	/// <summary>
+	/// Shared by all instances and returned as-is by AllFields. The "data" entry's QueryBuilderType
+	/// must stay IAppHostQueryBuilder to agree with the parameter of WithData.
+	/// </summary>
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+	{
+		new GraphQlFieldMetadata { Name = "clientMutationId" },
+		new GraphQlFieldMetadata { Name = "success" },
+		new GraphQlFieldMetadata { Name = "message" },
+		new GraphQlFieldMetadata { Name = "messageCode" },
+		new GraphQlFieldMetadata { Name = "messageData" },
+		new GraphQlFieldMetadata { Name = "systemMessage" },
+		new GraphQlFieldMetadata { Name = "data", IsComplex = true, QueryBuilderType = typeof(IAppHostQueryBuilder) },
+	};
+
+	public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+	public UpdateAppHostPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		// The name string must match both the AllFieldMetadata entry and the schema field. GraphQL
+		// rejects a selection naming a field the type does not define.
+		return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptClientMutationId()
+	{
+		return ExceptField("clientMutationId");
+	}
+
+	public UpdateAppHostPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptSuccess()
+	{
+		return ExceptField("success");
+	}
+
+	public UpdateAppHostPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptMessage()
+	{
+		return ExceptField("message");
+	}
+
+	public UpdateAppHostPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptMessageCode()
+	{
+		return ExceptField("messageCode");
+	}
+
+	public UpdateAppHostPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptMessageData()
+	{
+		return ExceptField("messageData");
+	}
+
+	public UpdateAppHostPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
+	}
+
+	public UpdateAppHostPayloadQueryBuilder ExceptSystemMessage()
+	{
+		return ExceptField("systemMessage");
+	}
+
+	/// <summary>
+	/// "data" is an object field, so the nested builder decides which host fields come back.
+	/// GraphQL does not accept an object field selected without subfields.
+	/// </summary>
+	public UpdateAppHostPayloadQueryBuilder WithData(IAppHostQueryBuilder iAppHostQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+	{
+		return WithObjectField("data", alias, iAppHostQueryBuilder, new GraphQlDirective[]{include, skip});
+	}
+
+	/// <summary>
+	/// Uses the same "data" string as WithData and the metadata entry, so the three must change
+	/// together.
+	/// </summary>
+	public UpdateAppHostPayloadQueryBuilder ExceptData()
+	{
+		return ExceptField("data");
+	}
+}

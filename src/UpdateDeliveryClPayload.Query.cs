@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Selects fields of the UpdateDeliveryClPayload result. Its field set is the same as the
+	/// create payload for delivery entries.
+	/// </summary>
+	public class UpdateDeliveryClPayloadQueryBuilder : GraphQlQueryBuilder<UpdateDeliveryClPayloadQueryBuilder>
+	{
+		/// <summary>
+		/// This name must match the GraphQL schema type exactly, since it identifies the payload
+		/// the selection is built for.
+		/// </summary>
+		protected override string TypeName => "UpdateDeliveryClPayload";
+
+		/// <summary>
+		/// The base builder uses this list when all fields are requested, so it has to match the
+		/// methods below.
+		/// </summary>
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+		/// <summary>
+		/// Only data is complex. Its nested builder type is IDeliveryClQueryBuilder, the same type
+		/// that WithData accepts.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
+		{
+			new GraphQlFieldMetadata {Name = "clientMutationId"},
+			new GraphQlFieldMetadata {Name = "success"},
+			new GraphQlFieldMetadata {Name = "message"},
+			new GraphQlFieldMetadata {Name = "messageCode"},
+			new GraphQlFieldMetadata {Name = "messageData"},
+			new GraphQlFieldMetadata {Name = "systemMessage"},
+			new GraphQlFieldMetadata {Name = "data",IsComplex = true, QueryBuilderType = typeof(IDeliveryClQueryBuilder)},
+		};
+
+		/// <summary>
+		///Unique identifier for the client performing the mutation.
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// Include and skip are passed together in one array, and either one may be null.
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		/// <summary>
+		/// Uses the same field name as WithClientMutationId, so the two calls refer to one field.
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder ExceptClientMutationId()
+		{
+			return ExceptField("clientMutationId");
+		}
+
+		/// <summary>
+		///Проверка правильности выполнения операции
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptSuccess()
+		{
+			return ExceptField("success");
+		}
+
+		/// <summary>
+		///Сообщение об ошибке или предупреждении
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptMessage()
+		{
+			return ExceptField("message");
+		}
+
+		/// <summary>
+		///Код сообщения, определяющий тип ошибка или предупреждение
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptMessageCode()
+		{
+			return ExceptField("messageCode");
+		}
+
+		/// <summary>
+		///Набор данных для базового Api или Front-End приложения.Например, идентификаторы объектов, что бы Api и Front-End могли показать какие объекты не прошли проверку.Формат данных произвольный
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptMessageData()
+		{
+			return ExceptField("messageData");
+		}
+
+		/// <summary>
+		///Системное сообщение об ошибке или предупреждении. Основное сообщение находится в поле message, и является переводом сообщения, поэтому если вы будете использовать переопределенные локальные ресурсы, то сообщения могут объединяться.Data-current-api всегда заполняет переопределенными локальными ресурсами но при вызове SetCurrentUserCultureInfo  можно установить «родной» язык самого сообщения например «en - EN» или «ru - RU»
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptSystemMessage()
+		{
+			return ExceptField("systemMessage");
+		}
+
+		/// <summary>
+		///Объект для мутации
+		/// </summary>
+		public UpdateDeliveryClPayloadQueryBuilder WithData(IDeliveryClQueryBuilder iDeliveryClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// The nested builder chooses which fields of the updated delivery entry are returned.
+			// Its type has to agree with the metadata entry for data.
+			return WithObjectField("data", alias, iDeliveryClQueryBuilder, new GraphQlDirective[] { include, skip }, null);
+		}
+
+		public UpdateDeliveryClPayloadQueryBuilder ExceptData()
+		{
+			// The field name must stay identical to the one used in WithData, or the exclusion
+			// will not match.
+			return ExceptField("data");
+		}
+	}
+}

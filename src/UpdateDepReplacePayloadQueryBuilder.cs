@@ -1,0 +1,179 @@
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Field selection for the result of updating a department substitute. The fields are the same
+    /// as for creation, and "data" carries the record after the update.
+    /// </summary>
+    public class UpdateDepReplacePayloadQueryBuilder
+        : GraphQlQueryBuilder<UpdateDepReplacePayloadQueryBuilder>
+    {
+        /// <summary>
+        /// Must match the payload type name in the server schema exactly, because GraphQL names are
+        /// case-sensitive.
+        /// </summary>
+        protected override string TypeName => "UpdateDepReplacePayload";
+
+        /// <summary>
+        /// Returns the shared static list below, so every instance reports the same seven fields.
+        /// </summary>
+        public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+        public UpdateDepReplacePayloadQueryBuilder WithClientMutationId(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            // Include and skip share one array, and either may be left null when the field is
+            // always wanted.
+            return WithScalarField(
+                "clientMutationId",
+                alias,
+                new GraphQlDirective[] { include, skip },
+                null
+            );
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptClientMutationId()
+        {
+            return ExceptField("clientMutationId");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder WithSuccess(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithScalarField("success", alias, new GraphQlDirective[] { include, skip }, null);
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptSuccess()
+        {
+            return ExceptField("success");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder WithMessage(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithScalarField("message", alias, new GraphQlDirective[] { include, skip }, null);
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptMessage()
+        {
+            return ExceptField("message");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder WithMessageCode(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithScalarField(
+                "messageCode",
+                alias,
+                new GraphQlDirective[] { include, skip },
+                null
+            );
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptMessageCode()
+        {
+            return ExceptField("messageCode");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder WithMessageData(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithScalarField(
+                "messageData",
+                alias,
+                new GraphQlDirective[] { include, skip },
+                null
+            );
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptMessageData()
+        {
+            return ExceptField("messageData");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder WithSystemMessage(
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithScalarField(
+                "systemMessage",
+                alias,
+                new GraphQlDirective[] { include, skip },
+                null
+            );
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptSystemMessage()
+        {
+            return ExceptField("systemMessage");
+        }
+
+        /// <summary>
+        /// The nested builder decides which fields of the updated record are returned. Only an
+        /// IDepReplaceQueryBuilder fits, matching the QueryBuilderType of "data" in the metadata.
+        /// </summary>
+        public UpdateDepReplacePayloadQueryBuilder WithData(
+            IDepReplaceQueryBuilder iDepReplaceQueryBuilder,
+            string alias = null,
+            IncludeDirective include = null,
+            SkipDirective skip = null
+        )
+        {
+            return WithObjectField(
+                "data",
+                alias,
+                iDepReplaceQueryBuilder,
+                new GraphQlDirective[] { include, skip },
+                null
+            );
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder ExceptData()
+        {
+            return ExceptField("data");
+        }
+
+        public UpdateDepReplacePayloadQueryBuilder()
+            : base(null, null) { }
+
+        /// <summary>
+        /// Each Name here must equal the string used by the matching With and Except method, or the
+        /// two will disagree on the field. "data" is the only complex entry. Its QueryBuilderType
+        /// names the builder type for its subfields.
+        /// </summary>
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata =
+            new GraphQlFieldMetadata[]
+            {
+                new GraphQlFieldMetadata { Name = "clientMutationId" },
+                new GraphQlFieldMetadata { Name = "success" },
+                new GraphQlFieldMetadata { Name = "message" },
+                new GraphQlFieldMetadata { Name = "messageCode" },
+                new GraphQlFieldMetadata { Name = "messageData" },
+                new GraphQlFieldMetadata { Name = "systemMessage" },
+                new GraphQlFieldMetadata
+                {
+                    Name = "data",
+                    IsComplex = true,
+                    QueryBuilderType = typeof(IDepReplaceQueryBuilder),
+                },
+            };
+    }
+}

@@ -1,0 +1,65 @@
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// An input mutation for the UpdateNtfyOperation operation.<br/>Exposes the fields {<br/>&nbsp;&nbsp;clientMutationId (of type string), <br/>&nbsp;&nbsp;data (of type UpdateNtfyOperationData)<br/>}.
+    /// </summary>
+    public class UpdateNtfyOperationInput : IGraphQlInputObject
+    {
+
+        /// <summary>
+        /// ClientMutationId is sent only when assigned, including when assigned null.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<System.String>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<System.String> ClientMutationId
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<System.String>)_clientMutationId.Value;
+            }
+            set
+            {
+                _clientMutationId = new InputPropertyInfo
+                {
+                    Name = "clientMutationId",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _clientMutationId;
+
+        /// <summary>
+        /// Update payload. Its own GetPropertyValues limits which operation fields are changed to
+        /// those that were assigned.
+        /// </summary>
+        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput>))]
+        public QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput> Data
+        {
+            get
+            {
+                return (QUAVEREL.GraphQlApiManager.Schema.QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.UpdateNtfyOperationDataInput>)_data.Value;
+            }
+            set
+            {
+                _data = new InputPropertyInfo
+                {
+                    Name = "data",
+                    Value = value
+                };
+            }
+        }
+
+        private InputPropertyInfo _data;
+
+        /// <summary>
+        /// Yields clientMutationId then data, each only if set.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if(_clientMutationId.Name != null)
+                yield return _clientMutationId;
+            if(_data.Name != null)
+                yield return _data;
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using GraphQL;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Http;
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema {
+	/// <summary>
+	/// Data for updating an association. Fields left unassigned are not sent at all, while fields
+	/// assigned null are sent as null.
+	/// </summary>
+	public class UpdateSevAssociationDataInput : IGraphQlInputObject {
+		private InputPropertyInfo _objectId;
+
+		private InputPropertyInfo _objectName;
+
+		private InputPropertyInfo _globalId;
+
+		private InputPropertyInfo _ownerId;
+
+		private InputPropertyInfo _senderId;
+
+		/// <summary>
+		/// ObjectId and ObjectName also make up the association key type, so changing them here
+		/// targets different key values.
+		/// </summary>
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> ObjectId {
+			get { return (QueryBuilderParameter<string>)_objectId.Value; }
+			set { _objectId = new InputPropertyInfo { Name = "objectId", Value = value  }; }
+
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> ObjectName {
+			get { return (QueryBuilderParameter<string>)_objectName.Value; }
+			set { _objectName = new InputPropertyInfo { Name = "objectName", Value = value  }; }
+
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> GlobalId {
+			get { return (QueryBuilderParameter<string>)_globalId.Value; }
+			set { _globalId = new InputPropertyInfo { Name = "globalId", Value = value  }; }
+
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> OwnerId {
+			get { return (QueryBuilderParameter<string>)_ownerId.Value; }
+			set { _ownerId = new InputPropertyInfo { Name = "ownerId", Value = value  }; }
+
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> SenderId {
+			get { return (QueryBuilderParameter<string>)_senderId.Value; }
+			set { _senderId = new InputPropertyInfo { Name = "senderId", Value = value  }; }
+
+		}
+
+		/// <summary>
+		/// Only fields whose setter has run are returned, in declaration order.
+		/// </summary>
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues() {
+			if (_objectId.Name != null) {
+				yield return _objectId;
+			}
+			if (_objectName.Name != null) {
+				yield return _objectName;
+			}
+			if (_globalId.Name != null) {
+				yield return _globalId;
+			}
+			if (_ownerId.Name != null) {
+				yield return _ownerId;
+			}
+			if (_senderId.Name != null) {
+				yield return _senderId;
+			}
+		    
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Builds a query for the GraphQL type <see cref="UserCabinetCursoredEdge" /> in a fluent manner.
+	/// </summary>
+	public  class UserCabinetCursoredEdgeQueryBuilder
+		: GraphQlQueryBuilder<UserCabinetCursoredEdgeQueryBuilder>
+	{
+		/// <inheritdoc />
+		protected override string TypeName => "UserCabinetCursoredEdge";
+
+		/// <inheritdoc />
+		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+
+		/// <summary>
+		/// A cursor for the current position in the list of items.
+		/// </summary>
+		/// <param name="alias">Optional alias for this result field.</param>
+		/// <param name="include">Optional directive to include this field on the basis of a variable.</param>
+		/// <param name="skip">Optional directive to exclude this field on the basis of a variable.</param>
+		public UserCabinetCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// The cursor is a scalar marking this edge's position in the list.
+			return WithScalarField ("cursor", alias, new GraphQlDirective[] { include, skip });
+		}
+
+		/// <summary>
+		/// Removes the field 'cursor' from the query result.
+		/// </summary>
+		public UserCabinetCursoredEdgeQueryBuilder ExceptCursor()
+		{
+			// The string must match the "cursor" entry.
+			return ExceptField("cursor");
+		}
+
+		/// <summary>
+		/// The repository at the cursor position.
+		/// </summary>
+		/// <param name="iUserCabinetQueryBuilder">A query builder for the <see cref="IUserCabinet" /> type.</param>
+		/// <param name="alias">Optional alias for this result field.</param>
+		/// <param name="include">Optional directive to include this field on the basis of a variable.</param>
+		/// <param name="skip">Optional directive to exclude this field on the basis of a variable.</param>
+		public UserCabinetCursoredEdgeQueryBuilder WithNode(IUserCabinetQueryBuilder iUserCabinetQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// The IUserCabinetQueryBuilder shapes the repository at this edge.
+			return WithObjectField ("node", alias, iUserCabinetQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+
+		/// <summary>
+		/// Removes the field 'node' from the query result.
+		/// </summary>
+		public UserCabinetCursoredEdgeQueryBuilder ExceptNode()
+		{
+			// This removes the node selection and its nested fields.
+			return ExceptField("node");
+		}
+
+		/// <summary>
+		/// Full text search result, if the query contained any criteria that were processed by a full text search engine.
+		/// </summary>
+		/// <param name="fullTextHitQueryBuilder">A query builder for the <see cref="FullTextHit" /> type.</param>
+		/// <param name="alias">Optional alias for this result field.</param>
+		/// <param name="include">Optional directive to include this field on the basis of a variable.</param>
+		/// <param name="skip">Optional directive to exclude this field on the basis of a variable.</param>
+		public UserCabinetCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
+		{
+			// The FullTextHitQueryBuilder supplies the selection set for the hit.
+			return WithObjectField ("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+		}
+
+		/// <summary>
+		/// Removes the field 'fullTextHit' from the query result.
+		/// </summary>
+		public UserCabinetCursoredEdgeQueryBuilder ExceptFullTextHit()
+		{
+			// The string must match the "fullTextHit" entry.
+			return ExceptField("fullTextHit");
+		}
+
+		/// <summary>
+		/// Both base arguments are null, which makes this a standalone builder.
+		/// </summary>
+		public UserCabinetCursoredEdgeQueryBuilder()
+			: base(parentQueryBuilder: null, fieldName: null)
+		{
+		}
+
+		/// <summary>
+		/// Names and builder types here must match the With and Except methods above.
+		/// </summary>
+		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
+		{
+			new GraphQlFieldMetadata { Name = "cursor", IsComplex = false, },
+			new GraphQlFieldMetadata { Name = "node", IsComplex = true, QueryBuilderType = typeof(IUserCabinetQueryBuilder), },
+			new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderType = typeof(FullTextHitQueryBuilder), },
+		};
+	}
+}

@@ -1,0 +1,173 @@
+using System.Collections;
+using System.Collections.Generic;
+using GraphQL.Client.Abstractions.Utilities;
+using System.Net.Http;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Представление входного значения типа UserCardDocgroupCountInput.
+    /// </summary>
+    public class UserCardDocgroupCountInput: IGraphQlInputObject
+    {
+        #region Backing fields
+        /// <summary>
+        /// Each field holds the schema field name and value. The name is filled in only by the
+        /// setter.
+        /// </summary>
+        private InputPropertyInfo _matches;
+        private InputPropertyInfo _equal;
+        private InputPropertyInfo _notEqual;
+        private InputPropertyInfo _greater;
+        private InputPropertyInfo _less;
+        private InputPropertyInfo _greaterOrEqual;
+        private InputPropertyInfo _lessOrEqual;
+        #endregion
+
+        #region Input properties
+        /// <summary>
+        /// Matches
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserCardDocgroupQueryFilterInput>))]
+        public QueryBuilderParameter<UserCardDocgroupQueryFilterInput> Matches
+        {
+            // Returns null when Matches was never set, rather than throwing.
+            get { return (QueryBuilderParameter<UserCardDocgroupQueryFilterInput>)_matches.Value; }
+            set 
+            { 
+                // Replaces the entry, so the last assignment wins. The string must match the
+                // schema field exactly.
+                _matches = new InputPropertyInfo 
+                { 
+                    Name = "matches", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// Equal
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Equal
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_equal.Value; }
+            set 
+            { 
+                // Each comparison becomes a separate key. Several can be combined in one input.
+                _equal = new InputPropertyInfo 
+                { 
+                    Name = "equal", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// NotEqual
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> NotEqual
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_notEqual.Value; }
+            set 
+            { 
+                _notEqual = new InputPropertyInfo 
+                { 
+                    Name = "notEqual", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// Greater
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Greater
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_greater.Value; }
+            set 
+            { 
+                _greater = new InputPropertyInfo 
+                { 
+                    Name = "greater", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// Less
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Less
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_less.Value; }
+            set 
+            { 
+                _less = new InputPropertyInfo 
+                { 
+                    Name = "less", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// GreaterOrEqual
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> GreaterOrEqual
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_greaterOrEqual.Value; }
+            set 
+            { 
+                _greaterOrEqual = new InputPropertyInfo 
+                { 
+                    Name = "greaterOrEqual", 
+                    Value = value 
+                }; 
+            }
+        }
+        /// <summary>
+        /// LessOrEqual
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> LessOrEqual
+        {
+            get { return (QueryBuilderParameter<IntTargetSetInput>)_lessOrEqual.Value; }
+            set 
+            { 
+                _lessOrEqual = new InputPropertyInfo 
+                { 
+                    Name = "lessOrEqual", 
+                    Value = value 
+                }; 
+            }
+        }
+        #endregion
+        
+        #region Implementation of IGraphQLInputObject
+        /// <summary>
+        /// Yields only the conditions that were assigned, in declaration order. Unset fields keep a
+        /// null Name and are left out.
+        /// </summary>
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            // Null Name means "never set". Assigning null still sends the key with a null value.
+            if (_matches.Name != null)
+                yield return _matches;
+            if (_equal.Name != null)
+                yield return _equal;
+            if (_notEqual.Name != null)
+                yield return _notEqual;
+            if (_greater.Name != null)
+                yield return _greater;
+            if (_less.Name != null)
+                yield return _less;
+            if (_greaterOrEqual.Name != null)
+                yield return _greaterOrEqual;
+            if (_lessOrEqual.Name != null)
+                yield return _lessOrEqual;
+        }
+        #endregion
+    }
+}

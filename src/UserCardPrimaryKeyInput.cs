@@ -1,0 +1,42 @@
+using GraphQL;
+
+using GraphQL.Client.Abstractions.Utilities;
+
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+	/// <summary>
+	/// Identifies a user card by the pair isnLclassif and due for the delete operation.
+	/// </summary>
+	public class UserCardPrimaryKeyInput : IGraphQlInputObject
+	{
+		private InputPropertyInfo _isnLclassif;
+		private InputPropertyInfo _due;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+		public QueryBuilderParameter<object> IsnLclassif
+		{
+			get { return (QueryBuilderParameter<object>)_isnLclassif.Value; }
+			set { _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
+		}
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+		public QueryBuilderParameter<string> Due
+		{
+			get { return (QueryBuilderParameter<string>)_due.Value; }
+			set { _due = new InputPropertyInfo { Name = "due", Value = value }; }
+		}
+
+		/// <summary>
+		/// Omits any key part never set, so a key with only due set is sent with due alone.
+		/// </summary>
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (_isnLclassif.Name != null)
+				yield return _isnLclassif;
+			if (_due.Name != null)
+				yield return _due;
+		}
+	}
+}

@@ -1,0 +1,199 @@
+using System.Collections.Generic;
+using QUAVEREL.GraphQlApiManager;
+using GraphQL;
+using GraphQL.Client.Abstractions;
+using GraphQL.Client.Http;
+using GraphQL.Client.Serializer.Newtonsoft;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Count condition on a certificate collection. Matches limits which elements are counted, and
+    /// the comparison operators test the resulting total.
+    /// </summary>
+    public class UserCertificateCountInput : IGraphQlInputObject 
+    {
+        private InputPropertyInfo _matches { get; set; } = new InputPropertyInfo();
+
+        /// <summary>
+        /// Matches narrows the counted elements. It is sent only when set, so leaving it unset
+        /// counts every element.
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserCertificateQueryFilterInput>))]
+        public QueryBuilderParameter<UserCertificateQueryFilterInput> Matches 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<UserCertificateQueryFilterInput>)_matches.Value;
+            }
+            set 
+            {
+                _matches = new InputPropertyInfo
+                {
+                    Name = "matches", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _equal { get; set; } = new InputPropertyInfo();
+
+        /// <summary>
+        /// All comparisons share IntTargetSetInput, so the count is compared as an int.
+        /// </summary>
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Equal 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_equal.Value;
+            }
+            set 
+            {
+                _equal = new InputPropertyInfo
+                {
+                    Name = "equal", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _notEqual { get; set; } = new InputPropertyInfo();
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> NotEqual 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_notEqual.Value;
+            }
+            set 
+            {
+                _notEqual = new InputPropertyInfo
+                {
+                    Name = "notEqual", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _greater { get; set; } = new InputPropertyInfo();
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Greater 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_greater.Value;
+            }
+            set 
+            {
+                _greater = new InputPropertyInfo
+                {
+                    Name = "greater", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _less { get; set; } = new InputPropertyInfo();
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> Less 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_less.Value;
+            }
+            set 
+            {
+                _less = new InputPropertyInfo
+                {
+                    Name = "less", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _greaterOrEqual { get; set; } = new InputPropertyInfo();
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> GreaterOrEqual 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_greaterOrEqual.Value;
+            }
+            set 
+            {
+                _greaterOrEqual = new InputPropertyInfo
+                {
+                    Name = "greaterOrEqual", 
+                    Value = value 
+                };
+            }
+        }
+        
+        private InputPropertyInfo _lessOrEqual { get; set; } = new InputPropertyInfo();
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<IntTargetSetInput>))]
+        public QueryBuilderParameter<IntTargetSetInput> LessOrEqual 
+        { 
+            get
+            {
+                return (QueryBuilderParameter<IntTargetSetInput>)_lessOrEqual.Value;
+            }
+            set 
+            {
+                _lessOrEqual = new InputPropertyInfo
+                {
+                    Name = "lessOrEqual", 
+                    Value = value 
+                };
+            }
+        }
+        
+        /// <summary>
+        /// Setting several comparisons sends them all, for example greater and lessOrEqual together
+        /// to bound a range. The yield order follows the field declarations.
+        /// </summary>
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if (_matches.Name != null) 
+            {
+                yield return _matches;
+            }
+            
+            if (_equal.Name != null) 
+            {
+                yield return _equal;
+            }
+            
+            if (_notEqual.Name != null) 
+            {
+                yield return _notEqual;
+            }
+            
+            if (_greater.Name != null) 
+            {
+                yield return _greater;
+            }
+            
+            if (_less.Name != null) 
+            {
+                yield return _less;
+            }
+            
+            if (_greaterOrEqual.Name != null) 
+            {
+                yield return _greaterOrEqual;
+            }
+            
+            if (_lessOrEqual.Name != null) 
+            {
+                yield return _lessOrEqual;
+            }
+        }
+    }
+}

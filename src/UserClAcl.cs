@@ -1,0 +1,12 @@
+namespace QUAVEREL.GraphQlApiManager.Schema;
+
+using GraphQL.Types;
+
+/// <summary>
+/// Maps the "UserClAcl" type; its only field is untyped.
+/// </summary>
+[GraphQlObjectType("UserClAcl")]
+public class UserClAcl : IIUserClAcl
+{
+    public object? CanTech { get; set; }
+}

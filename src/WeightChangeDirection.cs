@@ -1,0 +1,17 @@
+using GraphQL;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace QUAVEREL.GraphQlApiManager.Schema
+{
+    /// <summary>
+    /// Up is the default value.
+    /// </summary>
+    public enum WeightChangeDirection
+    {
+        Up,
+        
+        Down,
+        
+    }
+}
