@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Base;
 using Newtonsoft.Json.Linq;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL;
 using QUAVEREL.GraphQlApiManager.Schema;
 using System.Collections;
 using System.Net.Http;

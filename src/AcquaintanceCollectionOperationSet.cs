@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Primitives;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public AcquaintanceCursoredConnectionQueryBuilder WithEdges(AcquaintanceCursoredEdgeQueryBuilder acquaintanceCursoredEdgeQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<AcquaintanceCursoredEdgeQueryBuilder>("edges", alias, acquaintanceCursoredEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("edges", alias, acquaintanceCursoredEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintanceCursoredConnectionQueryBuilder ExceptEdges()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public AcquaintanceCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<CursoredPageInfoQueryBuilder>("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintanceCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
     public AcquaintanceCursoredConnectionQueryBuilder WithItems(IAcquaintanceQueryBuilder iAcquaintanceQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IAcquaintanceQueryBuilder>("items", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("items", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintanceCursoredConnectionQueryBuilder ExceptItems()

@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public AcquaintanceCursoredEdgeQueryBuilder WithNode(IAcquaintanceQueryBuilder iAcquaintanceQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IAcquaintanceQueryBuilder>("node", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("node", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintanceCursoredEdgeQueryBuilder ExceptNode()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
     public AcquaintanceCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<FullTextHitQueryBuilder>("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintanceCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public AcquaintancePagedConnectionQueryBuilder WithEdges(AcquaintancePagedEdgeQueryBuilder acquaintancePagedEdgeQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<AcquaintancePagedEdgeQueryBuilder>("edges", alias, acquaintancePagedEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("edges", alias, acquaintancePagedEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintancePagedConnectionQueryBuilder ExceptEdges()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
     public AcquaintancePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<PagedPageInfoQueryBuilder>("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintancePagedConnectionQueryBuilder ExceptPageInfo()
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public AcquaintancePagedConnectionQueryBuilder WithItems(IAcquaintanceQueryBuilder iAcquaintanceQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IAcquaintanceQueryBuilder>("items", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("items", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public AcquaintancePagedConnectionQueryBuilder ExceptItems()

@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteChangeInfoCursoredConnection</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder>
+public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder>
 {
 	/// <summary>
 	/// This is the type name for the cursor-based connection. It differs from the paged one only in
@@ -15,24 +15,24 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 	/// The field names match the paged connection. edges and pageInfo point to cursored builders
 	/// instead.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "totalCount"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "any"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Cursored edges wrap each change record with its cursor and search hit.
 			Name = "edges",
 			IsComplex = true,
 			QueryBuilderType = typeof(AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Page details come from CursoredPageInfoQueryBuilder. A PagedPageInfoQueryBuilder is
 			// rejected at compile time.
@@ -40,7 +40,7 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 			IsComplex = true,
 			QueryBuilderType = typeof(CursoredPageInfoQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// items returns the records without the edge wrapper, through the same interface
 			// builder used for nodes.
@@ -50,12 +50,12 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithTotalCount(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The total count of matching records, returned under the alias if one is given.
-		return WithScalarField("totalCount", alias, new []{include, skip});
+		return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -63,10 +63,10 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 		return ExceptField("totalCount");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithAny(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// any is requested as a scalar with no arguments.
-		return WithScalarField("any", alias, new []{include, skip});
+		return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder ExceptAny()
@@ -74,10 +74,10 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 		return ExceptField("any");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithEdges(AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder additionalRequisiteChangeInfoCursoredEdgeQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithEdges(AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder additionalRequisiteChangeInfoCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The passed builder sets which cursor, node and hit fields each edge returns.
-		return WithObjectField("edges", alias, additionalRequisiteChangeInfoCursoredEdgeQueryBuilder, new []{include, skip});
+		return WithObjectField("edges", alias, additionalRequisiteChangeInfoCursoredEdgeQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder ExceptEdges()
@@ -85,10 +85,10 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 		return ExceptField("edges");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Page details are requested only when a cursored page info builder is passed in.
-		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -96,11 +96,11 @@ public  class AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder : glob
 		return ExceptField("pageInfo");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithItems(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder WithItems(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// This gives a flat list of change records. Combine it with edges only if both shapes are
 		// wanted in one response.
-		return WithObjectField("items", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("items", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredConnectionQueryBuilder ExceptItems()

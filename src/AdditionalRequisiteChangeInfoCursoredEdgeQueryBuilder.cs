@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteChangeInfoCursoredEdge</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder>
+public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder>
 {
 	/// <summary>
 	/// This is the edge type for the cursor-based change-record connection. Its field names match
@@ -14,20 +14,20 @@ public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : global::QU
 	/// <summary>
 	/// cursor is a scalar. node and fullTextHit each need a nested builder.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "cursor"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// node holds one change record, selected through the interface builder.
 			Name = "node",
 			IsComplex = true,
 			QueryBuilderType = typeof(IAdditionalRequisiteChangeInfoQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Full-text hit details apply only when the list came from a search.
 			Name = "fullTextHit",
@@ -36,12 +36,12 @@ public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : global::QU
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithCursor(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The cursor of this edge, requested as a scalar.
-		return WithScalarField("cursor", alias, new []{include, skip});
+		return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder ExceptCursor()
@@ -49,10 +49,10 @@ public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : global::QU
 		return ExceptField("cursor");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithNode(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithNode(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The nested builder picks which record fields come back for this edge.
-		return WithObjectField("node", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("node", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder ExceptNode()
@@ -60,10 +60,10 @@ public  class AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder : global::QU
 		return ExceptField("node");
 	}
 
-	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Leaving this out drops search hit details from every edge.
-		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoCursoredEdgeQueryBuilder ExceptFullTextHit()

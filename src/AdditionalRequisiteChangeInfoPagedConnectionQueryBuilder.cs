@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteChangeInfoPagedConnection</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder>
+public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder>
 {
 	/// <summary>
 	/// This is the type name for the page-numbered connection. Its pageInfo uses
@@ -15,17 +15,17 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 	/// totalCount and any are plain scalars. edges, pageInfo and items each need a nested builder
 	/// of the type named in their entry.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "totalCount"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "any"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Each edge wraps one change record together with its cursor and any full-text search
 			// hit.
@@ -33,7 +33,7 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 			IsComplex = true,
 			QueryBuilderType = typeof(AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Page details for this connection come from PagedPageInfoQueryBuilder. Passing a
 			// builder of any other type will not compile.
@@ -41,7 +41,7 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 			IsComplex = true,
 			QueryBuilderType = typeof(PagedPageInfoQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// items selects the change records directly, without the edge wrapper. Use it when
 			// cursors and search hits are not needed.
@@ -51,12 +51,12 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithTotalCount(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// With the alias set, the total count comes back under that alias instead of totalCount.
-		return WithScalarField("totalCount", alias, new []{include, skip});
+		return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder ExceptTotalCount()
@@ -64,10 +64,10 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 		return ExceptField("totalCount");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithAny(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// any is requested as a scalar with no arguments here.
-		return WithScalarField("any", alias, new []{include, skip});
+		return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder ExceptAny()
@@ -75,11 +75,11 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 		return ExceptField("any");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithEdges(AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder additionalRequisiteChangeInfoPagedEdgeQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithEdges(AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder additionalRequisiteChangeInfoPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The nested builder decides which edge fields are requested. Each edge field it includes
 		// adds one more selection level to the query.
-		return WithObjectField("edges", alias, additionalRequisiteChangeInfoPagedEdgeQueryBuilder, new []{include, skip});
+		return WithObjectField("edges", alias, additionalRequisiteChangeInfoPagedEdgeQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder ExceptEdges()
@@ -87,10 +87,10 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 		return ExceptField("edges");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Page details are requested only when a PagedPageInfoQueryBuilder is passed in.
-		return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder ExceptPageInfo()
@@ -98,11 +98,11 @@ public  class AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder : global:
 		return ExceptField("pageInfo");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithItems(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder WithItems(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// This uses the same interface builder as edge nodes, so one field selection can be reused
 		// for both lists.
-		return WithObjectField("items", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("items", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedConnectionQueryBuilder ExceptItems()

@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteChangeInfoPagedEdge</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder>
+public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder>
 {
 	/// <summary>
 	/// This is the edge type for the page-numbered change-record connection. It has the same fields
@@ -15,20 +15,20 @@ public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : global::QUAVE
 	/// cursor is a scalar. node and fullTextHit each need a nested builder of the type named in
 	/// their entry.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "cursor"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// node holds one change record, selected through the interface builder.
 			Name = "node",
 			IsComplex = true,
 			QueryBuilderType = typeof(IAdditionalRequisiteChangeInfoQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Full-text hit details come from FullTextHitQueryBuilder. They are only present when
 			// the list was produced by a search.
@@ -38,12 +38,12 @@ public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : global::QUAVE
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithCursor(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The cursor is requested as a scalar. An alias, if given, renames it in the response.
-		return WithScalarField("cursor", alias, new []{include, skip});
+		return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder ExceptCursor()
@@ -51,11 +51,11 @@ public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : global::QUAVE
 		return ExceptField("cursor");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithNode(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithNode(IAdditionalRequisiteChangeInfoQueryBuilder iAdditionalRequisiteChangeInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The nested builder chooses the record fields, including any fragment on the concrete
 		// type.
-		return WithObjectField("node", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("node", alias, iAdditionalRequisiteChangeInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder ExceptNode()
@@ -63,10 +63,10 @@ public  class AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder : global::QUAVE
 		return ExceptField("node");
 	}
 
-	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Omitting this call leaves search hit details out of the query.
-		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteChangeInfoPagedEdgeQueryBuilder ExceptFullTextHit()

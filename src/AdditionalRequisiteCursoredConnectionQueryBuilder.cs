@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteCursoredConnection</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteCursoredConnectionQueryBuilder>
+public  class AdditionalRequisiteCursoredConnectionQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteCursoredConnectionQueryBuilder>
 {
 	/// <summary>
 	/// This is the type name for the cursor-based attribute connection. It differs from the paged
@@ -14,24 +14,24 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 	/// <summary>
 	/// The field names match the paged connection. edges and pageInfo point to cursored builders.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "totalCount"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "any"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Cursored edges wrap each attribute with its cursor and search hit.
 			Name = "edges",
 			IsComplex = true,
 			QueryBuilderType = typeof(AdditionalRequisiteCursoredEdgeQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Page details come from CursoredPageInfoQueryBuilder, which the parameter type
 			// enforces at compile time.
@@ -39,7 +39,7 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 			IsComplex = true,
 			QueryBuilderType = typeof(CursoredPageInfoQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// items returns attributes without the edge wrapper.
 			Name = "items",
@@ -48,12 +48,12 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteCursoredConnectionQueryBuilder WithTotalCount(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The total count of matching attributes, returned under the alias if one is given.
-		return WithScalarField("totalCount", alias, new []{include, skip});
+		return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -61,10 +61,10 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 		return ExceptField("totalCount");
 	}
 
-	public AdditionalRequisiteCursoredConnectionQueryBuilder WithAny(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// any is requested as a scalar with no arguments.
-		return WithScalarField("any", alias, new []{include, skip});
+		return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredConnectionQueryBuilder ExceptAny()
@@ -72,10 +72,10 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 		return ExceptField("any");
 	}
 
-	public AdditionalRequisiteCursoredConnectionQueryBuilder WithEdges(AdditionalRequisiteCursoredEdgeQueryBuilder additionalRequisiteCursoredEdgeQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredConnectionQueryBuilder WithEdges(AdditionalRequisiteCursoredEdgeQueryBuilder additionalRequisiteCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The passed builder sets which cursor, node and hit fields each edge returns.
-		return WithObjectField("edges", alias, additionalRequisiteCursoredEdgeQueryBuilder, new []{include, skip});
+		return WithObjectField("edges", alias, additionalRequisiteCursoredEdgeQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredConnectionQueryBuilder ExceptEdges()
@@ -83,10 +83,10 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 		return ExceptField("edges");
 	}
 
-	public AdditionalRequisiteCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Page details are requested only when a cursored page info builder is passed in.
-		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new []{include, skip});
+		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -94,10 +94,10 @@ public  class AdditionalRequisiteCursoredConnectionQueryBuilder : global::QUAVER
 		return ExceptField("pageInfo");
 	}
 
-	public AdditionalRequisiteCursoredConnectionQueryBuilder WithItems(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredConnectionQueryBuilder WithItems(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// This gives a flat list of attributes. It can sit alongside edges in one query.
-		return WithObjectField("items", alias, iAdditionalRequisiteQueryBuilder, new []{include, skip});
+		return WithObjectField("items", alias, iAdditionalRequisiteQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredConnectionQueryBuilder ExceptItems()

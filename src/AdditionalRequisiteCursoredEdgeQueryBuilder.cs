@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisiteCursoredEdge</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisiteCursoredEdgeQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisiteCursoredEdgeQueryBuilder>
+public  class AdditionalRequisiteCursoredEdgeQueryBuilder : GraphQlQueryBuilder<AdditionalRequisiteCursoredEdgeQueryBuilder>
 {
 	/// <summary>
 	/// This is the edge type for the cursor-based attribute connection.
@@ -13,20 +13,20 @@ public  class AdditionalRequisiteCursoredEdgeQueryBuilder : global::QUAVEREL.Gra
 	/// <summary>
 	/// cursor is a scalar. node and fullTextHit each need a nested builder.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "cursor"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// node holds one attribute, selected through the interface builder.
 			Name = "node",
 			IsComplex = true,
 			QueryBuilderType = typeof(IAdditionalRequisiteQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Search hit details apply only when the list came from a search.
 			Name = "fullTextHit",
@@ -35,12 +35,12 @@ public  class AdditionalRequisiteCursoredEdgeQueryBuilder : global::QUAVEREL.Gra
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisiteCursoredEdgeQueryBuilder WithCursor(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The cursor of this edge, requested as a scalar.
-		return WithScalarField("cursor", alias, new []{include, skip});
+		return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredEdgeQueryBuilder ExceptCursor()
@@ -48,10 +48,10 @@ public  class AdditionalRequisiteCursoredEdgeQueryBuilder : global::QUAVEREL.Gra
 		return ExceptField("cursor");
 	}
 
-	public AdditionalRequisiteCursoredEdgeQueryBuilder WithNode(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredEdgeQueryBuilder WithNode(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The nested builder picks which attribute fields come back.
-		return WithObjectField("node", alias, iAdditionalRequisiteQueryBuilder, new []{include, skip});
+		return WithObjectField("node", alias, iAdditionalRequisiteQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredEdgeQueryBuilder ExceptNode()
@@ -59,10 +59,10 @@ public  class AdditionalRequisiteCursoredEdgeQueryBuilder : global::QUAVEREL.Gra
 		return ExceptField("node");
 	}
 
-	public AdditionalRequisiteCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisiteCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Leaving this out drops search hit details from every edge.
-		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisiteCursoredEdgeQueryBuilder ExceptFullTextHit()

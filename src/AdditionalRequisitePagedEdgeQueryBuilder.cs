@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>AdditionalRequisitePagedEdge</b> GraphQL object type.
 /// </summary>
-public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<AdditionalRequisitePagedEdgeQueryBuilder>
+public  class AdditionalRequisitePagedEdgeQueryBuilder : GraphQlQueryBuilder<AdditionalRequisitePagedEdgeQueryBuilder>
 {
 	/// <summary>
 	/// This is the edge type for the page-numbered attribute connection.
@@ -14,20 +14,20 @@ public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQ
 	/// cursor is a scalar. node and fullTextHit each need a nested builder of the type named in
 	/// their entry.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "cursor"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// node holds one attribute, selected through the interface builder.
 			Name = "node",
 			IsComplex = true,
 			QueryBuilderType = typeof(IAdditionalRequisiteQueryBuilder)
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// Search hit details apply only when the list came from a full-text search.
 			Name = "fullTextHit",
@@ -36,12 +36,12 @@ public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQ
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public AdditionalRequisitePagedEdgeQueryBuilder WithCursor(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisitePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The cursor is requested as a scalar, renamed if an alias is given.
-		return WithScalarField("cursor", alias, new []{include, skip});
+		return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisitePagedEdgeQueryBuilder ExceptCursor()
@@ -49,10 +49,10 @@ public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQ
 		return ExceptField("cursor");
 	}
 
-	public AdditionalRequisitePagedEdgeQueryBuilder WithNode(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisitePagedEdgeQueryBuilder WithNode(IAdditionalRequisiteQueryBuilder iAdditionalRequisiteQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The nested builder chooses the attribute fields for this edge.
-		return WithObjectField("node", alias, iAdditionalRequisiteQueryBuilder, new []{include, skip});
+		return WithObjectField("node", alias, iAdditionalRequisiteQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisitePagedEdgeQueryBuilder ExceptNode()
@@ -60,10 +60,10 @@ public  class AdditionalRequisitePagedEdgeQueryBuilder : global::QUAVEREL.GraphQ
 		return ExceptField("node");
 	}
 
-	public AdditionalRequisitePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public AdditionalRequisitePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// Omitting this call leaves search hit details out of the query.
-		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 
 	public AdditionalRequisitePagedEdgeQueryBuilder ExceptFullTextHit()

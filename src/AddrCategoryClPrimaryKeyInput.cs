@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 using QUAVEREL.GraphQlApiManager.Schema;
 using QUAVEREL.GraphQlApiManager;

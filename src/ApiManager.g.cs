@@ -1,7 +1,5 @@
 #nullable enable
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System.Diagnostics.CodeAnalysis;

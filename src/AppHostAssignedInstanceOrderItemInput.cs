@@ -1,9 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Http.Websocket;
 using QUAVEREL.GraphQlApiManager;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>

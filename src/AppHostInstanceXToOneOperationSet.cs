@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>

@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -33,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar field with optional alias and include/skip conditions.
-			return WithScalarField("totalCount", alias, new[] { include, skip });
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -54,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public AppHostVirtualCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip });
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -78,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Cursored edges take AppHostVirtualCursoredEdgeQueryBuilder; the paged edge builder
 			// is a different type.
-			return WithObjectField("edges", alias, appHostVirtualCursoredEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, appHostVirtualCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -102,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Cursored page info takes its own builder type, which differs from the one used by
 			// paged connections.
-			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -125,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualCursoredConnectionQueryBuilder WithItems(IAppHostVirtualQueryBuilder iAppHostVirtualQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items use the same element builder as the node field of the edges.
-			return WithObjectField("items", alias, iAppHostVirtualQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iAppHostVirtualQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

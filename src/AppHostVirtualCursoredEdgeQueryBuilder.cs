@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -33,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The cursor is a scalar field.
-			return WithScalarField("cursor", alias, new[] { include, skip });
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualCursoredEdgeQueryBuilder WithNode(IAppHostVirtualQueryBuilder iAppHostVirtualQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The node shares its element builder with the items field of the connection.
-			return WithObjectField("node", alias, iAppHostVirtualQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iAppHostVirtualQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -79,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Full-text hit details come through their own sub-builder.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

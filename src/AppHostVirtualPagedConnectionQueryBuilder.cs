@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -36,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Include and skip are passed together; either may be null, in which case the field
 			// carries no condition for it.
-			return WithScalarField("totalCount", alias, new[] { include, skip });
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -59,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public AppHostVirtualPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip });
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -83,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The edge builder supplies the sub-selection; a complex field needs one, since
 			// GraphQL rejects an object field with no selected subfields.
-			return WithObjectField("edges", alias, appHostVirtualPagedEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, appHostVirtualPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -107,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Paged connections take PagedPageInfoQueryBuilder, while the cursored connection
 			// takes CursoredPageInfoQueryBuilder; the two are not interchangeable.
-			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -131,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Items and edges can both be selected in one query; items skips the per-item cursor
 			// and text hit that edges carry.
-			return WithObjectField("items", alias, iAppHostVirtualQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iAppHostVirtualQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

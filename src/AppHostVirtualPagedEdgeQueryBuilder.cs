@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -34,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The cursor is a scalar here, so it takes no sub-builder.
-			return WithScalarField("cursor", alias, new[] { include, skip });
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -58,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The node builder is the same one the connection uses for items, so one selection can
 			// serve both.
-			return WithObjectField("node", alias, iAppHostVirtualQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iAppHostVirtualQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -81,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public AppHostVirtualPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Full-text hit details come through their own sub-builder.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

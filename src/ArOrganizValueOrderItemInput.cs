@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 #nullable enable
 

@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,6 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System.Collections.Generic;

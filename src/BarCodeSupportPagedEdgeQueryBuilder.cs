@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Common;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,4 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using Newtonsoft.Json;
-using GraphQL;
 using System;
 using System.Collections.Generic;
 
@@ -22,28 +20,28 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		private InputPropertyInfo _status = default;
 		private InputPropertyInfo _ftScore = default;
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> Type
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_type.Value;
 			set => _type = new() { Name = "type", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> Name
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_name.Value;
 			set => _name = new() { Name = "name", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> App
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_app.Value;
 			set => _app = new() { Name = "app", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> Status
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_status.Value;
@@ -56,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// or serialization and query building disagree.
 		/// </summary>
 		[JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> FtScore
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;

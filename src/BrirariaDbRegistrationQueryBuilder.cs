@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

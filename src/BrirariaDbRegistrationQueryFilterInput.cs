@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using GraphQL;
 using System;
 using System.Collections.Generic;
 
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Nested filters of the same type. A filter can contain And or Or lists of further
 		/// filters, forming a tree.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<BrirariaDbRegistrationQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<BrirariaDbRegistrationQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<BrirariaDbRegistrationQueryFilterInput>> And
 		{
 			get => (QueryBuilderParameter<ICollection<BrirariaDbRegistrationQueryFilterInput>>)_and.Value;
@@ -37,35 +35,35 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			set => _and = new() { Name = "and", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<BrirariaDbRegistrationQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<BrirariaDbRegistrationQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<BrirariaDbRegistrationQueryFilterInput>> Or
 		{
 			get => (QueryBuilderParameter<ICollection<BrirariaDbRegistrationQueryFilterInput>>)_or.Value;
 			set => _or = new() { Name = "or", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> Type
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_type.Value;
 			set => _type = new() { Name = "type", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> Name
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_name.Value;
 			set => _name = new() { Name = "name", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<StringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
 		public QueryBuilderParameter<StringOperationSet> App
 		{
 			get => (QueryBuilderParameter<StringOperationSet>)_app.Value;
 			set => _app = new() { Name = "app", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<StringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
 		public QueryBuilderParameter<StringOperationSet> Status
 		{
 			get => (QueryBuilderParameter<StringOperationSet>)_status.Value;
@@ -76,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Default takes an FtGroupOperationSet, unlike the per-field operation sets above, and is
 		/// sent under the field name "default".
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
 		public QueryBuilderParameter<FtGroupOperationSet> Default
 		{
 			get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;

@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -93,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public BrirariaObjectCursoredConnectionQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
         }
     }

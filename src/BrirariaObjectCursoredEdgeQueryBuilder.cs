@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -67,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public BrirariaObjectCursoredEdgeQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
         }
     }

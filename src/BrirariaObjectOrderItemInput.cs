@@ -1,6 +1,4 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using Newtonsoft.Json;
-using GraphQL;
 using System.Collections.Generic;
 
 #nullable enable
@@ -32,77 +30,77 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		private InputPropertyInfo _comments = default;
 		private InputPropertyInfo _ftScore = default;
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> IsnBrirariaObjects
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_isnBrirariaObjects.Value;
 			set => _isnBrirariaObjects = new() { Name = "isnBrirariaObjects", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> ObjectName
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_objectName.Value;
 			set => _objectName = new() { Name = "objectName", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> ObjectType
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_objectType.Value;
 			set => _objectType = new() { Name = "objectType", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> NameIsn
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_nameIsn.Value;
 			set => _nameIsn = new() { Name = "nameIsn", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> NameUpIsn
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_nameUpIsn.Value;
 			set => _nameUpIsn = new() { Name = "nameUpIsn", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> NameDue
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_nameDue.Value;
 			set => _nameDue = new() { Name = "nameDue", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> MaskTask
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_maskTask.Value;
 			set => _maskTask = new() { Name = "maskTask", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> IsList
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_isList.Value;
 			set => _isList = new() { Name = "isList", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> IsDefault
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_isDefault.Value;
 			set => _isDefault = new() { Name = "isDefault", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> ProtCod
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_protCod.Value;
 			set => _protCod = new() { Name = "protCod", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> Comments
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_comments.Value;
@@ -114,7 +112,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// serialized output. Without it, Newtonsoft.Json would use the property name FtScore.
 		/// </summary>
 		[JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> FtScore
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;

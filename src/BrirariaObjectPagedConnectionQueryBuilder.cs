@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -95,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public BrirariaObjectPagedConnectionQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
         }
     }

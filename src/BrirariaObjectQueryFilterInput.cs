@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using GraphQL;
 using System.Collections.Generic;
 
 #nullable enable
@@ -38,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Recursive And and Or lists of this same filter type allow arbitrarily nested boolean
 		/// combinations of conditions.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<BrirariaObjectQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<BrirariaObjectQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<BrirariaObjectQueryFilterInput>> And
 		{
 			get => (QueryBuilderParameter<ICollection<BrirariaObjectQueryFilterInput>>)_and.Value;
@@ -47,56 +45,56 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			set => _and = new() { Name = "and", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<BrirariaObjectQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<BrirariaObjectQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<BrirariaObjectQueryFilterInput>> Or
 		{
 			get => (QueryBuilderParameter<ICollection<BrirariaObjectQueryFilterInput>>)_or.Value;
 			set => _or = new() { Name = "or", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
 		public QueryBuilderParameter<NullableLongOperationSet> IsnBrirariaObjects
 		{
 			get => (QueryBuilderParameter<NullableLongOperationSet>)_isnBrirariaObjects.Value;
 			set => _isnBrirariaObjects = new() { Name = "isnBrirariaObjects", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> ObjectName
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_objectName.Value;
 			set => _objectName = new() { Name = "objectName", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> ObjectType
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_objectType.Value;
 			set => _objectType = new() { Name = "objectType", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> NameIsn
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_nameIsn.Value;
 			set => _nameIsn = new() { Name = "nameIsn", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> NameUpIsn
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_nameUpIsn.Value;
 			set => _nameUpIsn = new() { Name = "nameUpIsn", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> NameDue
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_nameDue.Value;
 			set => _nameDue = new() { Name = "nameDue", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> MaskTask
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_maskTask.Value;
@@ -107,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// IsList is filtered as a nullable long, while the order input sorts it with a plain
 		/// SortDirection. Comparisons here take numeric operations, not boolean ones.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
 		public QueryBuilderParameter<NullableLongOperationSet> IsList
 		{
 			get => (QueryBuilderParameter<NullableLongOperationSet>)_isList.Value;
@@ -117,21 +115,21 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <summary>
 		/// IsDefault is likewise compared as a nullable long value.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
 		public QueryBuilderParameter<NullableLongOperationSet> IsDefault
 		{
 			get => (QueryBuilderParameter<NullableLongOperationSet>)_isDefault.Value;
 			set => _isDefault = new() { Name = "isDefault", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> ProtCod
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_protCod.Value;
 			set => _protCod = new() { Name = "protCod", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
 		public QueryBuilderParameter<NullableStringOperationSet> Comments
 		{
 			get => (QueryBuilderParameter<NullableStringOperationSet>)_comments.Value;
@@ -142,7 +140,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Default takes an FtGroupOperationSet and is sent as "default". It sits alongside the
 		/// per-field conditions rather than replacing them.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
 		public QueryBuilderParameter<FtGroupOperationSet> Default
 		{
 			get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;

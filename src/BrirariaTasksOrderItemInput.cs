@@ -1,6 +1,4 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using Newtonsoft.Json;
-using GraphQL;
 using System.Collections.Generic;
 
 #nullable enable
@@ -21,28 +19,28 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		private InputPropertyInfo _isActive = default;
 		private InputPropertyInfo _ftScore = default;
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> IsnTask
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_isnTask.Value;
 			set => _isnTask = new() { Name = "isnTask", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> TaskCode
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_taskCode.Value;
 			set => _taskCode = new() { Name = "taskCode", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> TaskName
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_taskName.Value;
 			set => _taskName = new() { Name = "taskName", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> IsActive
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_isActive.Value;
@@ -54,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// must equal the Name set below.
 		/// </summary>
 		[JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<SortDirection?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
 		public QueryBuilderParameter<SortDirection?> FtScore
 		{
 			get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;

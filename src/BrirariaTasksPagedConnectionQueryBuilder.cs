@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -92,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public BrirariaTasksPagedConnectionQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
         }
     }

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.GraphQlClient.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,4 +1,3 @@
-using GraphQlClient.Core;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -11,27 +10,27 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     {
         protected override string TypeName => "BufMessagePagedConnection";
         public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
-        public BufMessagePagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, directives: new[] { include, skip });
+        public BufMessagePagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
         /// <summary>
         /// any is a plain scalar on the connection, and no sub-builder is needed to select it.
         /// </summary>
-        public BufMessagePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, directives: new[] { include, skip });
+        public BufMessagePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
         /// <summary>
         /// Messages can be reached either through edges, which carry a cursor and a node, or
         /// directly through items, which are the bare IBufMessage objects. Both paths use
         /// IBufMessageQueryBuilder for the message fields.
         /// </summary>
-        public BufMessagePagedConnectionQueryBuilder WithEdges(BufMessagePagedEdgeQueryBuilder bufMessagePagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, subBuilder: bufMessagePagedEdgeQueryBuilder, directives: new[] { include, skip });
+        public BufMessagePagedConnectionQueryBuilder WithEdges(BufMessagePagedEdgeQueryBuilder bufMessagePagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, queryBuilder: bufMessagePagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
         /// <summary>
         /// pageInfo uses PagedPageInfoQueryBuilder, which is the page-info builder for paged
         /// connections.
         /// </summary>
-        public BufMessagePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, subBuilder: pagedPageInfoQueryBuilder, directives: new[] { include, skip });
+        public BufMessagePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
-        public BufMessagePagedConnectionQueryBuilder WithItems(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, subBuilder: iBufMessageQueryBuilder, directives: new[] { include, skip });
+        public BufMessagePagedConnectionQueryBuilder WithItems(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, queryBuilder: iBufMessageQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedConnectionQueryBuilder ExceptItems() => ExceptField("items");
         public BufMessagePagedConnectionQueryBuilder() : base(null, null) { }
         #region Metadata

@@ -1,4 +1,3 @@
-using GraphQlClient.Core;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -13,15 +12,15 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// cursor is a plain value on each edge.
         /// </summary>
-        public BufMessagePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, directives: new[] { include, skip });
+        public BufMessagePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
-        public BufMessagePagedEdgeQueryBuilder WithNode(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, subBuilder: iBufMessageQueryBuilder, directives: new[] { include, skip });
+        public BufMessagePagedEdgeQueryBuilder WithNode(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, queryBuilder: iBufMessageQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedEdgeQueryBuilder ExceptNode() => ExceptField("node");
         /// <summary>
         /// fullTextHit needs a FullTextHitQueryBuilder. Like node, it is an object field and cannot
         /// be selected as a plain scalar.
         /// </summary>
-        public BufMessagePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, directives: new[] { include, skip });
+        public BufMessagePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public BufMessagePagedEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
         public BufMessagePagedEdgeQueryBuilder() : base(null, null) { }
         #region Metadata

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.GraphQlClient.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using QUAVEREL.GraphQlApiManager.GraphQL.Abstractions.Input;
 using QUAVEREL.GraphQlApiManager.Helpers;
 using System.Collections.Generic;
 using System.Dynamic;

@@ -1,4 +1,5 @@
 using QUAVEREL.GraphQlApiManager.Schema;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 

@@ -1,8 +1,4 @@
-using GraphQlApiManager.Configurator.Attributes;
-using GraphQlApiManager.Configurator.Json.Converters;
 using Newtonsoft.Json;
-using GraphQlApiManager.Configurator.Interfaces;
-using GraphQlApiManager.Configurator.Json;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -70,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The summary above says totalCount is not calculated when "any" is false. Request
             // "any" as well if the count has to be meaningful.
             return WithScalarField("totalCount", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -91,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // "any" is a scalar boolean, so no nested builder is needed. Requesting it is cheaper
             // than requesting the full count.
             return WithScalarField("any", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -112,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Each edge carries a cursor, so edges are the route to the cursor values used for the
             // next call.
             return WithObjectField("edges", alias, caCategoryCursoredEdgeQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -131,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CaCategoryCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -153,7 +151,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Items and edges both hold categories. Items come without cursors or hits, so select
             // whichever shape the caller will read.
             return WithObjectField("items", alias, iCaCategoryQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -54,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Null directives in the array are allowed. They mean the field is always requested.
             return WithScalarField("cursor", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -75,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The node builder is the category interface builder. Fragments for concrete types are
             // added on that builder.
             return WithObjectField("node", alias, iCaCategoryQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -94,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CaCategoryCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

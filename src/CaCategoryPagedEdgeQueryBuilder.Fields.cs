@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -57,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Include and skip are passed together as one array. Either may be null when that
             // directive is not wanted.
             return WithScalarField("cursor", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -79,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The node selection is taken from the caller's builder. What is fetched for each
             // category depends entirely on the fields chosen on that builder.
             return WithObjectField("node", alias, iCaCategoryQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -98,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CaCategoryPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

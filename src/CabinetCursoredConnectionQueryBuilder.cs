@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CabinetCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // A null include or skip is passed through unchanged in the two-slot array.
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetCursoredConnectionQueryBuilder WithEdges(CabinetCursoredEdgeQueryBuilder cabinetCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, cabinetCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, cabinetCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetCursoredConnectionQueryBuilder ExceptEdges()
         {
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetCursoredConnectionQueryBuilder ExceptPageInfo()
         {
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetCursoredConnectionQueryBuilder WithItems(ICabinetQueryBuilder iCabinetQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iCabinetQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iCabinetQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetCursoredConnectionQueryBuilder ExceptItems()
         {

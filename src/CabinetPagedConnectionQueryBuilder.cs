@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Null include and skip arguments are still placed in the array, so the directive
             // array always has two slots.
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedConnectionQueryBuilder WithEdges(CabinetPagedEdgeQueryBuilder cabinetPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, cabinetPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, cabinetPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetPagedConnectionQueryBuilder ExceptEdges()
         {
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetPagedConnectionQueryBuilder ExceptPageInfo()
         {
@@ -97,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedConnectionQueryBuilder WithItems(ICabinetQueryBuilder iCabinetQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iCabinetQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iCabinetQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetPagedConnectionQueryBuilder ExceptItems()
         {

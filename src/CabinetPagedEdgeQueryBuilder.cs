@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CabinetPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Include and skip default to null and are passed through together.
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedEdgeQueryBuilder WithNode(ICabinetQueryBuilder iCabinetQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iCabinetQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iCabinetQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public CabinetPagedEdgeQueryBuilder ExceptNode()
         {
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CabinetPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

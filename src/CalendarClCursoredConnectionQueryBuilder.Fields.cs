@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -66,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The count is not calculated when "any" is false.
             return WithScalarField("totalCount", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -86,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // A scalar flag and the cheaper check for whether any results exist.
             return WithScalarField("any", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -106,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Edges carry the cursors needed for later calls.
             return WithObjectField("edges", alias, calendarClCursoredEdgeQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -124,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CalendarClCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -144,7 +142,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Items hold the same elements as edges but without cursors or hits.
             return WithObjectField("items", alias, iCalendarClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -66,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The count is not calculated when "any" is false.
             return WithScalarField("totalCount", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -86,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // A cheap boolean check for whether there are any results.
             return WithScalarField("any", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -106,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Edges wrap each element with its cursor and full-text hit.
             return WithObjectField("edges", alias, calendarClPagedEdgeQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -124,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CalendarClPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -145,7 +143,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Items come from the calendar interface builder. Its constructor already requests the
             // type name.
             return WithObjectField("items", alias, iCalendarClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -53,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Null directives mean the field is always requested.
             return WithScalarField("cursor", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -73,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Element fields and fragments are chosen on the passed interface builder.
             return WithObjectField("node", alias, iCalendarClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -91,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public CalendarClPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
 

@@ -1,7 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client;
-using GraphQL;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

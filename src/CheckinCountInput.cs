@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 #nullable enable
 

@@ -1,4 +1,3 @@
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 

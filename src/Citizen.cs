@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using GraphQlApiManager.Configurator.Attributes;
-using GraphQlApiManager.Configurator.Json.Converters;
 using Newtonsoft.Json;
-using GraphQlApiManager.Configurator.Interfaces;
-using GraphQlApiManager.Configurator.Json;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -150,7 +146,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Attribute values for citizens are read with the dedicated attribute converter.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArCitizenValue ArCitizenValue { get; set;}
 
         [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]

@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -33,11 +31,11 @@ public class ClSearchCursoredConnectionQueryBuilder : GraphQlQueryBuilder<ClSear
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public ClSearchCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new[] { include, skip });
+    public ClSearchCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
-    public ClSearchCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new[] { include, skip });
+    public ClSearchCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
@@ -45,7 +43,7 @@ public class ClSearchCursoredConnectionQueryBuilder : GraphQlQueryBuilder<ClSear
     /// Takes a ClSearchCursoredEdgeQueryBuilder. The paged edge builder is a separate type and is
     /// rejected at compile time.
     /// </summary>
-    public ClSearchCursoredConnectionQueryBuilder WithEdges(ClSearchCursoredEdgeQueryBuilder clSearchCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, clSearchCursoredEdgeQueryBuilder, new[] { include, skip });
+    public ClSearchCursoredConnectionQueryBuilder WithEdges(ClSearchCursoredEdgeQueryBuilder clSearchCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, clSearchCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
@@ -53,14 +51,14 @@ public class ClSearchCursoredConnectionQueryBuilder : GraphQlQueryBuilder<ClSear
     /// Takes a CursoredPageInfoQueryBuilder, so the page-info fields chosen here follow the
     /// cursored page-info shape.
     /// </summary>
-    public ClSearchCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+    public ClSearchCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
     /// <summary>
     /// Items returns the nodes directly, without any cursor or full-text hit data.
     /// </summary>
-    public ClSearchCursoredConnectionQueryBuilder WithItems(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iClSearchQueryBuilder, new[] { include, skip });
+    public ClSearchCursoredConnectionQueryBuilder WithItems(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iClSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredConnectionQueryBuilder ExceptItems() => ExceptField("items");
 }

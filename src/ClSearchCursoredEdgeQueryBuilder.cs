@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -30,18 +28,18 @@ public class ClSearchCursoredEdgeQueryBuilder : GraphQlQueryBuilder<ClSearchCurs
     /// <summary>
     /// The cursor is selected as a scalar value.
     /// </summary>
-    public ClSearchCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new[] { include, skip });
+    public ClSearchCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
-    public ClSearchCursoredEdgeQueryBuilder WithNode(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iClSearchQueryBuilder, new[] { include, skip });
+    public ClSearchCursoredEdgeQueryBuilder WithNode(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iClSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
     /// <summary>
     /// Uses the same FullTextHitQueryBuilder type as the paged edges.
     /// </summary>
-    public ClSearchCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public ClSearchCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
 }

@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -34,14 +32,14 @@ public class ClSearchPagedConnectionQueryBuilder : GraphQlQueryBuilder<ClSearchP
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public ClSearchPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new[] { include, skip });
+    public ClSearchPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
     /// <summary>
     /// Selects the "any" scalar. Which value it holds is decided by the server schema.
     /// </summary>
-    public ClSearchPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new[] { include, skip });
+    public ClSearchPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
@@ -49,11 +47,11 @@ public class ClSearchPagedConnectionQueryBuilder : GraphQlQueryBuilder<ClSearchP
     /// Takes a ClSearchPagedEdgeQueryBuilder. A cursored edge builder will not compile here, which
     /// keeps the edge shape tied to this connection type.
     /// </summary>
-    public ClSearchPagedConnectionQueryBuilder WithEdges(ClSearchPagedEdgeQueryBuilder clSearchPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, clSearchPagedEdgeQueryBuilder, new[] { include, skip });
+    public ClSearchPagedConnectionQueryBuilder WithEdges(ClSearchPagedEdgeQueryBuilder clSearchPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, clSearchPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
-    public ClSearchPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+    public ClSearchPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
@@ -61,7 +59,7 @@ public class ClSearchPagedConnectionQueryBuilder : GraphQlQueryBuilder<ClSearchP
     /// Selects the flat list of nodes without edge wrappers. Use this when cursors and full-text
     /// hits are not needed.
     /// </summary>
-    public ClSearchPagedConnectionQueryBuilder WithItems(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iClSearchQueryBuilder, new[] { include, skip });
+    public ClSearchPagedConnectionQueryBuilder WithItems(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iClSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedConnectionQueryBuilder ExceptItems() => ExceptField("items");
 }

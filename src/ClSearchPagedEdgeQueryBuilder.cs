@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -26,11 +24,11 @@ public class ClSearchPagedEdgeQueryBuilder : GraphQlQueryBuilder<ClSearchPagedEd
     /// <summary>
     /// The cursor is selected as a scalar value.
     /// </summary>
-    public ClSearchPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new[] { include, skip });
+    public ClSearchPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
-    public ClSearchPagedEdgeQueryBuilder WithNode(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iClSearchQueryBuilder, new[] { include, skip });
+    public ClSearchPagedEdgeQueryBuilder WithNode(IClSearchQueryBuilder iClSearchQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iClSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
@@ -38,7 +36,7 @@ public class ClSearchPagedEdgeQueryBuilder : GraphQlQueryBuilder<ClSearchPagedEd
     /// The full-text hit builder is the same type used by every edge in these files, so one
     /// configured instance can be reused across connections.
     /// </summary>
-    public ClSearchPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public ClSearchPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ClSearchPagedEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
 }

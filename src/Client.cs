@@ -1,5 +1,4 @@
 #nullable enable
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 

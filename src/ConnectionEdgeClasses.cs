@@ -513,12 +513,12 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ICollection<ArCitizenValuePagedEdge>? Edges { get; set; }
         public PagedPageInfo? PageInfo { get; set; }
         /// <summary>
-        /// This page resolves its interface-typed items with ArJsonInterfaceConverter, not
+        /// This page resolves its interface-typed items with ArJsonConverter, not
         /// GraphQlInterfaceJsonConverter like every other connection in this file. Keep both
         /// attributes in this type and its edge classes pointing at the same converter, or Items
         /// and Edge.Node could come back as different concrete types for the same records.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
         public ICollection<IIArCitizenValue>? Items { get; set; }
     }
     public class ArCitizenValuePagedEdge
@@ -528,7 +528,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Must use the same converter as ArCitizenValuePagedConnection.Items, so a node read
         /// through an edge matches the one read through Items.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
         public IIArCitizenValue? Node { get; set; }
         public FullTextHit? FullTextHit { get; set; }
     }
@@ -543,7 +543,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Same converter choice as the paged variant. The cursored ArCitizenValue classes must
         /// stay in step with the paged ones.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
         public ICollection<IIArCitizenValue>? Items { get; set; }
     }
     public class ArCitizenValueCursoredEdge
@@ -553,7 +553,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Same converter as the other ArCitizenValue properties. Changing just one of the four
         /// leaves the shapes resolved inconsistently.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
         public IIArCitizenValue? Node { get; set; }
         public FullTextHit? FullTextHit { get; set; }
     }

@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -33,11 +31,11 @@ public class ConnectionLogCursoredConnectionQueryBuilder : GraphQlQueryBuilder<C
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public ConnectionLogCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new[] { include, skip });
+    public ConnectionLogCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
-    public ConnectionLogCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new[] { include, skip });
+    public ConnectionLogCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
@@ -45,7 +43,7 @@ public class ConnectionLogCursoredConnectionQueryBuilder : GraphQlQueryBuilder<C
     /// Takes a ConnectionLogCursoredEdgeQueryBuilder. The paged edge builder is a separate type and
     /// is rejected at compile time.
     /// </summary>
-    public ConnectionLogCursoredConnectionQueryBuilder WithEdges(ConnectionLogCursoredEdgeQueryBuilder connectionLogCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, connectionLogCursoredEdgeQueryBuilder, new[] { include, skip });
+    public ConnectionLogCursoredConnectionQueryBuilder WithEdges(ConnectionLogCursoredEdgeQueryBuilder connectionLogCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, connectionLogCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
@@ -53,14 +51,14 @@ public class ConnectionLogCursoredConnectionQueryBuilder : GraphQlQueryBuilder<C
     /// The page-info selection follows the cursored page-info shape defined by
     /// CursoredPageInfoQueryBuilder.
     /// </summary>
-    public ConnectionLogCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+    public ConnectionLogCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
     /// <summary>
     /// Items returns the nodes directly, without any edge wrappers, cursors or full-text hits.
     /// </summary>
-    public ConnectionLogCursoredConnectionQueryBuilder WithItems(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iConnectionLogQueryBuilder, new[] { include, skip });
+    public ConnectionLogCursoredConnectionQueryBuilder WithItems(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iConnectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredConnectionQueryBuilder ExceptItems() => ExceptField("items");
 }

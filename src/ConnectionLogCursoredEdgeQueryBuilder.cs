@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -30,18 +28,18 @@ public class ConnectionLogCursoredEdgeQueryBuilder : GraphQlQueryBuilder<Connect
     /// <summary>
     /// The cursor is selected as a scalar value.
     /// </summary>
-    public ConnectionLogCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new[] { include, skip });
+    public ConnectionLogCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
-    public ConnectionLogCursoredEdgeQueryBuilder WithNode(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iConnectionLogQueryBuilder, new[] { include, skip });
+    public ConnectionLogCursoredEdgeQueryBuilder WithNode(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iConnectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
     /// <summary>
     /// Uses the same FullTextHitQueryBuilder type as the paged edges.
     /// </summary>
-    public ConnectionLogCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public ConnectionLogCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
 }

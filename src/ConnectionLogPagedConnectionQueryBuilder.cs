@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -33,14 +31,14 @@ public class ConnectionLogPagedConnectionQueryBuilder : GraphQlQueryBuilder<Conn
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public ConnectionLogPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new[] { include, skip });
+    public ConnectionLogPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
     /// <summary>
     /// Selects the "any" scalar. Its meaning is defined by the server schema.
     /// </summary>
-    public ConnectionLogPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new[] { include, skip });
+    public ConnectionLogPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
@@ -48,7 +46,7 @@ public class ConnectionLogPagedConnectionQueryBuilder : GraphQlQueryBuilder<Conn
     /// Takes a ConnectionLogPagedEdgeQueryBuilder. Using a cursored edge builder here would fail to
     /// compile, which keeps the edge shape tied to this connection.
     /// </summary>
-    public ConnectionLogPagedConnectionQueryBuilder WithEdges(ConnectionLogPagedEdgeQueryBuilder connectionLogPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, connectionLogPagedEdgeQueryBuilder, new[] { include, skip });
+    public ConnectionLogPagedConnectionQueryBuilder WithEdges(ConnectionLogPagedEdgeQueryBuilder connectionLogPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("edges", alias, connectionLogPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
@@ -56,14 +54,14 @@ public class ConnectionLogPagedConnectionQueryBuilder : GraphQlQueryBuilder<Conn
     /// The page-info builder must be the paged variant, which matches the page-info type of this
     /// connection.
     /// </summary>
-    public ConnectionLogPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+    public ConnectionLogPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
     /// <summary>
     /// Items returns IConnectionLog nodes directly, with no cursor or full-text hit data.
     /// </summary>
-    public ConnectionLogPagedConnectionQueryBuilder WithItems(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iConnectionLogQueryBuilder, new[] { include, skip });
+    public ConnectionLogPagedConnectionQueryBuilder WithItems(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("items", alias, iConnectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedConnectionQueryBuilder ExceptItems() => ExceptField("items");
 }

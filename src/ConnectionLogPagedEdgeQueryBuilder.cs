@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -30,11 +28,11 @@ public class ConnectionLogPagedEdgeQueryBuilder : GraphQlQueryBuilder<Connection
     /// <summary>
     /// The cursor is selected as a scalar value.
     /// </summary>
-    public ConnectionLogPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new[] { include, skip });
+    public ConnectionLogPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
-    public ConnectionLogPagedEdgeQueryBuilder WithNode(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iConnectionLogQueryBuilder, new[] { include, skip });
+    public ConnectionLogPagedEdgeQueryBuilder WithNode(IConnectionLogQueryBuilder iConnectionLogQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("node", alias, iConnectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
@@ -42,7 +40,7 @@ public class ConnectionLogPagedEdgeQueryBuilder : GraphQlQueryBuilder<Connection
     /// Uses the FullTextHitQueryBuilder type that is shared by all the edge builders in these
     /// files.
     /// </summary>
-    public ConnectionLogPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public ConnectionLogPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
     public ConnectionLogPagedEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using QUAVEREL.GraphQlApiManager;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

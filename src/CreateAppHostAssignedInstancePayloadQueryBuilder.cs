@@ -4,8 +4,6 @@ using Newtonsoft.Json;
 #else
 using System.Text.Json;
 #endif
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -15,42 +15,42 @@ public class CreateAuthorDepartmentOfResolutionDataContainerInput : IGraphQlInpu
     /// Read through .Name before any assignment, so this must be a value type whose default has a
     /// null Name, meaning "not set".
     /// </summary>
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _createDepartment;
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _attachDepartment;
+    private InputPropertyInfo _createDepartment;
+    private InputPropertyInfo _attachDepartment;
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>? CreateDepartment
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>? CreateDepartment
     {
         get
         {
             // When the property was never set, Value is the default and the cast gives null. A
             // null from here can also mean null was set on purpose.
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>?)_createDepartment.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>?)_createDepartment.Value;
         }
         set
         {
             // Assigning null still stores the name, so the field is sent as an explicit null
             // rather than left out.
-            _createDepartment = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "createDepartment", Value = value };
+            _createDepartment = new InputPropertyInfo { Name = "createDepartment", Value = value };
         }
     }
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>? AttachDepartment
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>? AttachDepartment
     {
         get
         {
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>?)_attachDepartment.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>?)_attachDepartment.Value;
         }
         set
         {
-            _attachDepartment = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "attachDepartment", Value = value };
+            _attachDepartment = new InputPropertyInfo { Name = "attachDepartment", Value = value };
         }
     }
 
 
 
-    System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // A null Name marks a field that was never assigned. Skipping it keeps the field out of
         // the request.

@@ -1,9 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Security.Cryptography.X509Certificates;
 
 #nullable disable

@@ -27,42 +27,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// must use the alias. The include and skip directives go in one array, and either may
 	        /// be null.
 	        /// </summary>
-	        public CreateBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public CreateBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public CreateBufUserFolderPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public CreateBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public CreateBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public CreateBufUserFolderPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public CreateBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public CreateBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public CreateBufUserFolderPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public CreateBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public CreateBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public CreateBufUserFolderPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public CreateBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public CreateBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public CreateBufUserFolderPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public CreateBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public CreateBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The fields of the returned folder come from the given sub-builder. Its type must agree
         /// with the QueryBuilderType recorded for "data" below.
         /// </summary>
-        public CreateBufUserFolderPayloadQueryBuilder WithData(IBufUserFolderQueryBuilder iBufUserFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<IBufUserFolderQueryBuilder>("data", alias, iBufUserFolderQueryBuilder, new[] { include, skip });
+        public CreateBufUserFolderPayloadQueryBuilder WithData(IBufUserFolderQueryBuilder iBufUserFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iBufUserFolderQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

@@ -24,42 +24,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// An alias renames the field in the response, so the result must be read under that
 	        /// name. The include and skip directives are optional and go in one array.
 	        /// </summary>
-	        public CreateBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public CreateBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public CreateBulkDeleteProtPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public CreateBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public CreateBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public CreateBulkDeleteProtPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public CreateBulkDeleteProtPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public CreateBulkDeleteProtPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public CreateBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public CreateBulkDeleteProtPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public CreateBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public CreateBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The record's own fields come from the sub-builder passed in. Its interface must match
         /// the QueryBuilderType stored for "data".
         /// </summary>
-        public CreateBulkDeleteProtPayloadQueryBuilder WithData(IBulkDeleteProtQueryBuilder iBulkDeleteProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<IBulkDeleteProtQueryBuilder>("data", alias, iBulkDeleteProtQueryBuilder, new[] { include, skip });
+        public CreateBulkDeleteProtPayloadQueryBuilder WithData(IBulkDeleteProtQueryBuilder iBulkDeleteProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iBulkDeleteProtQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

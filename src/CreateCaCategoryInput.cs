@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL;
 
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -25,42 +25,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// An alias renames the field in the response, so readers of the result must look it up
 	        /// under the alias. Include and skip may each be null.
 	        /// </summary>
-	        public CreateCaCategoryPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public CreateCaCategoryPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public CreateCaCategoryPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public CreateCaCategoryPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public CreateCaCategoryPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public CreateCaCategoryPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public CreateCaCategoryPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public CreateCaCategoryPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public CreateCaCategoryPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public CreateCaCategoryPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public CreateCaCategoryPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public CreateCaCategoryPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public CreateCaCategoryPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public CreateCaCategoryPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public CreateCaCategoryPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public CreateCaCategoryPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public CreateCaCategoryPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The category's fields come from the sub-builder passed in. Its interface must agree with
         /// the QueryBuilderType recorded for "data".
         /// </summary>
-        public CreateCaCategoryPayloadQueryBuilder WithData(ICaCategoryQueryBuilder iCaCategoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<ICaCategoryQueryBuilder>("data", alias, iCaCategoryQueryBuilder, new[] { include, skip });
+        public CreateCaCategoryPayloadQueryBuilder WithData(ICaCategoryQueryBuilder iCaCategoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iCaCategoryQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;

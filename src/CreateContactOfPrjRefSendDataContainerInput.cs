@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptClientMutationId()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			public CreateContactPayloadQueryBuilder WithSuccess(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
 				// Selects the "success" flag, which reports whether the create succeeded.
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptSuccess()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateContactPayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptMessage()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateContactPayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptMessageCode()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateContactPayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptMessageData()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateContactPayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptSystemMessage()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The nested builder decides which fields of the created contact are returned; its
 				// type must match QueryBuilderType in the field list.
-				return WithObjectField("data", alias, iContactQueryBuilder, new [] { include, skip });
+				return WithObjectField("data", alias, iContactQueryBuilder, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateContactPayloadQueryBuilder ExceptData()

@@ -14,41 +14,41 @@ public class CreateControllerDepartmentOfResolutionDataContainerInput : IGraphQl
     /// Read through .Name before any assignment, so this must be a value type whose default Name is
     /// null, meaning "not set".
     /// </summary>
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _createDepartment;
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _attachDepartment;
+    private InputPropertyInfo _createDepartment;
+    private InputPropertyInfo _attachDepartment;
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>? CreateDepartment
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>? CreateDepartment
     {
         get
         {
             // Gives null both when the property was never set and when null was set explicitly.
             // Only the stored Name tells the two apart.
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>?)_createDepartment.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDepartmentDataInput>?)_createDepartment.Value;
         }
         set
         {
             // Even a null value records the name here, so the field is sent as an explicit null.
-            _createDepartment = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "createDepartment", Value = value };
+            _createDepartment = new InputPropertyInfo { Name = "createDepartment", Value = value };
         }
     }
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>? AttachDepartment
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>? AttachDepartment
     {
         get
         {
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>?)_attachDepartment.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDepartmentDataInput>?)_attachDepartment.Value;
         }
         set
         {
-            _attachDepartment = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "attachDepartment", Value = value };
+            _attachDepartment = new InputPropertyInfo { Name = "attachDepartment", Value = value };
         }
     }
 
 
 
-    System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // Fields are yielded in declaration order. A field is skipped only if its setter never
         // ran.

@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptClientMutationId()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			public CreateCustomStoragePayloadQueryBuilder WithSuccess(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
 				// Selects the "success" flag, which reports whether the create succeeded.
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptSuccess()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateCustomStoragePayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptMessage()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateCustomStoragePayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptMessageCode()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateCustomStoragePayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptMessageData()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public CreateCustomStoragePayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptSystemMessage()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The nested builder decides which fields of the created storage entry are
 				// returned; its type must match QueryBuilderType in the field list.
-				return WithObjectField("data", alias, iCustomStorageQueryBuilder, new [] { include, skip });
+				return WithObjectField("data", alias, iCustomStorageQueryBuilder, new GraphQlDirective[] { include, skip });
 			}
 
 			public CreateCustomStoragePayloadQueryBuilder ExceptData()

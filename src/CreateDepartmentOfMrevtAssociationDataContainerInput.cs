@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

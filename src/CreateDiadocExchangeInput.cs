@@ -1,4 +1,3 @@
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 using System.Web;
 using System.Collections;

@@ -14,36 +14,36 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The struct default has a null Name, which marks this field as unset until the setter
         /// runs.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _clientMutationId;
+        private InputPropertyInfo _clientMutationId;
 
         /// <summary>
         /// A unique identifier for the client performing the mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> ClientMutationId 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ClientMutationId 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_clientMutationId.Value;
+            get => (QueryBuilderParameter<string>)_clientMutationId.Value;
             // Setting this, even to null, makes the field part of the request.
-            set => _clientMutationId = new GraphApiAlias.InputPropertyInfo { Name = "clientMutationId", Value = value };
+            set => _clientMutationId = new InputPropertyInfo { Name = "clientMutationId", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _data;
+        private InputPropertyInfo _data;
 
         /// <summary>
         /// The `DocRc` to be created by this mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<CreateDocRcDataInput>))]
-        public GraphApiAlias.QueryBuilderParameter<CreateDocRcDataInput> Data 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<CreateDocRcDataInput>))]
+        public QueryBuilderParameter<CreateDocRcDataInput> Data 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<CreateDocRcDataInput>)_data.Value;
-            set => _data = new GraphApiAlias.InputPropertyInfo { Name = "data", Value = value };
+            get => (QueryBuilderParameter<CreateDocRcDataInput>)_data.Value;
+            set => _data = new InputPropertyInfo { Name = "data", Value = value };
         }
 
         /// <summary>
         /// Emits clientMutationId and then data, each only if it was assigned. With neither
         /// assigned, nothing is sent.
         /// </summary>
-        IEnumerable<GraphApiAlias.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {     
             if(_clientMutationId.Name != null)
             {

@@ -1,4 +1,4 @@
-using GraphQL.Client.Serializer.Newtonsoft;using Newtonsoft.Json;using System.Linq;using System.Net.Http;using GraphQL;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
+using Newtonsoft.Json;using System.Linq;using System.Net.Http;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
 	/// Create-time container: it offers only create and attach, with no delete or update, since

@@ -13,41 +13,41 @@ public class CreateDocRcOfResolutionDataContainerInput : IGraphQlInputObject
     /// <summary>
     /// Unassigned fields keep a default with a null Name, which is read as "not set".
     /// </summary>
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _createDocRc;
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _attachDocRc;
+    private InputPropertyInfo _createDocRc;
+    private InputPropertyInfo _attachDocRc;
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>? CreateDocRc
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>? CreateDocRc
     {
         get
         {
             // Null here may mean "never set" or "set to null". The stored Name decides whether the
             // field is sent.
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>?)_createDocRc.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateDocRcDataInput>?)_createDocRc.Value;
         }
         set
         {
             // Setting null still stores the name, so the field goes out as an explicit null.
-            _createDocRc = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "createDocRc", Value = value };
+            _createDocRc = new InputPropertyInfo { Name = "createDocRc", Value = value };
         }
     }
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>? AttachDocRc
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>? AttachDocRc
     {
         get
         {
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>?)_attachDocRc.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateDocRcDataInput>?)_attachDocRc.Value;
         }
         set
         {
-            _attachDocRc = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "attachDocRc", Value = value };
+            _attachDocRc = new InputPropertyInfo { Name = "attachDocRc", Value = value };
         }
     }
 
 
 
-    System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // Only fields whose setter ran are yielded. Create comes before attach.
         if(_createDocRc.Name != null)

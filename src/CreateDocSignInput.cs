@@ -14,36 +14,36 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The struct default has a null Name, which marks this field as unset until the setter
         /// runs.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _clientMutationId;
+        private InputPropertyInfo _clientMutationId;
 
         /// <summary>
         /// A unique identifier for the client performing the mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> ClientMutationId 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ClientMutationId 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_clientMutationId.Value;
-            set => _clientMutationId = new GraphApiAlias.InputPropertyInfo { Name = "clientMutationId", Value = value };
+            get => (QueryBuilderParameter<string>)_clientMutationId.Value;
+            set => _clientMutationId = new InputPropertyInfo { Name = "clientMutationId", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _data;
+        private InputPropertyInfo _data;
 
         /// <summary>
         /// The `DocSign` to be created by this mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<CreateDocSignDataInput>))]
-        public GraphApiAlias.QueryBuilderParameter<CreateDocSignDataInput> Data 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<CreateDocSignDataInput>))]
+        public QueryBuilderParameter<CreateDocSignDataInput> Data 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<CreateDocSignDataInput>)_data.Value;
+            get => (QueryBuilderParameter<CreateDocSignDataInput>)_data.Value;
             // Setting this, even to null, makes data part of the request.
-            set => _data = new GraphApiAlias.InputPropertyInfo { Name = "data", Value = value };
+            set => _data = new InputPropertyInfo { Name = "data", Value = value };
         }
 
         /// <summary>
         /// Emits clientMutationId and then data, each only if it was assigned. With neither
         /// assigned, nothing is sent.
         /// </summary>
-        IEnumerable<GraphApiAlias.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {     
             if(_clientMutationId.Name != null)
             {

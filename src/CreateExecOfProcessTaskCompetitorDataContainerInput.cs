@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

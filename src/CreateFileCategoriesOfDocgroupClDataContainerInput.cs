@@ -1,6 +1,3 @@
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Http;
-using GraphQL;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using QUAVEREL.GraphQlApiManager.Schema;

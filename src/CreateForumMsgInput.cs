@@ -1,8 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 using Microsoft.Extensions.DependencyInjection;
 using QUAVEREL.GraphQlApiManager.Extensions;
 using System;

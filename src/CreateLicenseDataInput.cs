@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.Client;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

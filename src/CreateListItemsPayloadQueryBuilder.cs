@@ -22,37 +22,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateListItemsPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
 		public CreateListItemsPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public CreateListItemsPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public CreateListItemsPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public CreateListItemsPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public CreateListItemsPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateListItemsPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateListItemsPayloadQueryBuilder WithData(IListItemsQueryBuilder iListItemsQueryBuilder,
 			string alias = null,
-			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iListItemsQueryBuilder, directives: new[] { include, skip });
+			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iListItemsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes data from the selection, so the created items are not returned and only the

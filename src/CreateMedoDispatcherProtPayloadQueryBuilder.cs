@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Include and skip are combined, and either may be null.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptClientMutationId()
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptSuccess()
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptMessage()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptMessageCode()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptMessageData()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptSystemMessage()
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateMedoDispatcherProtPayloadQueryBuilder WithData(IMedoDispatcherProtQueryBuilder iMedoDispatcherProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A given alias changes the response key for "data".
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoDispatcherProtQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoDispatcherProtQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoDispatcherProtPayloadQueryBuilder ExceptData()

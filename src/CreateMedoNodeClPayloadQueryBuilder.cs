@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateMedoNodeClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Either directive may be null when the caller leaves it unset.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptClientMutationId()
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoNodeClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptSuccess()
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoNodeClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptMessage()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoNodeClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptMessageCode()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoNodeClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptMessageData()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoNodeClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptSystemMessage()
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateMedoNodeClPayloadQueryBuilder WithData(IMedoNodeClQueryBuilder iMedoNodeClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A given alias changes the key this object comes back under.
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoNodeClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoNodeClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoNodeClPayloadQueryBuilder ExceptData()

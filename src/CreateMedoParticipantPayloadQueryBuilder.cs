@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The include and skip directives go in one array and either may be null when the
 			// caller does not pass it.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptClientMutationId()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoParticipantPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptSuccess()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoParticipantPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptMessage()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoParticipantPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptMessageCode()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoParticipantPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptMessageData()
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateMedoParticipantPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptSystemMessage()
@@ -101,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The alias, when given, renames the field in the response, so the result has to be
 			// read under that key.
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreateMedoParticipantPayloadQueryBuilder ExceptData()

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -72,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// field in the response.
 		/// </summary>
 		public CreateMtgIssueRubricPayloadQueryBuilder WithData(IMtgIssueRubricQueryBuilder iMtgIssueRubricQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("data", alias: alias, objectFieldBuilder: iMtgIssueRubricQueryBuilder, directives: new GraphQlDirective[] { include, skip });
+			=> WithObjectField("data", alias: alias, queryBuilder: iMtgIssueRubricQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes "data" from the selection, which leaves only the status and message fields.

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

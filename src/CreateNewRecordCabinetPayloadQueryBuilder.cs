@@ -22,37 +22,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateNewRecordCabinetPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
 		public CreateNewRecordCabinetPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public CreateNewRecordCabinetPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public CreateNewRecordCabinetPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public CreateNewRecordCabinetPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public CreateNewRecordCabinetPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNewRecordCabinetPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateNewRecordCabinetPayloadQueryBuilder WithData(INewRecordCabinetQueryBuilder iNewRecordCabinetQueryBuilder,
 			string alias = null,
-			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNewRecordCabinetQueryBuilder, directives: new[] { include, skip });
+			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNewRecordCabinetQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes data from the selection, so the created cabinet is not returned and only the

@@ -22,37 +22,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateNomenklClPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
 		public CreateNomenklClPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public CreateNomenklClPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public CreateNomenklClPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public CreateNomenklClPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public CreateNomenklClPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public CreateNomenklClPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateNomenklClPayloadQueryBuilder WithData(INomenklClQueryBuilder iNomenklClQueryBuilder,
 			string alias = null,
-			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNomenklClQueryBuilder, directives: new[] { include, skip });
+			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNomenklClQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes data from the selection, so the created entry is not returned and only the

@@ -15,125 +15,125 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// the property is unset, the struct stays at its default with a null Name.
         /// GetPropertyValues reads that null Name as "not set" and leaves the field out.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _isnEvent;
+        private InputPropertyInfo _isnEvent;
 
         /// <summary>
         /// The converter serialises the parameter wrapper as the field's value, whether that value
         /// is a literal or a variable.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> IsnEvent 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnEvent 
         { 
             // If the property was never assigned, Value is null and this cast returns null instead
             // of throwing.
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_isnEvent.Value;
+            get => (QueryBuilderParameter<object>)_isnEvent.Value;
             // Assigning marks the field as set, even when the value is null. The field is then
             // sent with a null value rather than left out, so clear a field by assigning null only
             // when the server should receive null.
-            set => _isnEvent = new GraphApiAlias.InputPropertyInfo { Name = "isnEvent", Value = value };
+            set => _isnEvent = new InputPropertyInfo { Name = "isnEvent", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _operationCode;
+        private InputPropertyInfo _operationCode;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> OperationCode 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> OperationCode 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_operationCode.Value;
-            set => _operationCode = new GraphApiAlias.InputPropertyInfo { Name = "operationCode", Value = value };
+            get => (QueryBuilderParameter<string>)_operationCode.Value;
+            set => _operationCode = new InputPropertyInfo { Name = "operationCode", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _typeObject;
+        private InputPropertyInfo _typeObject;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> TypeObject 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> TypeObject 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_typeObject.Value;
-            set => _typeObject = new GraphApiAlias.InputPropertyInfo { Name = "typeObject", Value = value };
+            get => (QueryBuilderParameter<string>)_typeObject.Value;
+            set => _typeObject = new InputPropertyInfo { Name = "typeObject", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _isnObject;
+        private InputPropertyInfo _isnObject;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> IsnObject 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnObject 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_isnObject.Value;
-            set => _isnObject = new GraphApiAlias.InputPropertyInfo { Name = "isnObject", Value = value };
+            get => (QueryBuilderParameter<object>)_isnObject.Value;
+            set => _isnObject = new InputPropertyInfo { Name = "isnObject", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _eventTime;
+        private InputPropertyInfo _eventTime;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> EventTime 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> EventTime 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_eventTime.Value;
-            set => _eventTime = new GraphApiAlias.InputPropertyInfo { Name = "eventTime", Value = value };
+            get => (QueryBuilderParameter<object>)_eventTime.Value;
+            set => _eventTime = new InputPropertyInfo { Name = "eventTime", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _isnUser;
+        private InputPropertyInfo _isnUser;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> IsnUser 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnUser 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_isnUser.Value;
-            set => _isnUser = new GraphApiAlias.InputPropertyInfo { Name = "isnUser", Value = value };
+            get => (QueryBuilderParameter<object>)_isnUser.Value;
+            set => _isnUser = new InputPropertyInfo { Name = "isnUser", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _mainSysParm;
+        private InputPropertyInfo _mainSysParm;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> MainSysParm 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> MainSysParm 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_mainSysParm.Value;
-            set => _mainSysParm = new GraphApiAlias.InputPropertyInfo { Name = "mainSysParm", Value = value };
+            get => (QueryBuilderParameter<object>)_mainSysParm.Value;
+            set => _mainSysParm = new InputPropertyInfo { Name = "mainSysParm", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _duePerson;
+        private InputPropertyInfo _duePerson;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> DuePerson 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> DuePerson 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_duePerson.Value;
-            set => _duePerson = new GraphApiAlias.InputPropertyInfo { Name = "duePerson", Value = value };
+            get => (QueryBuilderParameter<string>)_duePerson.Value;
+            set => _duePerson = new InputPropertyInfo { Name = "duePerson", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _state;
+        private InputPropertyInfo _state;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<object>))]
-        public GraphApiAlias.QueryBuilderParameter<object> State 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> State 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<object>)_state.Value;
-            set => _state = new GraphApiAlias.InputPropertyInfo { Name = "state", Value = value };
+            get => (QueryBuilderParameter<object>)_state.Value;
+            set => _state = new InputPropertyInfo { Name = "state", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _serviceId;
+        private InputPropertyInfo _serviceId;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> ServiceId 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ServiceId 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_serviceId.Value;
-            set => _serviceId = new GraphApiAlias.InputPropertyInfo { Name = "serviceId", Value = value };
+            get => (QueryBuilderParameter<string>)_serviceId.Value;
+            set => _serviceId = new InputPropertyInfo { Name = "serviceId", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _person;
+        private InputPropertyInfo _person;
 
         /// <summary>
         /// Nested container input. It is serialised through its own converter, so only the fields
         /// set on it are sent.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<CreatePersonOfNtfyEventDataContainerInput>))]
-        public GraphApiAlias.QueryBuilderParameter<CreatePersonOfNtfyEventDataContainerInput> Person 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<CreatePersonOfNtfyEventDataContainerInput>))]
+        public QueryBuilderParameter<CreatePersonOfNtfyEventDataContainerInput> Person 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<CreatePersonOfNtfyEventDataContainerInput>)_person.Value;
-            set => _person = new GraphApiAlias.InputPropertyInfo { Name = "person", Value = value };
+            get => (QueryBuilderParameter<CreatePersonOfNtfyEventDataContainerInput>)_person.Value;
+            set => _person = new InputPropertyInfo { Name = "person", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _userCl;
+        private InputPropertyInfo _userCl;
 
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<CreateUserClOfNtfyEventDataContainerInput>))]
-        public GraphApiAlias.QueryBuilderParameter<CreateUserClOfNtfyEventDataContainerInput> UserCl 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClOfNtfyEventDataContainerInput>))]
+        public QueryBuilderParameter<CreateUserClOfNtfyEventDataContainerInput> UserCl 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<CreateUserClOfNtfyEventDataContainerInput>)_userCl.Value;
-            set => _userCl = new GraphApiAlias.InputPropertyInfo { Name = "userCl", Value = value };
+            get => (QueryBuilderParameter<CreateUserClOfNtfyEventDataContainerInput>)_userCl.Value;
+            set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// fields in this order. A new object with nothing assigned yields an empty sequence. Any
         /// field added to the class must also be added here, or it is never sent.
         /// </summary>
-        IEnumerable<GraphApiAlias.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {     
             // Name is non-null only after the setter has run, so this check separates "unset" from
             // "set to null".

@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Both directives are optional; nulls in the array stand for directives the caller did
 			// not give.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateNtfyMsgTextPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Together with "success", the "message" field decides whether the text is shown as an
 			// info or an error window.
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -106,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Request "messageCode" when the server returns a code for the client to localize
 			// instead of ready text.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// "messageData" names a record for the localized message and applies only when the
 			// code is 30000 or higher.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, "systemMessage" changes how the "message" text is shown, so
 			// it needs "message" as well.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -162,7 +162,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// "data" is an object field, so it needs a sub-builder saying which fields of the new
 			// record to return; scalar Except calls do not go into it.
-			return WithObjectField("data", alias, iNtfyMsgTextQueryBuilder, new []{include, skip});
+			return WithObjectField("data", alias, iNtfyMsgTextQueryBuilder, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using GraphQlApiManager;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNtfyUserEmailPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The include and skip directives may both be null.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNtfyUserEmailPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// True when the record was created; "data" is meaningful only then.
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNtfyUserEmailPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Whether the text is shown as info or as an error depends on "success".
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNtfyUserEmailPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A code for client-side localization, used instead of ready text.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNtfyUserEmailPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Relevant only when "messageCode" is 30000 or higher.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, this flag is read together with "message" to decide how it is
 			// shown.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			SkipDirective skip = null)
 		{
 			// The sub-builder selects the fields of the newly created record that come back.
-			return WithObjectField("data", alias, iNtfyUserEmailQueryBuilder, new []{include, skip});
+			return WithObjectField("data", alias, iNtfyUserEmailQueryBuilder, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Either directive may be null.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// True when the series was created; "data" is meaningful only then.
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Shown as an info or an error window depending on "success".
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A code for localization, used instead of ready text.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Meaningful only with codes of 30000 or higher.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public CreateNumcreationPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Per the summary above, this flag is read together with "message".
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			SkipDirective skip = null)
 		{
 			// The sub-builder chooses which fields of the new series record come back.
-			return WithObjectField("data", alias, iNumcreationQueryBuilder, new []{include, skip});
+			return WithObjectField("data", alias, iNumcreationQueryBuilder, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -1,7 +1,5 @@
-using GraphQL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

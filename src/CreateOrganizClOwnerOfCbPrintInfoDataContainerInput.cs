@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Text.Json;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

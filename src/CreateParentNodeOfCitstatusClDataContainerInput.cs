@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

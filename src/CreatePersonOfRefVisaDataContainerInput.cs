@@ -1,9 +1,6 @@
 using global::QUAVEREL.GraphQlApiManager;
 using global::System;
 using global::System.Collections.Generic;
-using global::GraphQL;
-using global::GraphQL.Client.Http;
-using global::GraphQL.Client.Abstractions;
 using global::Newtonsoft.Json;
 using global::Newtonsoft.Json.Linq;
 

@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptClientMutationId()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptSuccess()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptMessage()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptMessageCode()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptMessageData()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjDefaultPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjDefaultPayloadQueryBuilder ExceptSystemMessage()
@@ -104,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CreatePrjDefaultPayloadQueryBuilder WithData(IPrjDefaultQueryBuilder iPrjDefaultQueryBuilder,String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iPrjDefaultQueryBuilder, new []{include,skip});
+            return WithObjectField("data", alias, iPrjDefaultQueryBuilder, new GraphQlDirective[]{include,skip});
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Generic;

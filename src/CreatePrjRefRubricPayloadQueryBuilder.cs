@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using GraphQL.Client.Abstractions;
 
 using QUAVEREL.GraphQlApiManager.Schema;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

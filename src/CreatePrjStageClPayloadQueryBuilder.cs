@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -15,7 +14,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptClientMutationId()
@@ -25,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptSuccess()
@@ -35,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptMessage()
@@ -45,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptMessageCode()
@@ -55,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptMessageData()
@@ -65,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreatePrjStageClPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptSystemMessage()
@@ -79,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreatePrjStageClPayloadQueryBuilder WithData(IPrjStageClQueryBuilder iPrjStageClQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-		    return WithObjectField("data", alias, iPrjStageClQueryBuilder, new [] { include, skip });
+		    return WithObjectField("data", alias, iPrjStageClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public CreatePrjStageClPayloadQueryBuilder ExceptData()

@@ -1,12 +1,6 @@
 using QUAVEREL.GraphQlApiManager.Schema;
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json.Schema;
-using GraphQL.Client.Http.Websocket;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,8 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager;
 

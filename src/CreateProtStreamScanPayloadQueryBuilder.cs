@@ -1,7 +1,5 @@
 using QUAVEREL.GraphQlApiManager;
-using QUAVEREL.GraphQlApiManager.Formatting;
 using System.Collections.Generic;
-using static QUAVEREL.GraphQlApiManager.Formatting.GraphQlFormattingHelper;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQlClientGeneratorExceptions;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

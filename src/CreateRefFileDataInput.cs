@@ -4,11 +4,6 @@ using System.Web;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL;
-using GraphQL.Primitives;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

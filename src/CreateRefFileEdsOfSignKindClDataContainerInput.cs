@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL;
 using Newtonsoft.Json;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>

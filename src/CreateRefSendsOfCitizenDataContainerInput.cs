@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;

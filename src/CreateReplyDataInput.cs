@@ -1,8 +1,5 @@
 #nullable enable
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

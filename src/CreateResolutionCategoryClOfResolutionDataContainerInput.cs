@@ -13,42 +13,42 @@ public class CreateResolutionCategoryClOfResolutionDataContainerInput : IGraphQl
     /// <summary>
     /// Unassigned fields keep a default with a null Name, which is read as "not set".
     /// </summary>
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _createResolutionCategoryCl;
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _attachResolutionCategoryCl;
+    private InputPropertyInfo _createResolutionCategoryCl;
+    private InputPropertyInfo _attachResolutionCategoryCl;
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>? CreateResolutionCategoryCl
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>? CreateResolutionCategoryCl
     {
         get
         {
             // Null here may mean "never set" or "set to null". Only the stored Name decides
             // whether the field is sent.
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>?)_createResolutionCategoryCl.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionCategoryClDataInput>?)_createResolutionCategoryCl.Value;
         }
         set
         {
             // Setting null still records the name, so an explicit null is sent instead of the
             // field being left out.
-            _createResolutionCategoryCl = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "createResolutionCategoryCl", Value = value };
+            _createResolutionCategoryCl = new InputPropertyInfo { Name = "createResolutionCategoryCl", Value = value };
         }
     }
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>? AttachResolutionCategoryCl
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>? AttachResolutionCategoryCl
     {
         get
         {
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>?)_attachResolutionCategoryCl.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionCategoryClDataInput>?)_attachResolutionCategoryCl.Value;
         }
         set
         {
-            _attachResolutionCategoryCl = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "attachResolutionCategoryCl", Value = value };
+            _attachResolutionCategoryCl = new InputPropertyInfo { Name = "attachResolutionCategoryCl", Value = value };
         }
     }
 
 
 
-    System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // A field is yielded only after its setter has run. Create comes before attach.
         if(_createResolutionCategoryCl.Name != null)

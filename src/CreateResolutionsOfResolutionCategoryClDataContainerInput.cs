@@ -15,41 +15,41 @@ public class CreateResolutionsOfResolutionCategoryClDataContainerInput : IGraphQ
     /// <summary>
     /// Unassigned fields keep a default with a null Name, which is read as "not set".
     /// </summary>
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _createResolution;
-    private global::QUAVEREL.GraphQlApiManager.InputPropertyInfo _attachResolution;
+    private InputPropertyInfo _createResolution;
+    private InputPropertyInfo _attachResolution;
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>? CreateResolution
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>? CreateResolution
     {
         get
         {
             // Null here may mean "never set" or "set to null". The stored Name decides whether the
             // field is sent.
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>?)_createResolution.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateResolutionDataInput>?)_createResolution.Value;
         }
         set
         {
             // Setting null still records the name, so the field is sent as an explicit null.
-            _createResolution = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "createResolution", Value = value };
+            _createResolution = new InputPropertyInfo { Name = "createResolution", Value = value };
         }
     }
 
-    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(global::QUAVEREL.GraphQlApiManager.Converters.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>))]
-    public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>? AttachResolution
+    [global::Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>))]
+    public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>? AttachResolution
     {
         get
         {
-            return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>?)_attachResolution.Value;
+            return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateResolutionDataInput>?)_attachResolution.Value;
         }
         set
         {
-            _attachResolution = new global::QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "attachResolution", Value = value };
+            _attachResolution = new InputPropertyInfo { Name = "attachResolution", Value = value };
         }
     }
 
 
 
-    System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // Only fields whose setter ran are yielded. An element with neither field set yields
         // nothing.

@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions.Websocket;
 using QUAVEREL.GraphQlApiManager;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Serialization;
-using GraphQL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

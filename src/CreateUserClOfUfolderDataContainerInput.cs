@@ -1,6 +1,4 @@
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

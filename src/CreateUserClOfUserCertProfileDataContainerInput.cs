@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
-using GraphQL.Utilities;
-using GraphQL;
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager.Schema;
-using QUAVEREL.GraphQlApiManager.Serializer;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

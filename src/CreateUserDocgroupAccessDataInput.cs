@@ -1,6 +1,4 @@
-using GraphQL;
 
-using GraphQL.Client.Abstractions.Utilities;
 
 using Newtonsoft.Json;
 

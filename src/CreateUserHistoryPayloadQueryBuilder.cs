@@ -1,8 +1,6 @@
 #nullable enable
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>

@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.InputObjects;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

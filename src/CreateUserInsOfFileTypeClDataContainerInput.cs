@@ -1,4 +1,3 @@
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

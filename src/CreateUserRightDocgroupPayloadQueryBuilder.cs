@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptClientMutationId()
@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptSuccess()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptMessage()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptMessageData()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public CreateUserRightDocgroupPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptSystemMessage()
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public CreateUserRightDocgroupPayloadQueryBuilder WithData(IUserRightDocgroupQueryBuilder iUserRightDocgroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iUserRightDocgroupQueryBuilder, new [] {include, skip});
+			return WithObjectField("data", alias, iUserRightDocgroupQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 
 		public CreateUserRightDocgroupPayloadQueryBuilder ExceptData()

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Abstracts;
-using QUAVEREL.GraphQlApiManager.CustomScalars;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

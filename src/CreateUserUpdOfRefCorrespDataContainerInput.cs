@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQlClientGeneratorExceptions;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using GraphQL.Client.Serializer.Newtonsoft;using Newtonsoft.Json;using System.Linq;using System.Net.Http;using GraphQL;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
+using Newtonsoft.Json;using System.Linq;using System.Net.Http;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
 	/// Same shape as the other create-time user container, but a distinct type for a different

@@ -1,10 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

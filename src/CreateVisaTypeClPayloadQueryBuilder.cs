@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions.Utilities;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
@@ -62,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	
 		public CustomStorageCursoredEdgeQueryBuilder()
-			: base(fragmentName: null, graphQlType: null)
+			: base(null, null)
 		{
 		}
 	

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
@@ -63,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	
 		public CustomStoragePagedEdgeQueryBuilder()
-			: base(fragmentName: null, graphQlType: null)
+			: base(null, null)
 		{
 		}
 	

@@ -1,7 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;

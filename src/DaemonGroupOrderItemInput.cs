@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Defines the order of the elements the query should return.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
         public QueryBuilderParameter<SortDirection?> IsnDaemonGroup
         {
             get { return (QueryBuilderParameter<SortDirection?>)_isnDaemonGroup.Value; }
@@ -29,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Defines the order of the elements the query should return.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
         public QueryBuilderParameter<SortDirection?> Name
         {
             get { return (QueryBuilderParameter<SortDirection?>)_name.Value; }
@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Defines the order of the elements the query should return.
         /// </summary>
         [JsonProperty("_ftScore")]
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
         public QueryBuilderParameter<SortDirection?> FtScore
         {
             // A null Value here means the field was never assigned.

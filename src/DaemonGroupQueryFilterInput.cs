@@ -19,7 +19,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<DaemonGroupQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DaemonGroupQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<DaemonGroupQueryFilterInput>> And
         {
             get { return (QueryBuilderParameter<ICollection<DaemonGroupQueryFilterInput>>)_and.Value; }
@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<DaemonGroupQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DaemonGroupQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<DaemonGroupQueryFilterInput>> Or
         {
             get { return (QueryBuilderParameter<ICollection<DaemonGroupQueryFilterInput>>)_or.Value; }
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type Long as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<LongOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<LongOperationSet>))]
         public QueryBuilderParameter<LongOperationSet> IsnDaemonGroup
         {
             get { return (QueryBuilderParameter<LongOperationSet>)_isnDaemonGroup.Value; }
@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<StringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> Name
         {
             get { return (QueryBuilderParameter<StringOperationSet>)_name.Value; }
@@ -63,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the Collection type DaemonType as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeCollectionOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeCollectionOperationSet>))]
         public QueryBuilderParameter<DaemonTypeCollectionOperationSet> DaemonTypes
         {
             get { return (QueryBuilderParameter<DaemonTypeCollectionOperationSet>)_daemonTypes.Value; }
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type FtGroup as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
             get { return (QueryBuilderParameter<FtGroupOperationSet>)_default.Value; }

@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Instructs the service to follow the schema of the type passed to this filter and evaluate the query schema passed to it.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonGroupQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonGroupQueryFilterInput>))]
         public QueryBuilderParameter<DaemonGroupQueryFilterInput> Matches
         {
             get { return (QueryBuilderParameter<DaemonGroupQueryFilterInput>)_matches.Value; }
@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Matches the state of this property to the desired state.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<bool?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<bool?>))]
         public QueryBuilderParameter<bool?> IsNull
         {
             get { return (QueryBuilderParameter<bool?>)_isNull.Value; }

@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQlClientCore;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -34,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DaemonInstanceCursoredConnectionQueryBuilder WithTotalCount(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{ include, skip }, null);
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstanceCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DaemonInstanceCursoredConnectionQueryBuilder WithAny(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{ include, skip }, null);
+            return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstanceCursoredConnectionQueryBuilder ExceptAny()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstanceCursoredConnectionQueryBuilder WithEdges(DaemonInstanceCursoredEdgeQueryBuilder daemonInstanceCursoredEdgeQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, daemonInstanceCursoredEdgeQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("edges", alias, daemonInstanceCursoredEdgeQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstanceCursoredConnectionQueryBuilder ExceptEdges()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstanceCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstanceCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstanceCursoredConnectionQueryBuilder WithItems(IDaemonInstanceQueryBuilder iDaemonInstanceQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iDaemonInstanceQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("items", alias, iDaemonInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstanceCursoredConnectionQueryBuilder ExceptItems()

@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstancePagedConnectionQueryBuilder WithTotalCount(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{ include, skip }, null);
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedConnectionQueryBuilder ExceptTotalCount()
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstancePagedConnectionQueryBuilder WithAny(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{ include, skip }, null);
+            return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedConnectionQueryBuilder ExceptAny()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DaemonInstancePagedConnectionQueryBuilder WithEdges(DaemonInstancePagedEdgeQueryBuilder daemonInstancePagedEdgeQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, daemonInstancePagedEdgeQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("edges", alias, daemonInstancePagedEdgeQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedConnectionQueryBuilder ExceptEdges()
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstancePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedConnectionQueryBuilder ExceptPageInfo()
@@ -83,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DaemonInstancePagedConnectionQueryBuilder WithItems(IDaemonInstanceQueryBuilder iDaemonInstanceQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iDaemonInstanceQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("items", alias, iDaemonInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedConnectionQueryBuilder ExceptItems()

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DaemonInstancePagedEdgeQueryBuilder WithCursor(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new []{ include, skip }, null);
+            return WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedEdgeQueryBuilder ExceptCursor()
@@ -43,7 +43,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstancePagedEdgeQueryBuilder WithNode(IDaemonInstanceQueryBuilder iDaemonInstanceQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iDaemonInstanceQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("node", alias, iDaemonInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedEdgeQueryBuilder ExceptNode()
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DaemonInstancePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public DaemonInstancePagedEdgeQueryBuilder ExceptFullTextHit()

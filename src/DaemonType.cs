@@ -1,6 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Schema;
-using GraphQL;
-using GraphQlClientCore;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

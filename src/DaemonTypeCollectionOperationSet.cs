@@ -19,7 +19,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean disjunction of individual filter predicates applied to the next level of query schema (e. g. `toFile: { any: { filename: { isEqualTo: "MyDoc.pdf" }, | contentHash: { isEqualTo: "D1:2nbG7x...=" } } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeQueryFilterInput> Any
         {
             get { return (QueryBuilderParameter<DaemonTypeQueryFilterInput>)_any.Value; }
@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean conjunction of individual filter predicates applied to the next level of query schema (e. g. `allsources: { all: { sourceProject: { dorId: { isEqualTo: "MyProject.D42" } }, | retentionMark: current } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeQueryFilterInput> All
         {
             get { return (QueryBuilderParameter<DaemonTypeQueryFilterInput>)_all.Value; }
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean conjunction of individual filter predicates applied to the next level of query schema (e. g. `allVersions: { none: { versionNumber: { contextual: { leq: "42c" } } } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeQueryFilterInput> None
         {
             get { return (QueryBuilderParameter<DaemonTypeQueryFilterInput>)_none.Value; }
@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Filters the collection by the count of elements available.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeCountInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeCountInput>))]
         public QueryBuilderParameter<DaemonTypeCountInput> Count
         {
             get { return (QueryBuilderParameter<DaemonTypeCountInput>)_count.Value; }

@@ -9,7 +9,6 @@
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json.Converters;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -24,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<DaemonTypeQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DaemonTypeQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<DaemonTypeQueryFilterInput>> And
         {
             get { return (QueryBuilderParameter<ICollection<DaemonTypeQueryFilterInput>>)_and.Value; }
@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<DaemonTypeQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DaemonTypeQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<DaemonTypeQueryFilterInput>> Or
         {
             get { return (QueryBuilderParameter<ICollection<DaemonTypeQueryFilterInput>>)_or.Value; }
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type Long as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<LongOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<LongOperationSet>))]
         public QueryBuilderParameter<LongOperationSet> IsnDaemonType
         {
             get { return (QueryBuilderParameter<LongOperationSet>)_isnDaemonType.Value; }
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type Long as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<LongOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<LongOperationSet>))]
         public QueryBuilderParameter<LongOperationSet> IsnDaemonGroup
         {
             get { return (QueryBuilderParameter<LongOperationSet>)_isnDaemonGroup.Value; }
@@ -67,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<StringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> ClassName
         {
             get { return (QueryBuilderParameter<StringOperationSet>)_className.Value; }
@@ -77,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<StringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> LibraryName
         {
             get { return (QueryBuilderParameter<StringOperationSet>)_libraryName.Value; }
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<StringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> DaemonName
         {
             get { return (QueryBuilderParameter<StringOperationSet>)_daemonName.Value; }
@@ -97,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the XToOne type DaemonGroup as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonGroupXToOneOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonGroupXToOneOperationSet>))]
         public QueryBuilderParameter<DaemonGroupXToOneOperationSet> DaemonGroup
         {
             get { return (QueryBuilderParameter<DaemonGroupXToOneOperationSet>)_daemonGroup.Value; }
@@ -109,7 +109,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the Collection type DaemonTypeVersion as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeVersionCollectionOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeVersionCollectionOperationSet>))]
         public QueryBuilderParameter<DaemonTypeVersionCollectionOperationSet> DaemonTypeVersions
         {
             get { return (QueryBuilderParameter<DaemonTypeVersionCollectionOperationSet>)_daemonTypeVersions.Value; }
@@ -120,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type FtGroup as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
             get { return (QueryBuilderParameter<FtGroupOperationSet>)_default.Value; }

@@ -20,7 +20,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean disjunction of individual filter predicates applied to the next level of query schema (e. g. `toFile: { any: { filename: { isEqualTo: "MyDoc.pdf" }, | contentHash: { isEqualTo: "D1:2nbG7x...=" } } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeVersionQueryFilterInput> Any
         {
             get { return (QueryBuilderParameter<DaemonTypeVersionQueryFilterInput>)_any.Value; }
@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean conjunction of individual filter predicates applied to the next level of query schema (e. g. `allsources: { all: { sourceProject: { dorId: { isEqualTo: "MyProject.D42" } }, | retentionMark: current } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeVersionQueryFilterInput> All
         {
             get { return (QueryBuilderParameter<DaemonTypeVersionQueryFilterInput>)_all.Value; }
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to the Boolean conjunction of individual filter predicates applied to the next level of query schema (e. g. `allVersions: { none: { versionNumber: { contextual: { leq: "42c" } } } }`).
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeVersionQueryFilterInput>))]
         public QueryBuilderParameter<DaemonTypeVersionQueryFilterInput> None
         {
             get { return (QueryBuilderParameter<DaemonTypeVersionQueryFilterInput>)_none.Value; }
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Filters the collection by the count of elements available.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DaemonTypeVersionCountInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DaemonTypeVersionCountInput>))]
         public QueryBuilderParameter<DaemonTypeVersionCountInput> Count
         {
             get { return (QueryBuilderParameter<DaemonTypeVersionCountInput>)_count.Value; }

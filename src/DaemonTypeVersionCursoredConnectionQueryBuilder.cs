@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -17,7 +13,7 @@ public  class DaemonTypeVersionCursoredConnectionQueryBuilder : GraphQlQueryBuil
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("totalCount", alias, new[]{include, skip}); 
+        return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -27,7 +23,7 @@ public  class DaemonTypeVersionCursoredConnectionQueryBuilder : GraphQlQueryBuil
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("any", alias, new[]{include, skip}); 
+        return WithScalarField("any", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder ExceptAny()
@@ -41,7 +37,7 @@ public  class DaemonTypeVersionCursoredConnectionQueryBuilder : GraphQlQueryBuil
     /// </summary>
     public DaemonTypeVersionCursoredConnectionQueryBuilder WithEdges(DaemonTypeVersionCursoredEdgeQueryBuilder daemonTypeVersionCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("edges", alias, daemonTypeVersionCursoredEdgeQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("edges", alias, daemonTypeVersionCursoredEdgeQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder ExceptEdges()
@@ -55,7 +51,7 @@ public  class DaemonTypeVersionCursoredConnectionQueryBuilder : GraphQlQueryBuil
     /// </summary>
     public DaemonTypeVersionCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -68,7 +64,7 @@ public  class DaemonTypeVersionCursoredConnectionQueryBuilder : GraphQlQueryBuil
     /// </summary>
     public DaemonTypeVersionCursoredConnectionQueryBuilder WithItems(IDaemonTypeVersionQueryBuilder iDaemonTypeVersionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("items", alias, iDaemonTypeVersionQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("items", alias, iDaemonTypeVersionQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionCursoredConnectionQueryBuilder ExceptItems()

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -21,7 +17,7 @@ public  class DaemonTypeVersionPagedConnectionQueryBuilder : GraphQlQueryBuilder
     /// </summary>
     public DaemonTypeVersionPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("totalCount", alias, new[]{include, skip}); 
+        return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedConnectionQueryBuilder ExceptTotalCount()
@@ -31,7 +27,7 @@ public  class DaemonTypeVersionPagedConnectionQueryBuilder : GraphQlQueryBuilder
 
     public DaemonTypeVersionPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("any", alias, new[]{include, skip}); 
+        return WithScalarField("any", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedConnectionQueryBuilder ExceptAny()
@@ -44,7 +40,7 @@ public  class DaemonTypeVersionPagedConnectionQueryBuilder : GraphQlQueryBuilder
     /// </summary>
     public DaemonTypeVersionPagedConnectionQueryBuilder WithEdges(DaemonTypeVersionPagedEdgeQueryBuilder daemonTypeVersionPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("edges", alias, daemonTypeVersionPagedEdgeQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("edges", alias, daemonTypeVersionPagedEdgeQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedConnectionQueryBuilder ExceptEdges()
@@ -58,7 +54,7 @@ public  class DaemonTypeVersionPagedConnectionQueryBuilder : GraphQlQueryBuilder
     /// </summary>
     public DaemonTypeVersionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedConnectionQueryBuilder ExceptPageInfo()
@@ -72,7 +68,7 @@ public  class DaemonTypeVersionPagedConnectionQueryBuilder : GraphQlQueryBuilder
     /// </summary>
     public DaemonTypeVersionPagedConnectionQueryBuilder WithItems(IDaemonTypeVersionQueryBuilder iDaemonTypeVersionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("items", alias, iDaemonTypeVersionQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("items", alias, iDaemonTypeVersionQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedConnectionQueryBuilder ExceptItems()

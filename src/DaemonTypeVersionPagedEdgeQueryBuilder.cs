@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -17,7 +13,7 @@ public  class DaemonTypeVersionPagedEdgeQueryBuilder : GraphQlQueryBuilder<Daemo
 
     public DaemonTypeVersionPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("cursor", alias, new[]{include, skip}); 
+        return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedEdgeQueryBuilder ExceptCursor()
@@ -30,7 +26,7 @@ public  class DaemonTypeVersionPagedEdgeQueryBuilder : GraphQlQueryBuilder<Daemo
     /// </summary>
     public DaemonTypeVersionPagedEdgeQueryBuilder WithNode(IDaemonTypeVersionQueryBuilder iDaemonTypeVersionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("node", alias, iDaemonTypeVersionQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("node", alias, iDaemonTypeVersionQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedEdgeQueryBuilder ExceptNode()
@@ -43,7 +39,7 @@ public  class DaemonTypeVersionPagedEdgeQueryBuilder : GraphQlQueryBuilder<Daemo
     /// </summary>
     public DaemonTypeVersionPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public DaemonTypeVersionPagedEdgeQueryBuilder ExceptFullTextHit()

@@ -24,42 +24,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// An alias changes the key under which the value comes back. The include and skip
 	        /// directives are passed as a pair, and either may be null.
 	        /// </summary>
-	        public DeleteBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public DeleteBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public DeleteBufUserFolderPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public DeleteBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public DeleteBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public DeleteBufUserFolderPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public DeleteBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public DeleteBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public DeleteBufUserFolderPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public DeleteBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public DeleteBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public DeleteBufUserFolderPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public DeleteBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public DeleteBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public DeleteBufUserFolderPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public DeleteBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public DeleteBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result

@@ -25,42 +25,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// An alias changes the response key for this field. The include and skip directives
 	        /// are optional and are passed together as one array.
 	        /// </summary>
-	        public DeleteBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public DeleteBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public DeleteBulkDeleteProtPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public DeleteBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public DeleteBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public DeleteBulkDeleteProtPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public DeleteBulkDeleteProtPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public DeleteBulkDeleteProtPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public DeleteBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public DeleteBulkDeleteProtPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public DeleteBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public DeleteBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result

@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptClientMutationId()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// Requesting "success" is the only way to learn the outcome of the delete from
 				// this payload.
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptSuccess()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteClSearchPayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptMessage()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteClSearchPayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptMessageCode()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteClSearchPayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptMessageData()
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteClSearchPayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteClSearchPayloadQueryBuilder ExceptSystemMessage()

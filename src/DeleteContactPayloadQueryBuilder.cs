@@ -37,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptClientMutationId()
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// Requesting "success" is the only way to learn the outcome of the delete from
 				// this payload.
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptSuccess()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteContactPayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptMessage()
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteContactPayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptMessageCode()
@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteContactPayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptMessageData()
@@ -89,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public DeleteContactPayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public DeleteContactPayloadQueryBuilder ExceptSystemMessage()

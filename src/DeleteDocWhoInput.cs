@@ -14,55 +14,55 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The struct default has a null Name, which marks this field as unset until the setter
         /// runs.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _clientMutationId;
+        private InputPropertyInfo _clientMutationId;
 
         /// <summary>
         /// A unique identifier for the client performing the mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> ClientMutationId 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ClientMutationId 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_clientMutationId.Value;
-            set => _clientMutationId = new GraphApiAlias.InputPropertyInfo { Name = "clientMutationId", Value = value };
+            get => (QueryBuilderParameter<string>)_clientMutationId.Value;
+            set => _clientMutationId = new InputPropertyInfo { Name = "clientMutationId", Value = value };
         }
 
         /// <summary>
         /// Pk names a single record to delete. Pks below names several at once.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _pk;
+        private InputPropertyInfo _pk;
 
         /// <summary>
         /// The ID of the DocWho to be deleted.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<DocWhoPrimaryKeyInput>))]
-        public GraphApiAlias.QueryBuilderParameter<DocWhoPrimaryKeyInput> Pk 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<DocWhoPrimaryKeyInput>))]
+        public QueryBuilderParameter<DocWhoPrimaryKeyInput> Pk 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<DocWhoPrimaryKeyInput>)_pk.Value;
-            set => _pk = new GraphApiAlias.InputPropertyInfo { Name = "pk", Value = value };
+            get => (QueryBuilderParameter<DocWhoPrimaryKeyInput>)_pk.Value;
+            set => _pk = new InputPropertyInfo { Name = "pk", Value = value };
         }
 
         /// <summary>
         /// Pk and Pks are independent. Both are sent if both are assigned, and nothing here checks
         /// that they are consistent with each other.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _pks;
+        private InputPropertyInfo _pks;
 
         /// <summary>
         /// The IDs of the DocWho to be deleted.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>>))]
-        public GraphApiAlias.QueryBuilderParameter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>> Pks 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>> Pks 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>>)_pks.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<DocWhoPrimaryKeyInput>>)_pks.Value;
             // An empty collection still counts as set and is sent as an empty list.
-            set => _pks = new GraphApiAlias.InputPropertyInfo { Name = "pks", Value = value };
+            set => _pks = new InputPropertyInfo { Name = "pks", Value = value };
         }
 
         /// <summary>
         /// Yields clientMutationId, pk and pks in that order, each only if it was assigned. With
         /// none assigned, the request names no record.
         /// </summary>
-        IEnumerable<GraphApiAlias.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {     
             if(_clientMutationId.Name != null)
             {

@@ -22,7 +22,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeleteLinkClPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		/// <summary>
 		/// Removes clientMutationId from the selection, leaving any other chosen fields untouched.
@@ -31,31 +31,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteLinkClPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteLinkClPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public DeleteLinkClPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteLinkClPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public DeleteLinkClPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteLinkClPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public DeleteLinkClPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteLinkClPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public DeleteLinkClPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteLinkClPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 

@@ -23,7 +23,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeleteListItemsPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		/// <summary>
 		/// Removes clientMutationId from the selection, leaving any other chosen fields untouched.
@@ -32,31 +32,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteListItemsPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteListItemsPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public DeleteListItemsPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteListItemsPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public DeleteListItemsPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteListItemsPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public DeleteListItemsPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteListItemsPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public DeleteListItemsPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteListItemsPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 

@@ -29,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteMedoNodeClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Either directive may be null.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptClientMutationId()
@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoNodeClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptSuccess()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoNodeClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptMessage()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoNodeClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptMessageCode()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoNodeClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptMessageData()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoNodeClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoNodeClPayloadQueryBuilder ExceptSystemMessage()

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteMedoParticipantPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Include and skip are combined into one array, and null entries are allowed.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptClientMutationId()
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoParticipantPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptSuccess()
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoParticipantPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptMessage()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoParticipantPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptMessageCode()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoParticipantPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptMessageData()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteMedoParticipantPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeleteMedoParticipantPayloadQueryBuilder ExceptSystemMessage()

@@ -23,7 +23,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		/// <summary>
 		/// Removes clientMutationId from the selection, leaving any other chosen fields untouched.
@@ -32,31 +32,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public DeleteNewRecordCabinetPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 

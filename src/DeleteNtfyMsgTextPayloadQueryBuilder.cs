@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyMsgTextPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The directive array may hold nulls when no include or skip condition is given.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// True only when the record was deleted, per the summary; read it before trusting
 			// "message".
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyMsgTextPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Combined with "success", this text is shown as an info or an error window.
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyMsgTextPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Request this when the result is a code that the client has to localize.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyMsgTextPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Takes part in the message only for codes of 30000 or higher.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, this flag marks "message" as a system message, so request
 			// both.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The include and skip directives go in as one array; either may be null when the
 			// caller passes neither.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Field names in these calls are schema names and must stay equal to the names in the
 			// metadata table above.
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeleteNtfySystemParamsPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -104,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeleteNtfySystemParamsPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, "messageData" matters only when "messageCode" is 30000 or
 			// higher; request both together.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -140,7 +140,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, "systemMessage" says how to show the "message" text, so it is
 			// useful only together with "message".
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

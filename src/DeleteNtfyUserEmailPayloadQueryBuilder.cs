@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Null include and skip values are allowed.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// True only when the record was deleted.
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Info or error display follows the value of "success".
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A result code for the client to localize.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Has an effect only when "messageCode" is at least 30000.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -134,7 +134,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeleteNtfyUserEmailPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Per the summary above, this flag decides how "message" is displayed.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The include and skip directives are passed as a two-element array in which either
 			// may be null. A null alias requests the field under its own name.
-			return WithScalarField(@"clientMutationId", alias, new [] { include, skip });
+			return WithScalarField(@"clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		/// <summary>
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePackItemsPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"success", alias, new [] { include, skip });
+			return WithScalarField(@"success", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePackItemsPayloadQueryBuilder ExceptSuccess()
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePackItemsPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"message", alias, new [] { include, skip });
+			return WithScalarField(@"message", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePackItemsPayloadQueryBuilder ExceptMessage()
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePackItemsPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageCode", alias, new [] { include, skip });
+			return WithScalarField(@"messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePackItemsPayloadQueryBuilder ExceptMessageCode()
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePackItemsPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageData", alias, new [] { include, skip });
+			return WithScalarField(@"messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePackItemsPayloadQueryBuilder ExceptMessageData()
@@ -106,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePackItemsPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"systemMessage", alias, new [] { include, skip });
+			return WithScalarField(@"systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePackItemsPayloadQueryBuilder ExceptSystemMessage()

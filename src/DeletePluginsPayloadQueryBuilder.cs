@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DeletePluginsPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Either directive may be null. Both are passed on together as one array.
-			return WithScalarField(@"clientMutationId", alias, new [] { include, skip });
+			return WithScalarField(@"clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptClientMutationId()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePluginsPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"success", alias, new [] { include, skip });
+			return WithScalarField(@"success", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptSuccess()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePluginsPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"message", alias, new [] { include, skip });
+			return WithScalarField(@"message", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptMessage()
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePluginsPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageCode", alias, new [] { include, skip });
+			return WithScalarField(@"messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptMessageCode()
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePluginsPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageData", alias, new [] { include, skip });
+			return WithScalarField(@"messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptMessageData()
@@ -101,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePluginsPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"systemMessage", alias, new [] { include, skip });
+			return WithScalarField(@"systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public DeletePluginsPayloadQueryBuilder ExceptSystemMessage()

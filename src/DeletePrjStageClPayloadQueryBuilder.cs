@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -18,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptClientMutationId()
@@ -28,7 +27,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptSuccess()
@@ -38,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptMessage()
@@ -48,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptMessageData()
@@ -68,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjStageClPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjStageClPayloadQueryBuilder ExceptSystemMessage()

@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -17,7 +16,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 		    // The nested builder is required, since an object field cannot be sent without its
 		    // subfields.
-		    return WithObjectField("registerDocResult", alias, iRegisterDocResultQueryBuilder, new [] { include, skip });
+		    return WithObjectField("registerDocResult", alias, iRegisterDocResultQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadCustomDataQueryBuilder ExceptRegisterDocResult()

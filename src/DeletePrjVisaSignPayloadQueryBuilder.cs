@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -16,7 +15,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptClientMutationId()
@@ -26,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptSuccess()
@@ -36,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptMessage()
@@ -46,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptMessageCode()
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptMessageData()
@@ -66,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeletePrjVisaSignPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptSystemMessage()
@@ -80,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public DeletePrjVisaSignPayloadQueryBuilder WithCustomData(DeletePrjVisaSignPayloadCustomDataQueryBuilder deletePrjVisaSignPayloadCustomDataQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-		    return WithObjectField("customData", alias, deletePrjVisaSignPayloadCustomDataQueryBuilder, new [] { include, skip });
+		    return WithObjectField("customData", alias, deletePrjVisaSignPayloadCustomDataQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public DeletePrjVisaSignPayloadQueryBuilder ExceptCustomData()

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClientGenerator;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {    

@@ -1,9 +1,6 @@
 #pragma warning disable CS1591
 
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions.Utilities;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -15,7 +15,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptClientMutationId()
@@ -25,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptSuccess()
@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptMessage()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptMessageCode()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptMessageData()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRequestPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRequestPayloadQueryBuilder ExceptSystemMessage()

@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptClientMutationId()
@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptSuccess()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptMessage()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptMessageData()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserRightDocgroupPayloadQueryBuilder ExceptSystemMessage()

@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptClientMutationId()
@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptSuccess()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptMessage()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptMessageData()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public DeleteUserTechPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public DeleteUserTechPayloadQueryBuilder ExceptSystemMessage()

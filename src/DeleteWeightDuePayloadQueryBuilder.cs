@@ -2,9 +2,6 @@ using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-	using GraphQL;
-	using GraphQL.Client.Http;
-	using GraphQL.Client.Serializer.Newtonsoft;
 	using Newtonsoft.Json;
 
 	#region Query types

@@ -23,38 +23,38 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The getter casts the stored Value back to the property type. For a property that was
         /// never set, it returns whatever the default Value holds rather than throwing.
         /// </summary>
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> IsnLclassif { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_isnLclassif)).Value; set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> IsnLclassif { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_isnLclassif)).Value; set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
         InputPropertyInfo _weight;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Weight { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_weight)).Value; set => _weight = new InputPropertyInfo { Name = "weight", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Weight { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_weight)).Value; set => _weight = new InputPropertyInfo { Name = "weight", Value = value }; }
         InputPropertyInfo _classifName;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> ClassifName { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_classifName)).Value; set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> ClassifName { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_classifName)).Value; set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
         InputPropertyInfo _protected;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Protected { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_protected)).Value; set => _protected = new InputPropertyInfo { Name = "protected", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Protected { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_protected)).Value; set => _protected = new InputPropertyInfo { Name = "protected", Value = value }; }
         InputPropertyInfo _deleted;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Deleted { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_deleted)).Value; set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Deleted { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_deleted)).Value; set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
         InputPropertyInfo _note;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Note { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_note)).Value; set => _note = new InputPropertyInfo { Name = "note", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Note { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_note)).Value; set => _note = new InputPropertyInfo { Name = "note", Value = value }; }
         InputPropertyInfo _insWho;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> InsWho { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_insWho)).Value; set => _insWho = new InputPropertyInfo { Name = "insWho", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> InsWho { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_insWho)).Value; set => _insWho = new InputPropertyInfo { Name = "insWho", Value = value }; }
         InputPropertyInfo _insDate;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> InsDate { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_insDate)).Value; set => _insDate = new InputPropertyInfo { Name = "insDate", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> InsDate { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_insDate)).Value; set => _insDate = new InputPropertyInfo { Name = "insDate", Value = value }; }
         InputPropertyInfo _updWho;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> UpdWho { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_updWho)).Value; set => _updWho = new InputPropertyInfo { Name = "updWho", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> UpdWho { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_updWho)).Value; set => _updWho = new InputPropertyInfo { Name = "updWho", Value = value }; }
         InputPropertyInfo _updDate;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> UpdDate { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_updDate)).Value; set => _updDate = new InputPropertyInfo { Name = "updDate", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> UpdDate { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_updDate)).Value; set => _updDate = new InputPropertyInfo { Name = "updDate", Value = value }; }
         InputPropertyInfo _eSendingFlag;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> ESendingFlag { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_eSendingFlag)).Value; set => _eSendingFlag = new InputPropertyInfo { Name = "eSendingFlag", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> ESendingFlag { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_eSendingFlag)).Value; set => _eSendingFlag = new InputPropertyInfo { Name = "eSendingFlag", Value = value }; }
         /// <summary>
         /// Nested order inputs let a sort reach into the user who created the record. The nested
         /// object applies the same set-only filtering to its own fields.
@@ -79,8 +79,8 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         InputPropertyInfo _ftScore;
         [JsonProperty("_ftScore")]
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> FtScore { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_ftScore)).Value; set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> FtScore { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_ftScore)).Value; set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value }; }
         /// <summary>
         /// Yields only the properties whose setter has run, in the fixed declaration order below,
         /// whatever order the caller assigned them in. Assigning null to a property still records

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Diagnostics.Contracts;
 using System.Text.Json.Serialization;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -65,12 +64,12 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// And nests further filters of this same type, so conditions can be combined recursively to
     /// any depth.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>> @And
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>))]
+    public @QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>> @And
     {
         // Reading a property that was never set returns the slot's default Value, not a filter
         // sent earlier.
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>)this._and.Value; }
+        get { return (@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>)this._and.Value; }
         // The setter always records the name, even when value is null. Assigning null therefore
         // still sends "and" with a null value, unlike leaving the property untouched.
         set { this._and = new InputPropertyInfo { Name = "and", Value = value }; }
@@ -80,10 +79,10 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// Or also nests filters of this type. It is kept as a separate slot from And, so both can be
     /// sent in one filter object.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>> @Or
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>))]
+    public @QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>> @Or
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>)this._or.Value; }
+        get { return (@QueryBuilderParameter<@System.Collections.Generic.ICollection<DeliveryClQueryFilterInput>>)this._or.Value; }
         // The string "or" must match the field name in the server's schema exactly, because it is
         // sent as written.
         set { this._or = new InputPropertyInfo { Name = "or", Value = value }; }
@@ -93,18 +92,18 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// Each property's converter attribute names the same type as its QueryBuilderParameter. If one
     /// is changed, the other must change with it, or serialization will use a mismatched converter.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @IsnLclassif
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @IsnLclassif
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._isnLclassif.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._isnLclassif.Value; }
         // Renaming the C# property does not change what is sent; only this string does.
         set { this._isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @Weight
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @Weight
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._weight.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._weight.Value; }
         set { this._weight = new InputPropertyInfo { Name = "weight", Value = value }; }
     }
 
@@ -112,10 +111,10 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// ClassifName uses StringOperationSet, while Note uses NullableStringOperationSet. The two
     /// string fields accept different operation sets.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@StringOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@StringOperationSet> @ClassifName
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@StringOperationSet>))]
+    public @QueryBuilderParameter<@StringOperationSet> @ClassifName
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@StringOperationSet>)this._classifName.Value; }
+        get { return (@QueryBuilderParameter<@StringOperationSet>)this._classifName.Value; }
         set { this._classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
     }
 
@@ -123,24 +122,24 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// Protected and Deleted are filtered through long operations, not booleans, so flag values are
     /// compared as numbers.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @Protected
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @Protected
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._protected.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._protected.Value; }
         set { this._protected = new InputPropertyInfo { Name = "protected", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @Deleted
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @Deleted
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._deleted.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._deleted.Value; }
         set { this._deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableStringOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableStringOperationSet> @Note
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableStringOperationSet>))]
+    public @QueryBuilderParameter<@NullableStringOperationSet> @Note
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableStringOperationSet>)this._note.Value; }
+        get { return (@QueryBuilderParameter<@NullableStringOperationSet>)this._note.Value; }
         set { this._note = new InputPropertyInfo { Name = "note", Value = value }; }
     }
 
@@ -148,10 +147,10 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// InsWho and UpdWho filter on a numeric identifier. UserIns and UserUpd filter on the related
     /// user record itself through UserClXToOneOperationSet.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @InsWho
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @InsWho
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._insWho.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._insWho.Value; }
         set { this._insWho = new InputPropertyInfo { Name = "insWho", Value = value }; }
     }
 
@@ -159,31 +158,31 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// InsDate and UpdDate take nullable date-time operations, so they can express conditions on
     /// records where the date is absent.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableDateTimeOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableDateTimeOperationSet> @InsDate
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableDateTimeOperationSet>))]
+    public @QueryBuilderParameter<@NullableDateTimeOperationSet> @InsDate
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableDateTimeOperationSet>)this._insDate.Value; }
+        get { return (@QueryBuilderParameter<@NullableDateTimeOperationSet>)this._insDate.Value; }
         set { this._insDate = new InputPropertyInfo { Name = "insDate", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @UpdWho
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @UpdWho
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._updWho.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._updWho.Value; }
         set { this._updWho = new InputPropertyInfo { Name = "updWho", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableDateTimeOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableDateTimeOperationSet> @UpdDate
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableDateTimeOperationSet>))]
+    public @QueryBuilderParameter<@NullableDateTimeOperationSet> @UpdDate
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableDateTimeOperationSet>)this._updDate.Value; }
+        get { return (@QueryBuilderParameter<@NullableDateTimeOperationSet>)this._updDate.Value; }
         set { this._updDate = new InputPropertyInfo { Name = "updDate", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@NullableLongOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet> @ESendingFlag
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@NullableLongOperationSet>))]
+    public @QueryBuilderParameter<@NullableLongOperationSet> @ESendingFlag
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@NullableLongOperationSet>)this._eSendingFlag.Value; }
+        get { return (@QueryBuilderParameter<@NullableLongOperationSet>)this._eSendingFlag.Value; }
         set { this._eSendingFlag = new InputPropertyInfo { Name = "eSendingFlag", Value = value }; }
     }
 
@@ -191,17 +190,17 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// This is a to-one relation filter. It can match the linked user against a nested user filter
     /// or test whether the link is null.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@UserClXToOneOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClXToOneOperationSet> @UserIns
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@UserClXToOneOperationSet>))]
+    public @QueryBuilderParameter<@UserClXToOneOperationSet> @UserIns
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClXToOneOperationSet>)this._userIns.Value; }
+        get { return (@QueryBuilderParameter<@UserClXToOneOperationSet>)this._userIns.Value; }
         set { this._userIns = new InputPropertyInfo { Name = "userIns", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@UserClXToOneOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClXToOneOperationSet> @UserUpd
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@UserClXToOneOperationSet>))]
+    public @QueryBuilderParameter<@UserClXToOneOperationSet> @UserUpd
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClXToOneOperationSet>)this._userUpd.Value; }
+        get { return (@QueryBuilderParameter<@UserClXToOneOperationSet>)this._userUpd.Value; }
         set { this._userUpd = new InputPropertyInfo { Name = "userUpd", Value = value }; }
     }
 
@@ -209,41 +208,41 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// DocRcs, ReestrtypeCls, RefSends and PrjRefSends take collection operation sets, because they
     /// filter over related records of which there may be many.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@DocRcCollectionOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@DocRcCollectionOperationSet> @DocRcs
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@DocRcCollectionOperationSet>))]
+    public @QueryBuilderParameter<@DocRcCollectionOperationSet> @DocRcs
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@DocRcCollectionOperationSet>)this._docRcs.Value; }
+        get { return (@QueryBuilderParameter<@DocRcCollectionOperationSet>)this._docRcs.Value; }
         set { this._docRcs = new InputPropertyInfo { Name = "docRcs", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@ReestrtypeClCollectionOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@ReestrtypeClCollectionOperationSet> @ReestrtypeCls
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@ReestrtypeClCollectionOperationSet>))]
+    public @QueryBuilderParameter<@ReestrtypeClCollectionOperationSet> @ReestrtypeCls
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@ReestrtypeClCollectionOperationSet>)this._reestrtypeCls.Value; }
+        get { return (@QueryBuilderParameter<@ReestrtypeClCollectionOperationSet>)this._reestrtypeCls.Value; }
         set { this._reestrtypeCls = new InputPropertyInfo { Name = "reestrtypeCls", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@RefSendCollectionOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@RefSendCollectionOperationSet> @RefSends
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@RefSendCollectionOperationSet>))]
+    public @QueryBuilderParameter<@RefSendCollectionOperationSet> @RefSends
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@RefSendCollectionOperationSet>)this._refSends.Value; }
+        get { return (@QueryBuilderParameter<@RefSendCollectionOperationSet>)this._refSends.Value; }
         set { this._refSends = new InputPropertyInfo { Name = "refSends", Value = value }; }
     }
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@PrjRefSendCollectionOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@PrjRefSendCollectionOperationSet> @PrjRefSends
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@PrjRefSendCollectionOperationSet>))]
+    public @QueryBuilderParameter<@PrjRefSendCollectionOperationSet> @PrjRefSends
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@PrjRefSendCollectionOperationSet>)this._prjRefSends.Value; }
+        get { return (@QueryBuilderParameter<@PrjRefSendCollectionOperationSet>)this._prjRefSends.Value; }
         set { this._prjRefSends = new InputPropertyInfo { Name = "prjRefSends", Value = value }; }
     }
 
     /// <summary>
     /// SevAssociation is a to-one relation, like UserIns and UserUpd.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@SevAssociationXToOneOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@SevAssociationXToOneOperationSet> @SevAssociation
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@SevAssociationXToOneOperationSet>))]
+    public @QueryBuilderParameter<@SevAssociationXToOneOperationSet> @SevAssociation
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@SevAssociationXToOneOperationSet>)this._sevAssociation.Value; }
+        get { return (@QueryBuilderParameter<@SevAssociationXToOneOperationSet>)this._sevAssociation.Value; }
         set { this._sevAssociation = new InputPropertyInfo { Name = "sevAssociation", Value = value }; }
     }
 
@@ -251,10 +250,10 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// The schema field is named "default". The @ prefix lets the C# property carry the same
     /// reserved word.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@FtGroupOperationSet>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@FtGroupOperationSet> @Default
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@FtGroupOperationSet>))]
+    public @QueryBuilderParameter<@FtGroupOperationSet> @Default
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@FtGroupOperationSet>)this._default.Value; }
+        get { return (@QueryBuilderParameter<@FtGroupOperationSet>)this._default.Value; }
         set { this._default = new InputPropertyInfo { Name = "default", Value = value }; }
     }
 
@@ -263,7 +262,7 @@ public class DeliveryClQueryFilterInput : IGraphQlInputObject
     /// IGraphQlInputObject. Fields are yielded in declaration order, and that order is the order
     /// they are emitted.
     /// </summary>
-    System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.@InputPropertyInfo> QUAVEREL.GraphQlApiManager.@IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<@InputPropertyInfo> @IGraphQlInputObject.GetPropertyValues()
     {
         // A slot counts as set when its Name is non-null, regardless of whether its Value is null.
         if  (this._and.Name != null)

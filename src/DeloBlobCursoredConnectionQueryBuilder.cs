@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
@@ -96,11 +97,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	    }
 	
 	    /// <summary>
-	    /// A null fragment name means this builder renders inline fields rather than a named
-	    /// fragment.
+	    /// A null operation type and name mean this builder renders a nested selection rather than
+	    /// an operation.
 	    /// </summary>
 	    public DeloBlobCursoredConnectionQueryBuilder()
-	        : base(fragmentName: null, graphQlType: null)
+	        : base(null, null)
 	    {
 	    }
 

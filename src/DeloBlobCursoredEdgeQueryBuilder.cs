@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
@@ -61,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	
 		public DeloBlobCursoredEdgeQueryBuilder()
-			: base(fragmentName: null, graphQlType: null)
+			: base(null, null)
 		{
 		}
 

@@ -21,7 +21,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The getter casts whatever the setter stored back to the declared parameter type.
             // Only this class's setter writes the field, so the cast matches what was assigned.
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>>)_and.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>>)_and.Value;
             // Each assignment replaces the whole entry, so setting a property twice keeps only the
             // last value. The name string here is the schema field name and must stay identical to
             // the key used on the wire.
@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>>))]
         public QueryBuilderParameter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>> Or
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>>)_or.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SqlcommandsSqltextQueryFilterInput>>)_or.Value;
             set => _or = new InputPropertyInfo { Name = "or", Value = value };
         }
         
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Command
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableStringOperationSet>)_command.Value;
+            get => (QueryBuilderParameter<NullableStringOperationSet>)_command.Value;
             set => _command = new InputPropertyInfo { Name = "command", Value = value };
         }
         
@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> SortNum
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_sortNum.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_sortNum.Value;
             set => _sortNum = new InputPropertyInfo { Name = "sortNum", Value = value };
         }
         
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SqlcommandsXToOneOperationSet>))]
         public QueryBuilderParameter<SqlcommandsXToOneOperationSet> Sqlcommands
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SqlcommandsXToOneOperationSet>)_sqlcommands.Value;
+            get => (QueryBuilderParameter<SqlcommandsXToOneOperationSet>)_sqlcommands.Value;
             set => _sqlcommands = new InputPropertyInfo { Name = "sqlcommands", Value = value };
         }
         
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
+            get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
             set => _default = new InputPropertyInfo { Name = "default", Value = value };
         }
         
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// in which a caller assigned properties. A new property needs both a setter that gives it
         /// a Name and a matching check here; without the check it is silently never sent.
         /// </summary>
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             // An untouched backing field never got a Name from its setter, and that is what tells
             // "not set" apart from "set". Assigning null to And still creates an entry with a Name
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SqlcommandsQueryFilterInput>))]
         public QueryBuilderParameter<SqlcommandsQueryFilterInput> Matches
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SqlcommandsQueryFilterInput>)_matches.Value;
+            get => (QueryBuilderParameter<SqlcommandsQueryFilterInput>)_matches.Value;
             set => _matches = new InputPropertyInfo { Name = "matches", Value = value };
         }
         
@@ -129,11 +129,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<bool>>))]
         public QueryBuilderParameter<System.Nullable<bool>> IsNull
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<bool>>)_isNull.Value;
+            get => (QueryBuilderParameter<System.Nullable<bool>>)_isNull.Value;
             set => _isNull = new InputPropertyInfo { Name = "isNull", Value = value };
         }
         
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_matches.Name != null)
                 yield return _matches;
@@ -153,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> HierKind
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_hierKind.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_hierKind.Value;
             set => _hierKind = new InputPropertyInfo { Name = "hierKind", Value = value };
         }
         
@@ -161,7 +161,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> HierName
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_hierName.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_hierName.Value;
             set => _hierName = new InputPropertyInfo { Name = "hierName", Value = value };
         }
         
@@ -169,7 +169,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> HierUsage
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_hierUsage.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_hierUsage.Value;
             set => _hierUsage = new InputPropertyInfo { Name = "hierUsage", Value = value };
         }
         
@@ -185,7 +185,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_ftScore.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_ftScore.Value;
             // The leading underscore is part of the schema name; dropping it would make this field
             // unknown to the server.
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
@@ -195,7 +195,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Key order in the output follows these checks, regardless of the order in which the
         /// caller set the directions.
         /// </summary>
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_hierKind.Name != null)
                 yield return _hierKind;
@@ -218,7 +218,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>))]
         public QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>> And
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>)_and.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>)_and.Value;
             set => _and = new InputPropertyInfo { Name = "and", Value = value };
         }
         
@@ -226,7 +226,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>))]
         public QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>> Or
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>)_or.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SrchArHierQueryFilterInput>>)_or.Value;
             set => _or = new InputPropertyInfo { Name = "or", Value = value };
         }
         
@@ -238,7 +238,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> HierKind
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_hierKind.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_hierKind.Value;
             set => _hierKind = new InputPropertyInfo { Name = "hierKind", Value = value };
         }
         
@@ -246,7 +246,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> HierName
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<StringOperationSet>)_hierName.Value;
+            get => (QueryBuilderParameter<StringOperationSet>)_hierName.Value;
             set => _hierName = new InputPropertyInfo { Name = "hierName", Value = value };
         }
         
@@ -254,7 +254,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> HierUsage
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<StringOperationSet>)_hierUsage.Value;
+            get => (QueryBuilderParameter<StringOperationSet>)_hierUsage.Value;
             set => _hierUsage = new InputPropertyInfo { Name = "hierUsage", Value = value };
         }
         
@@ -262,11 +262,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
+            get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
             set => _default = new InputPropertyInfo { Name = "default", Value = value };
         }
         
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_and.Name != null)
                 yield return _and;
@@ -294,7 +294,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> IsnNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_isnNode.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_isnNode.Value;
             set => _isnNode = new InputPropertyInfo { Name = "isnNode", Value = value };
         }
         
@@ -302,7 +302,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> IsnHighNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_isnHighNode.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_isnHighNode.Value;
             set => _isnHighNode = new InputPropertyInfo { Name = "isnHighNode", Value = value };
         }
         
@@ -310,7 +310,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Layer
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_layer.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_layer.Value;
             set => _layer = new InputPropertyInfo { Name = "layer", Value = value };
         }
         
@@ -318,7 +318,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> IsNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_isNode.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_isNode.Value;
             set => _isNode = new InputPropertyInfo { Name = "isNode", Value = value };
         }
         
@@ -326,7 +326,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Weight
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_weight.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_weight.Value;
             set => _weight = new InputPropertyInfo { Name = "weight", Value = value };
         }
         
@@ -338,7 +338,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Due
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_due.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_due.Value;
             set => _due = new InputPropertyInfo { Name = "due", Value = value };
         }
         
@@ -346,7 +346,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Kind
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_kind.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_kind.Value;
             set => _kind = new InputPropertyInfo { Name = "kind", Value = value };
         }
         
@@ -354,7 +354,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> ClassifName
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_classifName.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_classifName.Value;
             set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value };
         }
         
@@ -362,7 +362,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> IsnCritery
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_isnCritery.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_isnCritery.Value;
             set => _isnCritery = new InputPropertyInfo { Name = "isnCritery", Value = value };
         }
         
@@ -370,7 +370,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Protected
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_protected.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_protected.Value;
             set => _protected = new InputPropertyInfo { Name = "protected", Value = value };
         }
         
@@ -378,7 +378,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> Deleted
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_deleted.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_deleted.Value;
             set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value };
         }
         
@@ -391,7 +391,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryOrderItemInput>))]
         public QueryBuilderParameter<SrchCategoryOrderItemInput> ParentNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryOrderItemInput>)_parentNode.Value;
+            get => (QueryBuilderParameter<SrchCategoryOrderItemInput>)_parentNode.Value;
             set => _parentNode = new InputPropertyInfo { Name = "parentNode", Value = value };
         }
         
@@ -405,12 +405,12 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<SortDirection>>))]
         public QueryBuilderParameter<System.Nullable<SortDirection>> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<SortDirection>>)_ftScore.Value;
+            get => (QueryBuilderParameter<System.Nullable<SortDirection>>)_ftScore.Value;
             // Keep in step with the JsonProperty name above.
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
         
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_isnNode.Name != null)
                 yield return _isnNode;
@@ -452,7 +452,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>))]
         public QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>> And
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>)_and.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>)_and.Value;
             set => _and = new InputPropertyInfo { Name = "and", Value = value };
         }
         
@@ -460,7 +460,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>))]
         public QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>> Or
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>)_or.Value;
+            get => (QueryBuilderParameter<System.Collections.Generic.ICollection<SrchCategoryQueryFilterInput>>)_or.Value;
             set => _or = new InputPropertyInfo { Name = "or", Value = value };
         }
         
@@ -468,7 +468,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> IsnNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_isnNode.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_isnNode.Value;
             set => _isnNode = new InputPropertyInfo { Name = "isnNode", Value = value };
         }
         
@@ -476,7 +476,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> IsnHighNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_isnHighNode.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_isnHighNode.Value;
             set => _isnHighNode = new InputPropertyInfo { Name = "isnHighNode", Value = value };
         }
         
@@ -484,7 +484,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Layer
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_layer.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_layer.Value;
             set => _layer = new InputPropertyInfo { Name = "layer", Value = value };
         }
         
@@ -492,7 +492,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> IsNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_isNode.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_isNode.Value;
             set => _isNode = new InputPropertyInfo { Name = "isNode", Value = value };
         }
         
@@ -500,7 +500,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Weight
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_weight.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_weight.Value;
             set => _weight = new InputPropertyInfo { Name = "weight", Value = value };
         }
         
@@ -512,7 +512,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Due
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableStringOperationSet>)_due.Value;
+            get => (QueryBuilderParameter<NullableStringOperationSet>)_due.Value;
             set => _due = new InputPropertyInfo { Name = "due", Value = value };
         }
         
@@ -520,7 +520,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Kind
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_kind.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_kind.Value;
             set => _kind = new InputPropertyInfo { Name = "kind", Value = value };
         }
         
@@ -531,7 +531,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<StringOperationSet>))]
         public QueryBuilderParameter<StringOperationSet> ClassifName
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<StringOperationSet>)_classifName.Value;
+            get => (QueryBuilderParameter<StringOperationSet>)_classifName.Value;
             set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value };
         }
         
@@ -539,7 +539,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> IsnCritery
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_isnCritery.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_isnCritery.Value;
             set => _isnCritery = new InputPropertyInfo { Name = "isnCritery", Value = value };
         }
         
@@ -547,7 +547,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Protected
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_protected.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_protected.Value;
             set => _protected = new InputPropertyInfo { Name = "protected", Value = value };
         }
         
@@ -555,7 +555,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Deleted
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<NullableLongOperationSet>)_deleted.Value;
+            get => (QueryBuilderParameter<NullableLongOperationSet>)_deleted.Value;
             set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value };
         }
         
@@ -568,7 +568,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryXToOneOperationSet>))]
         public QueryBuilderParameter<SrchCategoryXToOneOperationSet> ParentNode
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryXToOneOperationSet>)_parentNode.Value;
+            get => (QueryBuilderParameter<SrchCategoryXToOneOperationSet>)_parentNode.Value;
             set => _parentNode = new InputPropertyInfo { Name = "parentNode", Value = value };
         }
         
@@ -580,7 +580,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryCollectionOperationSet>))]
         public QueryBuilderParameter<SrchCategoryCollectionOperationSet> ChildNodes
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryCollectionOperationSet>)_childNodes.Value;
+            get => (QueryBuilderParameter<SrchCategoryCollectionOperationSet>)_childNodes.Value;
             set => _childNodes = new InputPropertyInfo { Name = "childNodes", Value = value };
         }
         
@@ -588,14 +588,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
+            get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;
             set => _default = new InputPropertyInfo { Name = "default", Value = value };
         }
         
         /// <summary>
         /// Sixteen possible entries, each emitted only when assigned, in field declaration order.
         /// </summary>
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_and.Name != null)
                 yield return _and;
@@ -643,7 +643,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryQueryFilterInput>))]
         public QueryBuilderParameter<SrchCategoryQueryFilterInput> Matches
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryQueryFilterInput>)_matches.Value;
+            get => (QueryBuilderParameter<SrchCategoryQueryFilterInput>)_matches.Value;
             set => _matches = new InputPropertyInfo { Name = "matches", Value = value };
         }
         
@@ -655,11 +655,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Nullable<bool>>))]
         public QueryBuilderParameter<System.Nullable<bool>> IsNull
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Nullable<bool>>)_isNull.Value;
+            get => (QueryBuilderParameter<System.Nullable<bool>>)_isNull.Value;
             set => _isNull = new InputPropertyInfo { Name = "isNull", Value = value };
         }
         
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_matches.Name != null)
                 yield return _matches;
@@ -680,7 +680,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryQueryFilterInput>))]
         public QueryBuilderParameter<SrchCategoryQueryFilterInput> Any
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryQueryFilterInput>)_any.Value;
+            get => (QueryBuilderParameter<SrchCategoryQueryFilterInput>)_any.Value;
             set => _any = new InputPropertyInfo { Name = "any", Value = value };
         }
         
@@ -688,7 +688,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryQueryFilterInput>))]
         public QueryBuilderParameter<SrchCategoryQueryFilterInput> All
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryQueryFilterInput>)_all.Value;
+            get => (QueryBuilderParameter<SrchCategoryQueryFilterInput>)_all.Value;
             set => _all = new InputPropertyInfo { Name = "all", Value = value };
         }
         
@@ -696,7 +696,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryQueryFilterInput>))]
         public QueryBuilderParameter<SrchCategoryQueryFilterInput> None
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryQueryFilterInput>)_none.Value;
+            get => (QueryBuilderParameter<SrchCategoryQueryFilterInput>)_none.Value;
             set => _none = new InputPropertyInfo { Name = "none", Value = value };
         }
         
@@ -708,7 +708,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SrchCategoryCountInput>))]
         public QueryBuilderParameter<SrchCategoryCountInput> Count
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchCategoryCountInput>)_count.Value;
+            get => (QueryBuilderParameter<SrchCategoryCountInput>)_count.Value;
             set => _count = new InputPropertyInfo { Name = "count", Value = value };
         }
         
@@ -716,7 +716,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Entries come out in the order any, all, none, count, whatever order they were assigned
         /// in.
         /// </summary>
-        System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_any.Name != null)
                 yield return _any;

@@ -130,7 +130,7 @@ public class DepReplaceOrderItemInput : IGraphQlInputObject
     /// Yields only the fields whose setters have run, always in this declaration order. The order
     /// in which the caller set them plays no part. If none were set, the sequence is empty.
     /// </summary>
-    System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // An unset field keeps its default, so its Name is null and it is skipped. Setting it,
         // even to null, gives it a name and includes it.

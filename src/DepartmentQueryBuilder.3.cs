@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using GraphQL.Client;
 
 
 // ReSharper disable RedundantUsingDirective

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Http;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Linq;

@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL.Types;
 
 /// <summary>
 /// Maps the "DiadocExchange" type. Its string identifiers are kept exactly as the service returns

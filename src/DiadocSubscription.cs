@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL.Types;
 
 /// <summary>
 /// Maps the "DiadocSubscription" type. It has no navigation properties, so no converters are

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Http;
 using QUAVEREL.GraphQlApiManager.Schema;
 using System.Collections.Generic;
 using System.Net.Http;

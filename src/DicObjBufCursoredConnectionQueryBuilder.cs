@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 using QUAVEREL.GraphQlApiManager.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 

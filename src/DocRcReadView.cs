@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL.Types;
 
 /// <summary>
 /// Maps the "DocRcReadView" type; both identifiers are untyped.

@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using GraphQL;
 using System.Collections.Generic;
 
 #nullable enable
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// And and Or hold nested filters of this same type, so conditions can be combined
 		/// recursively to any depth.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<DocTemplatesFilecontentsQueryFilterInput>> And
 		{
 			get => (QueryBuilderParameter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>)_and.Value;
@@ -37,28 +35,28 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			set => _and = new() { Name = "and", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>))]
 		public QueryBuilderParameter<ICollection<DocTemplatesFilecontentsQueryFilterInput>> Or
 		{
 			get => (QueryBuilderParameter<ICollection<DocTemplatesFilecontentsQueryFilterInput>>)_or.Value;
 			set => _or = new() { Name = "or", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
 		public QueryBuilderParameter<NullableLongOperationSet> IsnTemplate
 		{
 			get => (QueryBuilderParameter<NullableLongOperationSet>)_isnTemplate.Value;
 			set => _isnTemplate = new() { Name = "isnTemplate", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<DocTemplatesXToOneOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<DocTemplatesXToOneOperationSet>))]
 		public QueryBuilderParameter<DocTemplatesXToOneOperationSet> DocTemplates
 		{
 			get => (QueryBuilderParameter<DocTemplatesXToOneOperationSet>)_docTemplates.Value;
 			set => _docTemplates = new() { Name = "docTemplates", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
 		public QueryBuilderParameter<FtGroupOperationSet> Default
 		{
 			get => (QueryBuilderParameter<FtGroupOperationSet>)_default.Value;

@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using GraphQL;
 using System.Collections.Generic;
 
 #nullable enable
@@ -17,14 +15,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		private InputPropertyInfo _matches = default;
 		private InputPropertyInfo _isNull = default;
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<DocTemplatesQueryFilterInput>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<DocTemplatesQueryFilterInput>))]
 		public QueryBuilderParameter<DocTemplatesQueryFilterInput> Matches
 		{
 			get => (QueryBuilderParameter<DocTemplatesQueryFilterInput>)_matches.Value;
 			set => _matches = new() { Name = "matches", Value = value };
 		}
 
-		[Newtonsoft.Json.JsonConverter(typeof(Converters.QueryBuilderParameterConverter<bool?>))]
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<bool?>))]
 		public QueryBuilderParameter<bool?> IsNull
 		{
 			get => (QueryBuilderParameter<bool?>)_isNull.Value;

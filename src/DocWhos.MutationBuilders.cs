@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Client;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema;

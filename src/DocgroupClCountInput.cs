@@ -1,8 +1,4 @@
 using QUAVEREL.GraphQlApiManager;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -67,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The count is not calculated when "any" is false, so request "any" too if the number
             // is needed.
             return WithScalarField("totalCount", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -88,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // A scalar flag that is cheaper than the full count for checking whether there are any
             // results.
             return WithScalarField("any", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -108,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Cursored edges carry the cursors that later calls need.
             return WithObjectField("edges", alias, edsCategoryClCursoredEdgeQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -126,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public EdsCategoryClCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -146,7 +144,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Items are the same elements as in edges but without cursors or hits.
             return WithObjectField("items", alias, iEdsCategoryClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -68,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The server does not calculate the count when "any" is false, so pair this with "any"
             // where the count matters.
             return WithScalarField("totalCount", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -88,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // "any" is a scalar flag and needs no nested builder.
             return WithScalarField("any", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -109,7 +107,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Edges use the paged edge builder. A cursored edge builder is a different type and
             // will not compile here.
             return WithObjectField("edges", alias, edsCategoryClPagedEdgeQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -127,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public EdsCategoryClPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -148,7 +146,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Items return bare elements without cursors or hits. Edges return the same elements
             // wrapped with them.
             return WithObjectField("items", alias, iEdsCategoryClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

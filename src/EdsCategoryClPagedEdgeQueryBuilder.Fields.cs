@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -55,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Include and skip are both optional. A null entry means that directive is not
             // applied.
             return WithScalarField("cursor", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -75,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // What is fetched for each element depends on the fields chosen on the passed builder.
             return WithObjectField("node", alias, iEdsCategoryClQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -93,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public EdsCategoryClPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 

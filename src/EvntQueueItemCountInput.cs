@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
-using GraphQL;
 using System.Collections.Generic;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Serialization;
 
 #pragma warning disable 1591

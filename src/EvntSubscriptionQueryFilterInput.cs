@@ -1,8 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using GraphQL;
 using System.Collections.Generic;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Serialization;
 
 #pragma warning disable 1591

@@ -1,6 +1,4 @@
-using GraphQL.Client.Abstractions;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 
 #pragma warning disable CS0169, CS0414, CS1591
 

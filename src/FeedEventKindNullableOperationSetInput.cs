@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

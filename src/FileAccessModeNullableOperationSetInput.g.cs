@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

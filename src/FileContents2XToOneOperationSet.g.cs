@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

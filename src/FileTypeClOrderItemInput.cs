@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions.Websocket;
 using Newtonsoft.Json;
 using QUAVEREL.GraphQlApiManager;
 

@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// gets a field name only when it is passed to a parent's WithObjectField.
 		/// </summary>
 		public FolderCursoredConnectionQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

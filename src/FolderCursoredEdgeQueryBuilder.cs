@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// through WithObjectField.
 		/// </summary>
 		public FolderCursoredEdgeQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

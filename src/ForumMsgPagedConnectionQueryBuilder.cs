@@ -14,7 +14,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ForumMsgPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, directives: new[] { include, skip });
+            return WithScalarField("totalCount", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedConnectionQueryBuilder ExceptTotalCount()
@@ -24,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ForumMsgPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, directives: new[] { include, skip });
+            return WithScalarField("any", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedConnectionQueryBuilder ExceptAny()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ForumMsgPagedConnectionQueryBuilder WithEdges(ForumMsgPagedEdgeQueryBuilder forumMsgPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, forumMsgPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, forumMsgPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedConnectionQueryBuilder ExceptEdges()
@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ForumMsgPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedConnectionQueryBuilder ExceptPageInfo()
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ForumMsgPagedConnectionQueryBuilder WithItems(IForumMsgQueryBuilder iForumMsgQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iForumMsgQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iForumMsgQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedConnectionQueryBuilder ExceptItems()

@@ -14,7 +14,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ForumMsgPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, directives: new[] { include, skip });
+            return WithScalarField("cursor", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedEdgeQueryBuilder ExceptCursor()
@@ -24,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ForumMsgPagedEdgeQueryBuilder WithNode(IForumMsgQueryBuilder iForumMsgQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iForumMsgQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iForumMsgQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedEdgeQueryBuilder ExceptNode()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ForumMsgPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public ForumMsgPagedEdgeQueryBuilder ExceptFullTextHit()

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer;
-using GraphQL.Utilities;
 using System.Linq.Expressions;
 using Newtonsoft.Json.Serialization;
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,5 +1,3 @@
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;

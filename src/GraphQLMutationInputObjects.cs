@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using System.Numerics;
 namespace QUAVEREL.GraphQlApiManager.Schema

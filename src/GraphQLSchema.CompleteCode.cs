@@ -3,8 +3,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     using System.Collections;
     using System.Collections.Generic;
     using System.Text.Json.Serialization;
-    using GraphQL;
-    using GraphQL.Client.Abstractions;
     using Newtonsoft.Json;
 /// <summary>
 /// Sort specification for object-use links. Each property takes a SortDirection for one field, and

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json.Linq;
 using System.Net.WebSockets;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using System.Net.Http;
 using System.Text.Json;
-using GraphQL;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

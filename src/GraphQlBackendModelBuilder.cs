@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager;
 
 #nullable enable

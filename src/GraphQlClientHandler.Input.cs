@@ -1,5 +1,5 @@
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 

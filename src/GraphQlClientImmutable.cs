@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -60,8 +58,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
     /// Either element may be null when the caller omits that condition.
     /// </summary>
     public IMtgIssueDecisionQueryBuilder WithIsnIssueDecision(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("isnIssueDecision", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -75,8 +73,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("isnIssueDecision");
     }
     public IMtgIssueDecisionQueryBuilder WithIsnMtgIssue(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("isnMtgIssue", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -86,8 +84,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("isnMtgIssue");
     }
     public IMtgIssueDecisionQueryBuilder WithDecisionNum(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("decisionNum", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -97,8 +95,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("decisionNum");
     }
     public IMtgIssueDecisionQueryBuilder WithStatus(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("status", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -108,8 +106,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("status");
     }
     public IMtgIssueDecisionQueryBuilder WithDecisionText(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("decisionText", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -119,8 +117,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("decisionText");
     }
     public IMtgIssueDecisionQueryBuilder WithBegDate(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("begDate", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -130,8 +128,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("begDate");
     }
     public IMtgIssueDecisionQueryBuilder WithEndDate(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("endDate", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -141,8 +139,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
         return ExceptField("endDate");
     }
     public IMtgIssueDecisionQueryBuilder WithNote(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("note", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -157,8 +155,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
     /// match the QueryBuilderType recorded for mtgIssue in AllFieldMetadata.
     /// </summary>
     public IMtgIssueDecisionQueryBuilder WithMtgIssue(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("mtgIssue", alias, iMtgIssueQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -172,8 +170,8 @@ public class IMtgIssueDecisionQueryBuilder : GraphQlQueryBuilder<IMtgIssueDecisi
     /// Adds a fragment built on MtgIssueDecisionQueryBuilder rather than on this builder type. Only
     /// include and skip can be set here, because a fragment spread takes no alias.
     /// </summary>
-    public IMtgIssueDecisionQueryBuilder WithMtgIssueDecisionFragment(MtgIssueDecisionQueryBuilder mtgIssueDecisionQueryBuilder, GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+    public IMtgIssueDecisionQueryBuilder WithMtgIssueDecisionFragment(MtgIssueDecisionQueryBuilder mtgIssueDecisionQueryBuilder, IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithFragment(mtgIssueDecisionQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -201,8 +199,8 @@ public class MtgIssueDecisionPagedConnectionQueryBuilder : GraphQlQueryBuilder<M
     };
 
     public MtgIssueDecisionPagedConnectionQueryBuilder WithTotalCount(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -212,8 +210,8 @@ public class MtgIssueDecisionPagedConnectionQueryBuilder : GraphQlQueryBuilder<M
         return ExceptField("totalCount");
     }
     public MtgIssueDecisionPagedConnectionQueryBuilder WithAny(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -227,8 +225,8 @@ public class MtgIssueDecisionPagedConnectionQueryBuilder : GraphQlQueryBuilder<M
     /// The edge builder must be the paged variant, matching the QueryBuilderType for edges above.
     /// </summary>
     public MtgIssueDecisionPagedConnectionQueryBuilder WithEdges(MtgIssueDecisionPagedEdgeQueryBuilder mtgIssueDecisionPagedEdgeQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("edges", alias, mtgIssueDecisionPagedEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -239,8 +237,8 @@ public class MtgIssueDecisionPagedConnectionQueryBuilder : GraphQlQueryBuilder<M
     }
 
     public MtgIssueDecisionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -255,8 +253,8 @@ public class MtgIssueDecisionPagedConnectionQueryBuilder : GraphQlQueryBuilder<M
     /// path uses its own nested builder.
     /// </summary>
     public MtgIssueDecisionPagedConnectionQueryBuilder WithItems(IMtgIssueDecisionQueryBuilder iMtgIssueDecisionQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("items", alias, iMtgIssueDecisionQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -285,8 +283,8 @@ public class MtgIssueDecisionPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssu
     };
 
     public MtgIssueDecisionPagedEdgeQueryBuilder WithCursor(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -301,8 +299,8 @@ public class MtgIssueDecisionPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssu
     /// a shared one; this method only records it under the node field.
     /// </summary>
     public MtgIssueDecisionPagedEdgeQueryBuilder WithNode(IMtgIssueDecisionQueryBuilder iMtgIssueDecisionQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("node", alias, iMtgIssueDecisionQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -313,8 +311,8 @@ public class MtgIssueDecisionPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssu
     }
 
     public MtgIssueDecisionPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -345,8 +343,8 @@ public class MtgIssueDecisionCursoredConnectionQueryBuilder : GraphQlQueryBuilde
     };
 
     public MtgIssueDecisionCursoredConnectionQueryBuilder WithTotalCount(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -356,8 +354,8 @@ public class MtgIssueDecisionCursoredConnectionQueryBuilder : GraphQlQueryBuilde
         return ExceptField("totalCount");
     }
     public MtgIssueDecisionCursoredConnectionQueryBuilder WithAny(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -372,8 +370,8 @@ public class MtgIssueDecisionCursoredConnectionQueryBuilder : GraphQlQueryBuilde
     /// metadata entry above.
     /// </summary>
     public MtgIssueDecisionCursoredConnectionQueryBuilder WithEdges(MtgIssueDecisionCursoredEdgeQueryBuilder mtgIssueDecisionCursoredEdgeQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("edges", alias, mtgIssueDecisionCursoredEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -384,8 +382,8 @@ public class MtgIssueDecisionCursoredConnectionQueryBuilder : GraphQlQueryBuilde
     }
 
     public MtgIssueDecisionCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -396,8 +394,8 @@ public class MtgIssueDecisionCursoredConnectionQueryBuilder : GraphQlQueryBuilde
     }
 
     public MtgIssueDecisionCursoredConnectionQueryBuilder WithItems(IMtgIssueDecisionQueryBuilder iMtgIssueDecisionQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("items", alias, iMtgIssueDecisionQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -426,8 +424,8 @@ public class MtgIssueDecisionCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgI
     };
 
     public MtgIssueDecisionCursoredEdgeQueryBuilder WithCursor(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -438,8 +436,8 @@ public class MtgIssueDecisionCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgI
     }
 
     public MtgIssueDecisionCursoredEdgeQueryBuilder WithNode(IMtgIssueDecisionQueryBuilder iMtgIssueDecisionQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("node", alias, iMtgIssueDecisionQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -450,8 +448,8 @@ public class MtgIssueDecisionCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgI
     }
 
     public MtgIssueDecisionCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -482,8 +480,8 @@ public class MtgIssueRubricPagedConnectionQueryBuilder : GraphQlQueryBuilder<Mtg
     };
 
     public MtgIssueRubricPagedConnectionQueryBuilder WithTotalCount(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -493,8 +491,8 @@ public class MtgIssueRubricPagedConnectionQueryBuilder : GraphQlQueryBuilder<Mtg
         return ExceptField("totalCount");
     }
     public MtgIssueRubricPagedConnectionQueryBuilder WithAny(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -505,8 +503,8 @@ public class MtgIssueRubricPagedConnectionQueryBuilder : GraphQlQueryBuilder<Mtg
     }
 
     public MtgIssueRubricPagedConnectionQueryBuilder WithEdges(MtgIssueRubricPagedEdgeQueryBuilder mtgIssueRubricPagedEdgeQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("edges", alias, mtgIssueRubricPagedEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -517,8 +515,8 @@ public class MtgIssueRubricPagedConnectionQueryBuilder : GraphQlQueryBuilder<Mtg
     }
 
     public MtgIssueRubricPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -529,8 +527,8 @@ public class MtgIssueRubricPagedConnectionQueryBuilder : GraphQlQueryBuilder<Mtg
     }
 
     public MtgIssueRubricPagedConnectionQueryBuilder WithItems(IMtgIssueRubricQueryBuilder iMtgIssueRubricQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("items", alias, iMtgIssueRubricQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -558,8 +556,8 @@ public class MtgIssueRubricPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssueR
     };
 
     public MtgIssueRubricPagedEdgeQueryBuilder WithCursor(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -570,8 +568,8 @@ public class MtgIssueRubricPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssueR
     }
 
     public MtgIssueRubricPagedEdgeQueryBuilder WithNode(IMtgIssueRubricQueryBuilder iMtgIssueRubricQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("node", alias, iMtgIssueRubricQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -582,8 +580,8 @@ public class MtgIssueRubricPagedEdgeQueryBuilder : GraphQlQueryBuilder<MtgIssueR
     }
 
     public MtgIssueRubricPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -614,8 +612,8 @@ public class MtgIssueRubricCursoredConnectionQueryBuilder : GraphQlQueryBuilder<
     };
 
     public MtgIssueRubricCursoredConnectionQueryBuilder WithTotalCount(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("totalCount", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -625,8 +623,8 @@ public class MtgIssueRubricCursoredConnectionQueryBuilder : GraphQlQueryBuilder<
         return ExceptField("totalCount");
     }
     public MtgIssueRubricCursoredConnectionQueryBuilder WithAny(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("any", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -637,8 +635,8 @@ public class MtgIssueRubricCursoredConnectionQueryBuilder : GraphQlQueryBuilder<
     }
 
     public MtgIssueRubricCursoredConnectionQueryBuilder WithEdges(MtgIssueRubricCursoredEdgeQueryBuilder mtgIssueRubricCursoredEdgeQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("edges", alias, mtgIssueRubricCursoredEdgeQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -649,8 +647,8 @@ public class MtgIssueRubricCursoredConnectionQueryBuilder : GraphQlQueryBuilder<
     }
 
     public MtgIssueRubricCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -661,8 +659,8 @@ public class MtgIssueRubricCursoredConnectionQueryBuilder : GraphQlQueryBuilder<
     }
 
     public MtgIssueRubricCursoredConnectionQueryBuilder WithItems(IMtgIssueRubricQueryBuilder iMtgIssueRubricQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("items", alias, iMtgIssueRubricQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -691,8 +689,8 @@ public class MtgIssueRubricCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgIss
     };
 
     public MtgIssueRubricCursoredEdgeQueryBuilder WithCursor(string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip });
     }
@@ -703,8 +701,8 @@ public class MtgIssueRubricCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgIss
     }
 
     public MtgIssueRubricCursoredEdgeQueryBuilder WithNode(IMtgIssueRubricQueryBuilder iMtgIssueRubricQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("node", alias, iMtgIssueRubricQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
@@ -715,8 +713,8 @@ public class MtgIssueRubricCursoredEdgeQueryBuilder : GraphQlQueryBuilder<MtgIss
     }
 
     public MtgIssueRubricCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, 
-        GraphQL.IncludeDirective include = null, 
-        GraphQL.SkipDirective skip = null)
+        IncludeDirective include = null, 
+        SkipDirective skip = null)
     {
         return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
     }

@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 using System.Text.Json;
 

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

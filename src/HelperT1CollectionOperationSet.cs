@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using GraphQL;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -168,7 +168,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IAcquaintanceQueryBuilder WithAdresat(IDepartmentQueryBuilder iDepartmentQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IDepartmentQueryBuilder>("adresat", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("adresat", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IAcquaintanceQueryBuilder ExceptAdresat()
@@ -178,7 +178,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
     public IAcquaintanceQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IDocRcQueryBuilder>("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IAcquaintanceQueryBuilder ExceptDocRc()
@@ -192,7 +192,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IAcquaintanceQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IUserClQueryBuilder>("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IAcquaintanceQueryBuilder ExceptUserIns()
@@ -202,7 +202,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
     public IAcquaintanceQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IUserClQueryBuilder>("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IAcquaintanceQueryBuilder ExceptUserUpd()
@@ -217,7 +217,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IAcquaintanceQueryBuilder WithAcquaintanceFragment(AcquaintanceQueryBuilder acquaintanceQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithFragment(fragmentQueryBuilder: acquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithFragment(fragment: acquaintanceQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
   }
 }

@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>IAdditionalRequisiteChangeInfo</b> GraphQL interface type.
 /// </summary>
-public  class IAdditionalRequisiteChangeInfoQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<IAdditionalRequisiteChangeInfoQueryBuilder>
+public  class IAdditionalRequisiteChangeInfoQueryBuilder : GraphQlQueryBuilder<IAdditionalRequisiteChangeInfoQueryBuilder>
 {
 	protected override string TypeName => "IAdditionalRequisiteChangeInfo";
 
@@ -23,38 +23,38 @@ WithTypeName(null);
 	/// are sent as written. AllFields exposes this static array to the base builder, so one
 	/// instance serves every builder of this type.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// This is a scalar entry. With no IsComplex flag and no QueryBuilderType, it needs no
 			// nested selection.
 			Name = "requisiteName"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "valueChangeDate",
 			IsComplex = true
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			// The new and old values are separate scalar fields. A caller who wants the before and
 			// after of a change must select both.
 			Name = "newValue"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "oldValue"
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public IAdditionalRequisiteChangeInfoQueryBuilder WithRequisiteName(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteChangeInfoQueryBuilder WithRequisiteName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The include and skip directives are passed as a two-item array, and either item may be
 		// null. When alias is null, the field is requested under its schema name.
-		return WithScalarField("requisiteName", alias, new []{include, skip});
+		return WithScalarField("requisiteName", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteChangeInfoQueryBuilder ExceptRequisiteName()
@@ -64,9 +64,9 @@ WithTypeName(null);
 		return ExceptField("requisiteName");
 	}
 
-	public IAdditionalRequisiteChangeInfoQueryBuilder WithValueChangeDate(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteChangeInfoQueryBuilder WithValueChangeDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
-		return WithScalarField("valueChangeDate", alias, new []{include, skip});
+		return WithScalarField("valueChangeDate", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteChangeInfoQueryBuilder ExceptValueChangeDate()
@@ -74,9 +74,9 @@ WithTypeName(null);
 		return ExceptField("valueChangeDate");
 	}
 
-	public IAdditionalRequisiteChangeInfoQueryBuilder WithNewValue(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteChangeInfoQueryBuilder WithNewValue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
-		return WithScalarField("newValue", alias, new []{include, skip});
+		return WithScalarField("newValue", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteChangeInfoQueryBuilder ExceptNewValue()
@@ -84,9 +84,9 @@ WithTypeName(null);
 		return ExceptField("newValue");
 	}
 
-	public IAdditionalRequisiteChangeInfoQueryBuilder WithOldValue(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteChangeInfoQueryBuilder WithOldValue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
-		return WithScalarField("oldValue", alias, new []{include, skip});
+		return WithScalarField("oldValue", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteChangeInfoQueryBuilder ExceptOldValue()
@@ -98,9 +98,9 @@ WithTypeName(null);
 	/// This is a fragment on the concrete type. It lets callers select fields that exist only on
 	/// AdditionalRequisiteChangeInfo, and it can carry its own include and skip directives.
 	/// </summary>
-	public IAdditionalRequisiteChangeInfoQueryBuilder WithAdditionalRequisiteChangeInfoFragment(AdditionalRequisiteChangeInfoQueryBuilder additionalRequisiteChangeInfoQueryBuilder, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteChangeInfoQueryBuilder WithAdditionalRequisiteChangeInfoFragment(AdditionalRequisiteChangeInfoQueryBuilder additionalRequisiteChangeInfoQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
 	{
-		return WithFragment(additionalRequisiteChangeInfoQueryBuilder, new[] { include, skip });
+		return WithFragment(additionalRequisiteChangeInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 }
 }

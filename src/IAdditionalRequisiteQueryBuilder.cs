@@ -3,7 +3,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 /// <summary>
 /// Fluent API query builder for the <b>IAdditionalRequisite</b> GraphQL interface type.
 /// </summary>
-public  class IAdditionalRequisiteQueryBuilder : global::QUAVEREL.GraphQlApiManager.Client.GraphQlQueryBuilder<IAdditionalRequisiteQueryBuilder>
+public  class IAdditionalRequisiteQueryBuilder : GraphQlQueryBuilder<IAdditionalRequisiteQueryBuilder>
 {
 	/// <summary>
 	/// This is the interface type for an extra document attribute, with a name and a value.
@@ -23,24 +23,24 @@ WithTypeName(null);
 	/// <summary>
 	/// The name and value entries are both scalars. Neither needs a nested selection.
 	/// </summary>
-	private static readonly global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[] AllFieldMetadata = new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata[]
+	private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]
 	{
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "requisiteName"
 		},
-		new global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata
+		new GraphQlFieldMetadata
 		{
 			Name = "value"
 		},
 	};
 
-	public override global::System.Collections.Generic.IReadOnlyList<global::QUAVEREL.GraphQlApiManager.Client.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+	public override global::System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-	public IAdditionalRequisiteQueryBuilder WithRequisiteName(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteQueryBuilder WithRequisiteName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// The directives array may hold nulls. An alias renames the field in the response.
-		return WithScalarField("requisiteName", alias, new []{include, skip});
+		return WithScalarField("requisiteName", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteQueryBuilder ExceptRequisiteName()
@@ -48,10 +48,10 @@ WithTypeName(null);
 		return ExceptField("requisiteName");
 	}
 
-	public IAdditionalRequisiteQueryBuilder WithValue(string alias = null, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteQueryBuilder WithValue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 	{
 		// value is requested as a scalar, in whatever form the service returns it.
-		return WithScalarField("value", alias, new []{include, skip});
+		return WithScalarField("value", alias, new GraphQlDirective[]{include, skip});
 	}
 
 	public IAdditionalRequisiteQueryBuilder ExceptValue()
@@ -63,9 +63,9 @@ WithTypeName(null);
 	/// This is a fragment on AdditionalRequisite. It selects fields present only on the concrete
 	/// type.
 	/// </summary>
-	public IAdditionalRequisiteQueryBuilder WithAdditionalRequisiteFragment(AdditionalRequisiteQueryBuilder additionalRequisiteQueryBuilder, global::QUAVEREL.GraphQlApiManager.Client.IncludeDirective include = null, global::QUAVEREL.GraphQlApiManager.Client.SkipDirective skip = null)
+	public IAdditionalRequisiteQueryBuilder WithAdditionalRequisiteFragment(AdditionalRequisiteQueryBuilder additionalRequisiteQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
 	{
-		return WithFragment(additionalRequisiteQueryBuilder, new[] { include, skip });
+		return WithFragment(additionalRequisiteQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 }
 }

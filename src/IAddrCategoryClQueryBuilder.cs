@@ -2,20 +2,13 @@
 #pragma warning disable CS8019
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Http.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Serializer.SystemTextJson;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Text.Json.Serialization;
 using System.Collections;
 using System.Net.Http.Json;
 using System.Dynamic;
-using QUAVEREL.GraphQlApiManager.Schema.QuaveRelLib;using QUAVEREL.GraphQlApiManager.Schema;
+using QUAVEREL.GraphQlApiManager.Schema;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 		/// <summary>
@@ -87,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// Scalar fields pass null for arguments. The include and skip directives are
 				// always passed as a two-element array, and either element may be null.
-				return WithScalarField("isnLclassif", alias, new[]{ include, skip}, null);
+				return WithScalarField("isnLclassif", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptIsnLclassif()
 			{
@@ -99,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field classifName
 			public IAddrCategoryClQueryBuilder WithClassifName(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("classifName", alias, new[]{ include, skip}, null);
+				return WithScalarField("classifName", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptClassifName()
 			{
@@ -109,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field weight
 			public IAddrCategoryClQueryBuilder WithWeight(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("weight", alias, new[]{ include, skip}, null);
+				return WithScalarField("weight", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptWeight()
 			{
@@ -119,7 +112,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field protected
 			public IAddrCategoryClQueryBuilder WithProtected(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("protected", alias, new[]{ include, skip}, null);
+				return WithScalarField("protected", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptProtected()
 			{
@@ -129,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field deleted
 			public IAddrCategoryClQueryBuilder WithDeleted(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("deleted", alias, new[]{ include, skip}, null);
+				return WithScalarField("deleted", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptDeleted()
 			{
@@ -139,7 +132,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field note
 			public IAddrCategoryClQueryBuilder WithNote(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("note", alias, new[]{ include, skip}, null);
+				return WithScalarField("note", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptNote()
 			{
@@ -149,7 +142,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field insWho
 			public IAddrCategoryClQueryBuilder WithInsWho(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("insWho", alias, new[]{ include, skip}, null);
+				return WithScalarField("insWho", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptInsWho()
 			{
@@ -159,7 +152,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field insDate
 			public IAddrCategoryClQueryBuilder WithInsDate(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("insDate", alias, new[]{ include, skip}, null);
+				return WithScalarField("insDate", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptInsDate()
 			{
@@ -169,7 +162,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field updWho
 			public IAddrCategoryClQueryBuilder WithUpdWho(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("updWho", alias, new[]{ include, skip}, null);
+				return WithScalarField("updWho", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptUpdWho()
 			{
@@ -179,7 +172,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		// Begin scalar field updDate
 			public IAddrCategoryClQueryBuilder WithUpdDate(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 			{
-				return WithScalarField("updDate", alias, new[]{ include, skip}, null);
+				return WithScalarField("updDate", alias, new GraphQlDirective[]{ include, skip}, null);
 			}
 			public IAddrCategoryClQueryBuilder ExceptUpdDate()
 			{
@@ -194,7 +187,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The nested builder passed in decides which fields of the user are fetched. An
 				// empty nested builder would produce an object field with no subfields.
-				return WithObjectField("userIns",alias, iUserClQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("userIns",alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptUserIns()
@@ -209,7 +202,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// This is built the same way as userIns but sends the field name userUpd. Both
 				// fields use IUserClQueryBuilder for their subfields.
-				return WithObjectField("userUpd",alias, iUserClQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("userUpd",alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptUserUpd()
@@ -226,7 +219,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// This is the single-value form of the registry type link. The Pg and Cr forms
 				// below select the same data as lists under different field names.
-				return WithObjectField("reestrtypeCls",alias, iReestrtypeClQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("reestrtypeCls",alias, iReestrtypeClQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptReestrtypeCls()
@@ -257,7 +250,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				// Forward paging uses after with first and backward paging uses before with last.
 				// This method does not check which pair was given, so mixing them is passed on to
 				// the server as is.
-				return WithObjectField("reestrtypeClsPg",alias, reestrtypeClPagedConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("reestrtypeClsPg",alias, reestrtypeClPagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptReestrtypeClsPg()
@@ -282,7 +275,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				if (filter!=null) {args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});}
 				// This is built like the paged variant, but it selects the cursor connection field
 				// reestrtypeClsCr and uses its own connection builder type.
-				return WithObjectField("reestrtypeClsCr",alias, reestrtypeClCursoredConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("reestrtypeClsCr",alias, reestrtypeClCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptReestrtypeClsCr()
@@ -297,7 +290,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// This is the plain list form. It takes no paging, ordering or filtering
 				// arguments.
-				return WithObjectField("citizens",alias, iCitizenQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("citizens",alias, iCitizenQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptCitizens()
@@ -319,7 +312,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				if (filter!=null) {args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});}
 				// The orderby and filter types are specific to Citizen, so the compiler rejects
 				// order or filter inputs meant for another entity.
-				return WithObjectField("citizensPg",alias, citizenPagedConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("citizensPg",alias, citizenPagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptCitizensPg()
@@ -341,7 +334,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				if (filter!=null) {args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});}
 				// The arguments are the same as for citizensPg, but the field name is citizensCr
 				// and the cursor connection builder is used.
-				return WithObjectField("citizensCr",alias, citizenCursoredConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("citizensCr",alias, citizenCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptCitizensCr()
@@ -356,7 +349,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// This is the plain list form of the organization link. For paging or filtering,
 				// use organizClsPg or organizClsCr.
-				return WithObjectField("organizCls",alias, iOrganizClQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("organizCls",alias, iOrganizClQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptOrganizCls()
@@ -378,7 +371,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				if (filter!=null) {args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});}
 				// The orderby and filter arguments take OrganizClOrderItemInput and
 				// OrganizClQueryFilterInput.
-				return WithObjectField("organizClsPg",alias, organizClPagedConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("organizClsPg",alias, organizClPagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptOrganizClsPg()
@@ -400,7 +393,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				if (filter!=null) {args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});}
 				// This is the cursor form of organizClsPg. It has the same arguments and null
 				// rules.
-				return WithObjectField("organizClsCr",alias, organizClCursoredConnectionQueryBuilder, new[]{ include, skip}, args);
+				return WithObjectField("organizClsCr",alias, organizClCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip}, args);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptOrganizClsCr()
@@ -415,7 +408,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// This field takes no arguments, so null is passed where the argument list would
 				// go.
-				return WithObjectField("sevAssociation",alias, iSevAssociationQueryBuilder, new[]{ include, skip}, null);
+				return WithObjectField("sevAssociation",alias, iSevAssociationQueryBuilder, new GraphQlDirective[]{ include, skip}, null);
 			}
 
 			public IAddrCategoryClQueryBuilder ExceptSevAssociation()
@@ -431,7 +424,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The fragment's field selection belongs to the builder passed in. Changes made to
 				// that builder are not made through this builder.
-				return WithFragment(addrCategoryClQueryBuilder, new[]{ include, skip});
+				return WithFragment(addrCategoryClQueryBuilder, new GraphQlDirective[]{ include, skip});
 			}
 		}
 }

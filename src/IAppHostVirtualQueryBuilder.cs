@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IAppHostVirtualQueryBuilder WithIsnAppHostVirtual(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnAppHostVirtual", alias, new []{ include, skip }, null);
+            return WithScalarField("isnAppHostVirtual", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IAppHostVirtualQueryBuilder ExceptIsnAppHostVirtual()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IAppHostVirtualQueryBuilder WithDisplayName(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("displayName", alias, new []{ include, skip }, null);
+            return WithScalarField("displayName", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IAppHostVirtualQueryBuilder ExceptDisplayName()
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IAppHostVirtualQueryBuilder WithUserId(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("userId", alias, new []{ include, skip }, null);
+            return WithScalarField("userId", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IAppHostVirtualQueryBuilder ExceptUserId()
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IAppHostVirtualQueryBuilder WithDaemonInstances(IDaemonInstanceQueryBuilder iDaemonInstanceQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("daemonInstances", alias, iDaemonInstanceQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("daemonInstances", alias, iDaemonInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IAppHostVirtualQueryBuilder ExceptDaemonInstances()
@@ -132,7 +132,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "daemonInstancesPg" entry in
             // AllFieldMetadata.
-            return WithObjectField("daemonInstancesPg", alias, daemonInstancePagedConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("daemonInstancesPg", alias, daemonInstancePagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IAppHostVirtualQueryBuilder ExceptDaemonInstancesPg()
@@ -175,7 +175,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "daemonInstancesCr" entry in
             // AllFieldMetadata.
-            return WithObjectField("daemonInstancesCr", alias, daemonInstanceCursoredConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("daemonInstancesCr", alias, daemonInstanceCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IAppHostVirtualQueryBuilder ExceptDaemonInstancesCr()
@@ -188,7 +188,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IAppHostVirtualQueryBuilder WithAppHostAssignedInstances(IAppHostAssignedInstanceQueryBuilder iAppHostAssignedInstanceQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("appHostAssignedInstances", alias, iAppHostAssignedInstanceQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("appHostAssignedInstances", alias, iAppHostAssignedInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IAppHostVirtualQueryBuilder ExceptAppHostAssignedInstances()
@@ -231,7 +231,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "appHostAssignedInstancesPg" entry in
             // AllFieldMetadata.
-            return WithObjectField("appHostAssignedInstancesPg", alias, appHostAssignedInstancePagedConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("appHostAssignedInstancesPg", alias, appHostAssignedInstancePagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IAppHostVirtualQueryBuilder ExceptAppHostAssignedInstancesPg()
@@ -274,7 +274,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "appHostAssignedInstancesCr" entry in
             // AllFieldMetadata.
-            return WithObjectField("appHostAssignedInstancesCr", alias, appHostAssignedInstanceCursoredConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("appHostAssignedInstancesCr", alias, appHostAssignedInstanceCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IAppHostVirtualQueryBuilder ExceptAppHostAssignedInstancesCr()
@@ -289,7 +289,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IAppHostVirtualQueryBuilder WithAppHostVirtualFragment(
             AppHostVirtualQueryBuilder appHostVirtualQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(appHostVirtualQueryBuilder, new []{ include, skip }); 
+            return WithFragment(appHostVirtualQueryBuilder, new GraphQlDirective[]{ include, skip }); 
         }
     }
 }

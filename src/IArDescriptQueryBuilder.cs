@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Model;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.QueryBuilder;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

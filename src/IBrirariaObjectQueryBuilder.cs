@@ -1,4 +1,3 @@
-using GraphQL;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public IBrirariaObjectQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
             // Runs on every new instance, so each query for this interface type requests the type
             // name field from the start. An empty directive array is passed rather than null, so

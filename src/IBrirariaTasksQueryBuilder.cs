@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -28,7 +27,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <inheritdoc />
         public IBrirariaTasksQueryBuilder()
-            : base(fieldsToUse: null, ignoredFields: null)
+            : base(null, null)
         {
             // Added in the constructor so every task query asks for the type name, which allows
             // the concrete type behind the interface to be identified. The empty array means the

@@ -1,4 +1,3 @@
-using GraphQlClient.Core;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -21,40 +20,40 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// isnMessage shows up both here and on IBufMessage. It is flagged as complex in both
         /// metadata tables.
         /// </summary>
-        public IBufMessageFieldsQueryBuilder WithIsnMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnMessage", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithIsnMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnMessage", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptIsnMessage() => ExceptField("isnMessage");
         
-        public IBufMessageFieldsQueryBuilder WithCorrespNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("correspNum", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithCorrespNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("correspNum", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptCorrespNum() => ExceptField("correspNum");
         
-        public IBufMessageFieldsQueryBuilder WithCorrespDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("correspDate", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithCorrespDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("correspDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptCorrespDate() => ExceptField("correspDate");
         
-        public IBufMessageFieldsQueryBuilder WithPassportAddressee(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("passportAddressee", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithPassportAddressee(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("passportAddressee", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptPassportAddressee() => ExceptField("passportAddressee");
         
-        public IBufMessageFieldsQueryBuilder WithGuidDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("guidDoc", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithGuidDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("guidDoc", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptGuidDoc() => ExceptField("guidDoc");
         
-        public IBufMessageFieldsQueryBuilder WithMedoFormat(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoFormat", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoFormat(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoFormat", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoFormat() => ExceptField("medoFormat");
         
-        public IBufMessageFieldsQueryBuilder WithMedoSource(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoSource", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoSource(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoSource", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoSource() => ExceptField("medoSource");
         
-        public IBufMessageFieldsQueryBuilder WithMedoKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoKind", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoKind", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoKind() => ExceptField("medoKind");
         
-        public IBufMessageFieldsQueryBuilder WithMedoAddressee(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoAddressee", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoAddressee(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoAddressee", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoAddressee() => ExceptField("medoAddressee");
         
-        public IBufMessageFieldsQueryBuilder WithMedoChannel(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoChannel", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoChannel(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoChannel", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoChannel() => ExceptField("medoChannel");
         
-        public IBufMessageFieldsQueryBuilder WithMedoGateId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoGateId", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithMedoGateId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("medoGateId", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptMedoGateId() => ExceptField("medoGateId");
 
-        public IBufMessageFieldsQueryBuilder WithRepeated(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("repeated", alias: alias, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithRepeated(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("repeated", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptRepeated() => ExceptField("repeated");
 
         /// <summary>
@@ -62,13 +61,13 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// inside each other has to stop at some depth, because the builders do not limit the
         /// nesting themselves.
         /// </summary>
-        public IBufMessageFieldsQueryBuilder WithBufMessage(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufMessage", alias: alias, subBuilder: iBufMessageQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithBufMessage(IBufMessageQueryBuilder iBufMessageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufMessage", alias: alias, queryBuilder: iBufMessageQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageFieldsQueryBuilder ExceptBufMessage() => ExceptField("bufMessage");
         /// <summary>
         /// This spreads a fragment built on BufMessageFieldsQueryBuilder. Directives passed as null
         /// are left out.
         /// </summary>
-        public IBufMessageFieldsQueryBuilder WithBufMessageFieldsFragment(BufMessageFieldsQueryBuilder bufMessageFieldsQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(bufMessageFieldsQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageFieldsQueryBuilder WithBufMessageFieldsFragment(BufMessageFieldsQueryBuilder bufMessageFieldsQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(bufMessageFieldsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         #region Metadata
         /// <summary>
         /// bufMessage is the only nested object in this table, and it is built with

@@ -1,4 +1,3 @@
-using GraphQlClient.Core;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -27,102 +26,102 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// directives are passed as a two-item array, and either item may be null when that
         /// directive is not used.
         /// </summary>
-        public IBufMessageQueryBuilder WithIsnMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnMessage", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithIsnMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnMessage", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptIsnMessage() => ExceptField("isnMessage");
         
-        public IBufMessageQueryBuilder WithImportance(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("importance", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithImportance(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("importance", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptImportance() => ExceptField("importance");
         
-        public IBufMessageQueryBuilder WithSender(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sender", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithSender(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sender", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptSender() => ExceptField("sender");
         
-        public IBufMessageQueryBuilder WithRecipient(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipient", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithRecipient(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipient", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptRecipient() => ExceptField("recipient");
         
-        public IBufMessageQueryBuilder WithSubject(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("subject", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithSubject(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("subject", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptSubject() => ExceptField("subject");
         
-        public IBufMessageQueryBuilder WithReceiveDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("receiveDate", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithReceiveDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("receiveDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptReceiveDate() => ExceptField("receiveDate");
         
-        public IBufMessageQueryBuilder WithBody(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("body", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithBody(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("body", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptBody() => ExceptField("body");
         
-        public IBufMessageQueryBuilder WithReadMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("readMessage", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithReadMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("readMessage", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptReadMessage() => ExceptField("readMessage");
         
-        public IBufMessageQueryBuilder WithIsnFolder(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnFolder", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithIsnFolder(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnFolder", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptIsnFolder() => ExceptField("isnFolder");
         
-        public IBufMessageQueryBuilder WithEntryid(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("entryid", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithEntryid(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("entryid", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptEntryid() => ExceptField("entryid");
         
-        public IBufMessageQueryBuilder WithSenderAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("senderAddr", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithSenderAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("senderAddr", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptSenderAddr() => ExceptField("senderAddr");
         
-        public IBufMessageQueryBuilder WithRecipientAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipientAddr", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithRecipientAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipientAddr", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptRecipientAddr() => ExceptField("recipientAddr");
         
-        public IBufMessageQueryBuilder WithStatusMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("statusMessage", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithStatusMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("statusMessage", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptStatusMessage() => ExceptField("statusMessage");
         
-        public IBufMessageQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleted", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleted", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptDeleted() => ExceptField("deleted");
         
-        public IBufMessageQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("note", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("note", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptNote() => ExceptField("note");
         
-        public IBufMessageQueryBuilder WithFactAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("factAddr", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithFactAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("factAddr", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptFactAddr() => ExceptField("factAddr");
         
-        public IBufMessageQueryBuilder WithReplyFromAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("replyFromAddr", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithReplyFromAddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("replyFromAddr", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptReplyFromAddr() => ExceptField("replyFromAddr");
         
-        public IBufMessageQueryBuilder WithTypeMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("typeMessage", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithTypeMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("typeMessage", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptTypeMessage() => ExceptField("typeMessage");
         
-        public IBufMessageQueryBuilder WithSource(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("source", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithSource(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("source", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptSource() => ExceptField("source");
         
-        public IBufMessageQueryBuilder WithEdsFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("edsFlag", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithEdsFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("edsFlag", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptEdsFlag() => ExceptField("edsFlag");
         
-        public IBufMessageQueryBuilder WithEncryptFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("encryptFlag", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithEncryptFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("encryptFlag", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptEncryptFlag() => ExceptField("encryptFlag");
         
-        public IBufMessageQueryBuilder WithRecipientCertificate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipientCertificate", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithRecipientCertificate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("recipientCertificate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptRecipientCertificate() => ExceptField("recipientCertificate");
         
-        public IBufMessageQueryBuilder WithDeletedDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deletedDate", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithDeletedDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deletedDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptDeletedDate() => ExceptField("deletedDate");
         
-        public IBufMessageQueryBuilder WithUmessageid(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("umessageid", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithUmessageid(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("umessageid", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptUmessageid() => ExceptField("umessageid");
         
-        public IBufMessageQueryBuilder WithSendDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sendDate", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithSendDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sendDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptSendDate() => ExceptField("sendDate");
         
-        public IBufMessageQueryBuilder WithEpvvFinalAddress(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("epvvFinalAddress", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithEpvvFinalAddress(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("epvvFinalAddress", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptEpvvFinalAddress() => ExceptField("epvvFinalAddress");
 
-        public IBufMessageQueryBuilder WithEdsResult(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("edsResult", alias: alias, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithEdsResult(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("edsResult", alias: alias, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptEdsResult() => ExceptField("edsResult");
 
         /// <summary>
         /// Object fields need a sub-builder that picks their own fields. The name passed here must
         /// match the entry in the metadata table, which links bufFolder to IBufFolderQueryBuilder.
         /// </summary>
-        public IBufMessageQueryBuilder WithBufFolder(IBufFolderQueryBuilder iBufFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufFolder", alias: alias, subBuilder: iBufFolderQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithBufFolder(IBufFolderQueryBuilder iBufFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufFolder", alias: alias, queryBuilder: iBufFolderQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptBufFolder() => ExceptField("bufFolder");
         
-        public IBufMessageQueryBuilder WithBufMessageFields(IBufMessageFieldsQueryBuilder iBufMessageFieldsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufMessageFields", alias: alias, subBuilder: iBufMessageFieldsQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithBufMessageFields(IBufMessageFieldsQueryBuilder iBufMessageFieldsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("bufMessageFields", alias: alias, queryBuilder: iBufMessageFieldsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptBufMessageFields() => ExceptField("bufMessageFields");
         
         /// <summary>
         /// The refFiles field returns the attached files without any arguments. Use refFilesPg or
         /// refFilesCr when the files need paging, sorting or filtering.
         /// </summary>
-        public IBufMessageQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("refFiles", alias: alias, subBuilder: iRefFileQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("refFiles", alias: alias, queryBuilder: iRefFileQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         public IBufMessageQueryBuilder ExceptRefFiles() => ExceptField("refFiles");
         /// <summary>
         /// This adds the paged attachment list. Each argument is sent only when it is not null, so
@@ -160,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // Whatever is in the list is attached to the refFilesPg field. If the list is empty,
             // the field is requested with no arguments at all.
-            return WithObjectField("refFilesPg", alias: alias, subBuilder: refFilePagedConnectionQueryBuilder, directives: new[] { include, skip }, queryBuilderParameters: queryBuilderParameters);
+            return WithObjectField("refFilesPg", alias: alias, queryBuilder: refFilePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderParameters);
         }
         public IBufMessageQueryBuilder ExceptRefFilesPg() => ExceptField("refFilesPg");
         /// <summary>
@@ -196,14 +195,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // The field name refFilesCr must stay paired with
             // RefFileCursoredConnectionQueryBuilder in the metadata table below.
-            return WithObjectField("refFilesCr", alias: alias, subBuilder: refFileCursoredConnectionQueryBuilder, directives: new[] { include, skip }, queryBuilderParameters: queryBuilderParameters);
+            return WithObjectField("refFilesCr", alias: alias, queryBuilder: refFileCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderParameters);
         }
         public IBufMessageQueryBuilder ExceptRefFilesCr() => ExceptField("refFilesCr");
         /// <summary>
         /// This spreads a fragment built on BufMessageQueryBuilder into the selection. The include
         /// and skip directives apply to the fragment as a whole.
         /// </summary>
-        public IBufMessageQueryBuilder WithBufMessageFragment(BufMessageQueryBuilder bufMessageQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(bufMessageQueryBuilder, directives: new[] { include, skip });
+        public IBufMessageQueryBuilder WithBufMessageFragment(BufMessageQueryBuilder bufMessageQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(bufMessageQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         #region Metadata
         /// <summary>
         /// IsComplex marks fields that are not plain strings. Entries that also have

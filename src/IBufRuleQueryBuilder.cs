@@ -121,7 +121,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IBufRuleQueryBuilder WithBufFolder(IBufFolderQueryBuilder iBufFolderQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IBufFolderQueryBuilder>("bufFolder", alias, iBufFolderQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("bufFolder", alias, iBufFolderQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IBufRuleQueryBuilder ExceptBufFolder()
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IBufRuleQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder,  string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithObjectField<IDepartmentQueryBuilder>("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithObjectField("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 
     public IBufRuleQueryBuilder ExceptDepartment()
@@ -149,7 +149,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public IBufRuleQueryBuilder WithBufRuleFragment(BufRuleQueryBuilder bufRuleQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
     {
-      return WithFragment(fragmentQueryBuilder: bufRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
+      return WithFragment(fragment: bufRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
   }
 }

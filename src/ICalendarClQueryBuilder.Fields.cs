@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -63,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Added as a scalar selection with optional include and skip directives.
             return WithScalarField("isnCalendar", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -83,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Scalar selection. Both directive arguments may be null.
             return WithScalarField("dateCalendar", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -103,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // A scalar field, so no nested builder is involved.
             return WithScalarField("dateType", alias,
-                new[] { include, skip }
+                new GraphQlDirective[] { include, skip }
             );
         }
 
@@ -124,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Adds the concrete type's fields as a fragment. They only come back when the returned
             // object is of that type, so the type name requested in the constructor shows which
             // case applies.
-            return WithFragment(calendarClQueryBuilder, new[] { include, skip });
+            return WithFragment(calendarClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -1,7 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Newtonsoft.Json;

@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -46,19 +44,19 @@ public class IClSearchQueryBuilder : GraphQlQueryBuilder<IClSearchQueryBuilder>
     /// The alias renames the field in the response JSON. Include and skip become GraphQL
     /// directives, and a null entry in the array means that directive is not applied.
     /// </summary>
-    public IClSearchQueryBuilder WithIsnClSearch(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("isnClSearch", alias, new[] { include, skip });
+    public IClSearchQueryBuilder WithIsnClSearch(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("isnClSearch", alias, new GraphQlDirective[] { include, skip });
 
     public IClSearchQueryBuilder ExceptIsnClSearch() => ExceptField("isnClSearch");
 
-    public IClSearchQueryBuilder WithIsnOwner(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("isnOwner", alias, new[] { include, skip });
+    public IClSearchQueryBuilder WithIsnOwner(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("isnOwner", alias, new GraphQlDirective[] { include, skip });
 
     public IClSearchQueryBuilder ExceptIsnOwner() => ExceptField("isnOwner");
 
-    public IClSearchQueryBuilder WithKindOwner(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("kindOwner", alias, new[] { include, skip });
+    public IClSearchQueryBuilder WithKindOwner(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("kindOwner", alias, new GraphQlDirective[] { include, skip });
 
     public IClSearchQueryBuilder ExceptKindOwner() => ExceptField("kindOwner");
 
-    public IClSearchQueryBuilder WithSearchText(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("searchText", alias, new[] { include, skip });
+    public IClSearchQueryBuilder WithSearchText(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("searchText", alias, new GraphQlDirective[] { include, skip });
 
     public IClSearchQueryBuilder ExceptSearchText() => ExceptField("searchText");
 
@@ -66,5 +64,5 @@ public class IClSearchQueryBuilder : GraphQlQueryBuilder<IClSearchQueryBuilder>
     /// Adds an inline fragment for the concrete ClSearch type. Its fields are returned only when
     /// the object's __typename is ClSearch.
     /// </summary>
-    public IClSearchQueryBuilder WithClSearchFragment(ClSearchQueryBuilder clSearchQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment<ClSearchQueryBuilder>(clSearchQueryBuilder, new[] { include, skip });
+    public IClSearchQueryBuilder WithClSearchFragment(ClSearchQueryBuilder clSearchQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment(clSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 }

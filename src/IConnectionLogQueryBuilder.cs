@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -44,23 +42,23 @@ public class IConnectionLogQueryBuilder : GraphQlQueryBuilder<IConnectionLogQuer
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public IConnectionLogQueryBuilder WithWorkstation(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("workstation", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithWorkstation(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("workstation", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptWorkstation() => ExceptField("workstation");
 
-    public IConnectionLogQueryBuilder WithApplication(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("application", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithApplication(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("application", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptApplication() => ExceptField("application");
 
-    public IConnectionLogQueryBuilder WithDeloUser(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("deloUser", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithDeloUser(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("deloUser", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptDeloUser() => ExceptField("deloUser");
 
-    public IConnectionLogQueryBuilder WithOsUser(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("osUser", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithOsUser(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("osUser", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptOsUser() => ExceptField("osUser");
 
-    public IConnectionLogQueryBuilder WithVersion(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("version", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithVersion(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("version", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptVersion() => ExceptField("version");
 
@@ -68,14 +66,14 @@ public class IConnectionLogQueryBuilder : GraphQlQueryBuilder<IConnectionLogQuer
     /// dateTime is marked complex in the metadata table, yet this method adds it as a scalar field
     /// with no sub-selection.
     /// </summary>
-    public IConnectionLogQueryBuilder WithDateTime(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("dateTime", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithDateTime(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("dateTime", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptDateTime() => ExceptField("dateTime");
 
     /// <summary>
     /// The userStatistics field is selected as a scalar value.
     /// </summary>
-    public IConnectionLogQueryBuilder WithUserStatistics(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("userStatistics", alias, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithUserStatistics(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("userStatistics", alias, new GraphQlDirective[] { include, skip });
 
     public IConnectionLogQueryBuilder ExceptUserStatistics() => ExceptField("userStatistics");
 
@@ -83,5 +81,5 @@ public class IConnectionLogQueryBuilder : GraphQlQueryBuilder<IConnectionLogQuer
     /// Adds an inline fragment for the ConnectionLog type. Its fields are returned only for objects
     /// of that concrete type.
     /// </summary>
-    public IConnectionLogQueryBuilder WithConnectionLogFragment(ConnectionLogQueryBuilder connectionLogQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment<ConnectionLogQueryBuilder>(connectionLogQueryBuilder, new[] { include, skip });
+    public IConnectionLogQueryBuilder WithConnectionLogFragment(ConnectionLogQueryBuilder connectionLogQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment(connectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 }

@@ -1,7 +1,5 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -42,7 +40,7 @@ public class ICustomStorageQueryBuilder : GraphQlQueryBuilder<ICustomStorageQuer
     public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 
-    public ICustomStorageQueryBuilder WithValueId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("valueId", alias, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithValueId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("valueId", alias, new GraphQlDirective[] { include, skip });
 
     public ICustomStorageQueryBuilder ExceptValueId() => ExceptField("valueId");
 
@@ -50,11 +48,11 @@ public class ICustomStorageQueryBuilder : GraphQlQueryBuilder<ICustomStorageQuer
     /// ordernum is marked complex in the metadata table, but this method adds it as a scalar field
     /// with no sub-selection.
     /// </summary>
-    public ICustomStorageQueryBuilder WithOrdernum(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ordernum", alias, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithOrdernum(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ordernum", alias, new GraphQlDirective[] { include, skip });
 
     public ICustomStorageQueryBuilder ExceptOrdernum() => ExceptField("ordernum");
 
-    public ICustomStorageQueryBuilder WithValue(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("value", alias, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithValue(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("value", alias, new GraphQlDirective[] { include, skip });
 
     public ICustomStorageQueryBuilder ExceptValue() => ExceptField("value");
 
@@ -62,11 +60,11 @@ public class ICustomStorageQueryBuilder : GraphQlQueryBuilder<ICustomStorageQuer
     /// ownerKind is also marked complex in the metadata table and is likewise added here as a
     /// scalar field.
     /// </summary>
-    public ICustomStorageQueryBuilder WithOwnerKind(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ownerKind", alias, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithOwnerKind(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ownerKind", alias, new GraphQlDirective[] { include, skip });
 
     public ICustomStorageQueryBuilder ExceptOwnerKind() => ExceptField("ownerKind");
 
-    public ICustomStorageQueryBuilder WithOwnerId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ownerId", alias, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithOwnerId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null) => WithScalarField("ownerId", alias, new GraphQlDirective[] { include, skip });
 
     public ICustomStorageQueryBuilder ExceptOwnerId() => ExceptField("ownerId");
 
@@ -74,5 +72,5 @@ public class ICustomStorageQueryBuilder : GraphQlQueryBuilder<ICustomStorageQuer
     /// Adds an inline fragment for the CustomStorage type. Its fields are returned only for objects
     /// whose __typename is CustomStorage.
     /// </summary>
-    public ICustomStorageQueryBuilder WithCustomStorageFragment(CustomStorageQueryBuilder customStorageQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment<CustomStorageQueryBuilder>(customStorageQueryBuilder, new[] { include, skip });
+    public ICustomStorageQueryBuilder WithCustomStorageFragment(CustomStorageQueryBuilder customStorageQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null) => WithFragment(customStorageQueryBuilder, new GraphQlDirective[] { include, skip });
 }

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -32,7 +28,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
 
     public IDaemonGroupQueryBuilder WithIsnDaemonGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDaemonGroup", alias, new[]{include, skip}); 
+        return WithScalarField("isnDaemonGroup", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonGroupQueryBuilder ExceptIsnDaemonGroup()
@@ -42,7 +38,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
 
     public IDaemonGroupQueryBuilder WithName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("name", alias, new[]{include, skip}); 
+        return WithScalarField("name", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonGroupQueryBuilder ExceptName()
@@ -56,7 +52,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
     /// </summary>
     public IDaemonGroupQueryBuilder WithDaemonTypes(IDaemonTypeQueryBuilder iDaemonTypeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("daemonTypes", alias, iDaemonTypeQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("daemonTypes", alias, iDaemonTypeQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonGroupQueryBuilder ExceptDaemonTypes()
@@ -89,7 +85,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
         if(last != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
         if(orderby != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
         if(filter != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-        return WithObjectField("daemonTypesPg", alias, daemonTypePagedConnectionQueryBuilder, new[]{include, skip}, args); 
+        return WithObjectField("daemonTypesPg", alias, daemonTypePagedConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args); 
     }
 
     public IDaemonGroupQueryBuilder ExceptDaemonTypesPg()
@@ -118,7 +114,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
         if(last != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
         if(orderby != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
         if(filter != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-        return WithObjectField("daemonTypesCr", alias, daemonTypeCursoredConnectionQueryBuilder, new[]{include, skip}, args); 
+        return WithObjectField("daemonTypesCr", alias, daemonTypeCursoredConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args); 
     }
 
     public IDaemonGroupQueryBuilder ExceptDaemonTypesCr()
@@ -132,7 +128,7 @@ public  class IDaemonGroupQueryBuilder : GraphQlQueryBuilder<IDaemonGroupQueryBu
     /// </summary>
     public IDaemonGroupQueryBuilder WithDaemonGroupFragment(DaemonGroupQueryBuilder daemonGroupQueryBuilder,IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithFragment(daemonGroupQueryBuilder,new[]{include, skip});
+        return WithFragment(daemonGroupQueryBuilder,new GraphQlDirective[]{include, skip});
     }
 
     /// <summary>

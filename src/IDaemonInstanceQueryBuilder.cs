@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IDaemonInstanceQueryBuilder WithIsnDaemonInstance(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDaemonInstance", alias, new []{ include, skip }, null);
+            return WithScalarField("isnDaemonInstance", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithIsnDaemonType(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDaemonType", alias, new []{ include, skip }, null);
+            return WithScalarField("isnDaemonType", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptIsnDaemonType()
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithIsnAppHostVirtual(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnAppHostVirtual", alias, new []{ include, skip }, null);
+            return WithScalarField("isnAppHostVirtual", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptIsnAppHostVirtual()
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithDaemonInstanceId(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("daemonInstanceId", alias, new []{ include, skip }, null);
+            return WithScalarField("daemonInstanceId", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDaemonInstanceId()
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithAllowed(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("allowed", alias, new []{ include, skip }, null);
+            return WithScalarField("allowed", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptAllowed()
@@ -108,7 +108,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithDisplayName(string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("displayName", alias, new []{ include, skip }, null);
+            return WithScalarField("displayName", alias, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDisplayName()
@@ -122,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IDaemonInstanceQueryBuilder WithDaemonType(IDaemonTypeQueryBuilder iDaemonTypeQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("daemonType", alias, iDaemonTypeQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("daemonType", alias, iDaemonTypeQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDaemonType()
@@ -132,7 +132,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDaemonInstanceQueryBuilder WithAppHostVirtual(IAppHostVirtualQueryBuilder iAppHostVirtualQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("appHostVirtual", alias, iAppHostVirtualQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("appHostVirtual", alias, iAppHostVirtualQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptAppHostVirtual()
@@ -146,7 +146,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IDaemonInstanceQueryBuilder WithDaemonInstanceBinds(IDaemonInstanceBindQueryBuilder iDaemonInstanceBindQueryBuilder, string @alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("daemonInstanceBinds", alias, iDaemonInstanceBindQueryBuilder, new []{ include, skip }, null);
+            return WithObjectField("daemonInstanceBinds", alias, iDaemonInstanceBindQueryBuilder, new GraphQlDirective[]{ include, skip }, null);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDaemonInstanceBinds()
@@ -192,7 +192,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "daemonInstanceBindsPg" entry in
             // AllFieldMetadata.
-            return WithObjectField("daemonInstanceBindsPg", alias, daemonInstanceBindPagedConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("daemonInstanceBindsPg", alias, daemonInstanceBindPagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDaemonInstanceBindsPg()
@@ -235,7 +235,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The field name passed here must match the "daemonInstanceBindsCr" entry in
             // AllFieldMetadata.
-            return WithObjectField("daemonInstanceBindsCr", alias, daemonInstanceBindCursoredConnectionQueryBuilder, new []{ include, skip }, __argsList);
+            return WithObjectField("daemonInstanceBindsCr", alias, daemonInstanceBindCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, __argsList);
         }
 
         public IDaemonInstanceQueryBuilder ExceptDaemonInstanceBindsCr()
@@ -251,7 +251,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IDaemonInstanceQueryBuilder WithDaemonInstanceFragment(
             DaemonInstanceQueryBuilder daemonInstanceQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(daemonInstanceQueryBuilder, new []{ include, skip }); 
+            return WithFragment(daemonInstanceQueryBuilder, new GraphQlDirective[]{ include, skip }); 
         }
     }
 }

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -26,7 +22,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
 
     public IDaemonTypeQueryBuilder WithIsnDaemonType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDaemonType", alias, new[]{include, skip}); 
+        return WithScalarField("isnDaemonType", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptIsnDaemonType()
@@ -36,7 +32,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
 
     public IDaemonTypeQueryBuilder WithIsnDaemonGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDaemonGroup", alias, new[]{include, skip}); 
+        return WithScalarField("isnDaemonGroup", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptIsnDaemonGroup()
@@ -46,7 +42,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
 
     public IDaemonTypeQueryBuilder WithClassName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("className", alias, new[]{include, skip}); 
+        return WithScalarField("className", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptClassName()
@@ -56,7 +52,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
 
     public IDaemonTypeQueryBuilder WithLibraryName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("libraryName", alias, new[]{include, skip}); 
+        return WithScalarField("libraryName", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptLibraryName()
@@ -66,7 +62,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
 
     public IDaemonTypeQueryBuilder WithDaemonName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("daemonName", alias, new[]{include, skip}); 
+        return WithScalarField("daemonName", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptDaemonName()
@@ -80,7 +76,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
     /// </summary>
     public IDaemonTypeQueryBuilder WithDaemonGroup(IDaemonGroupQueryBuilder iDaemonGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("daemonGroup", alias, iDaemonGroupQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("daemonGroup", alias, iDaemonGroupQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptDaemonGroup()
@@ -94,7 +90,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
     /// </summary>
     public IDaemonTypeQueryBuilder WithDaemonTypeVersions(IDaemonTypeVersionQueryBuilder iDaemonTypeVersionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("daemonTypeVersions", alias, iDaemonTypeVersionQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("daemonTypeVersions", alias, iDaemonTypeVersionQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeQueryBuilder ExceptDaemonTypeVersions()
@@ -124,7 +120,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
         if(last != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
         if(orderby != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
         if(filter != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-        return WithObjectField("daemonTypeVersionsPg", alias, daemonTypeVersionPagedConnectionQueryBuilder, new[]{include, skip}, args); 
+        return WithObjectField("daemonTypeVersionsPg", alias, daemonTypeVersionPagedConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args); 
     }
 
     public IDaemonTypeQueryBuilder ExceptDaemonTypeVersionsPg()
@@ -153,7 +149,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
         if(last != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
         if(orderby != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
         if(filter != null) args.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-        return WithObjectField("daemonTypeVersionsCr", alias, daemonTypeVersionCursoredConnectionQueryBuilder, new[]{include, skip}, args); 
+        return WithObjectField("daemonTypeVersionsCr", alias, daemonTypeVersionCursoredConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args); 
     }
 
     public IDaemonTypeQueryBuilder ExceptDaemonTypeVersionsCr()
@@ -166,7 +162,7 @@ public  class IDaemonTypeQueryBuilder : GraphQlQueryBuilder<IDaemonTypeQueryBuil
     /// </summary>
     public IDaemonTypeQueryBuilder WithDaemonTypeFragment(DaemonTypeQueryBuilder daemonTypeQueryBuilder,IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithFragment(daemonTypeQueryBuilder,new[]{include, skip});
+        return WithFragment(daemonTypeQueryBuilder,new GraphQlDirective[]{include, skip});
     }
 
     private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 /// <summary>
@@ -24,7 +20,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithIsnDaemonTypeVersion(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDaemonTypeVersion", alias, new[]{include, skip}); 
+        return WithScalarField("isnDaemonTypeVersion", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptIsnDaemonTypeVersion()
@@ -34,7 +30,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithIsnDaemonType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDaemonType", alias, new[]{include, skip}); 
+        return WithScalarField("isnDaemonType", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptIsnDaemonType()
@@ -44,7 +40,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithLibraryVersion(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("libraryVersion", alias, new[]{include, skip}); 
+        return WithScalarField("libraryVersion", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptLibraryVersion()
@@ -54,7 +50,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithMultiInstance(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("multiInstance", alias, new[]{include, skip}); 
+        return WithScalarField("multiInstance", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptMultiInstance()
@@ -64,7 +60,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithFlags(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("flags", alias, new[]{include, skip}); 
+        return WithScalarField("flags", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptFlags()
@@ -74,7 +70,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithKindObjects(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("kindObjects", alias, new[]{include, skip}); 
+        return WithScalarField("kindObjects", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptKindObjects()
@@ -84,7 +80,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
 
     public IDaemonTypeVersionQueryBuilder WithDaemonKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("daemonKind", alias, new[]{include, skip}); 
+        return WithScalarField("daemonKind", alias, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptDaemonKind()
@@ -97,7 +93,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
     /// </summary>
     public IDaemonTypeVersionQueryBuilder WithDaemonType(IDaemonTypeQueryBuilder iDaemonTypeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("daemonType", alias, iDaemonTypeQueryBuilder, new[]{include, skip}); 
+        return WithObjectField("daemonType", alias, iDaemonTypeQueryBuilder, new GraphQlDirective[]{include, skip}); 
     }
 
     public IDaemonTypeVersionQueryBuilder ExceptDaemonType()
@@ -111,7 +107,7 @@ public  class IDaemonTypeVersionQueryBuilder : GraphQlQueryBuilder<IDaemonTypeVe
     /// </summary>
     public IDaemonTypeVersionQueryBuilder WithDaemonTypeVersionFragment(DaemonTypeVersionQueryBuilder daemonTypeVersionQueryBuilder,IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithFragment(daemonTypeVersionQueryBuilder,new[]{include, skip});
+        return WithFragment(daemonTypeVersionQueryBuilder,new GraphQlDirective[]{include, skip});
     }
 
     private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
@@ -8,7 +9,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	    : GraphQlQueryBuilder<IDeloBlobContentsQueryBuilder>
 	{
 		public IDeloBlobContentsQueryBuilder()
-			: base(fragmentName: null, graphQlType: null)
+			: base(null, null)
 		{
 			// Always requests the type name, so a response can be resolved to its concrete type.
 			WithTypeName(null);

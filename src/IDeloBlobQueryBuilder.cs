@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -8,7 +9,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	    : GraphQlQueryBuilder<IDeloBlobQueryBuilder>
     {
         public IDeloBlobQueryBuilder()
-            : base(fragmentName: null, graphQlType: null)
+            : base(null, null)
         {
             // Called in the constructor so every query on this interface requests the type name,
             // which lets a response be mapped to its concrete type.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -10,10 +9,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     public class IDepReplaceQueryBuilder : GraphQlQueryBuilder<IDepReplaceQueryBuilder>
     {
         /// <summary>
-        /// Passing a null fragment and fragment name makes this a plain selection, not a named
-        /// fragment definition.
+        /// Passing a null operation type and name makes this a plain selection, not an
+        /// operation.
         /// </summary>
-        public IDepReplaceQueryBuilder() : base(fragment: null, fragmentName: null)
+        public IDepReplaceQueryBuilder() : base(null, null)
         {
             // Every new instance starts with the type name selected, before any field the caller
             // adds.

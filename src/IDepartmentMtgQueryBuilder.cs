@@ -7,7 +7,6 @@ using System.Text.Json;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 
@@ -55,7 +53,7 @@ args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = 
 
 // Both directive slots are always passed, even when the caller gave neither and both are null. The
 // argument list is built fresh on every call, so repeated or chained calls never share arguments.
-return WithObjectField(fieldName: "mrevtAssociationsPg", alias: alias, subField: mrevtAssociationPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "mrevtAssociationsPg", alias: alias, queryBuilder: mrevtAssociationPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         /// <summary>
         /// Removes the field by the same literal name that the With method adds. The two strings
@@ -104,7 +102,7 @@ args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = 
 
 // No check is made here on combining first with last, or after with before. Whatever the caller
 // supplies is forwarded as given, and the server decides what the combination means.
-return WithObjectField(fieldName: "mrevtAssociationsCr", alias: alias, subField: mrevtAssociationCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "mrevtAssociationsCr", alias: alias, queryBuilder: mrevtAssociationCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptMrevtAssociationsCr()
         {
@@ -118,7 +116,7 @@ return WithObjectField(fieldName: "mrevtAssociationsCr", alias: alias, subField:
         {
 
             // No argument list is passed for the unpaged field.
-            return WithObjectField(fieldName: "acquaintances", alias: alias, subField: iAcquaintanceQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "acquaintances", alias: alias, queryBuilder: iAcquaintanceQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptAcquaintances()
         {
@@ -163,7 +161,7 @@ args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = 
 
 // When an alias is given, the field appears under that alias in the response JSON. Deserialisation
 // must then read it there instead of under acquaintancesPg.
-return WithObjectField(fieldName: "acquaintancesPg", alias: alias, subField: acquaintancePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "acquaintancesPg", alias: alias, queryBuilder: acquaintancePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptAcquaintancesPg()
         {
@@ -205,7 +203,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "acquaintancesCr", alias: alias, subField: acquaintanceCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "acquaintancesCr", alias: alias, queryBuilder: acquaintanceCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptAcquaintancesCr()
         {
@@ -218,7 +216,7 @@ return WithObjectField(fieldName: "acquaintancesCr", alias: alias, subField: acq
         public IDepartmentQueryBuilder WithBufRules(IBufRuleQueryBuilder iBufRuleQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "bufRules", alias: alias, subField: iBufRuleQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "bufRules", alias: alias, queryBuilder: iBufRuleQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptBufRules()
         {
@@ -260,7 +258,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "bufRulesPg", alias: alias, subField: bufRulePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "bufRulesPg", alias: alias, queryBuilder: bufRulePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptBufRulesPg()
         {
@@ -302,7 +300,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "bufRulesCr", alias: alias, subField: bufRuleCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "bufRulesCr", alias: alias, queryBuilder: bufRuleCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         /// <summary>
         /// Excludes only bufRulesCr; the plain and paged bufRules fields keep whatever state they
@@ -319,7 +317,7 @@ return WithObjectField(fieldName: "bufRulesCr", alias: alias, subField: bufRuleC
         public IDepartmentQueryBuilder WithChildNodes(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "childNodes", alias: alias, subField: iDepartmentQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "childNodes", alias: alias, queryBuilder: iDepartmentQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptChildNodes()
         {
@@ -361,7 +359,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "childNodesPg", alias: alias, subField: departmentPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "childNodesPg", alias: alias, queryBuilder: departmentPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptChildNodesPg()
         {
@@ -403,7 +401,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "childNodesCr", alias: alias, subField: departmentCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "childNodesCr", alias: alias, queryBuilder: departmentCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptChildNodesCr()
         {
@@ -417,7 +415,7 @@ return WithObjectField(fieldName: "childNodesCr", alias: alias, subField: depart
         public IDepartmentQueryBuilder WithReplacesInDepartmentRepls(IDepartmentReplQueryBuilder iDepartmentReplQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "replacesInDepartmentRepls", alias: alias, subField: iDepartmentReplQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "replacesInDepartmentRepls", alias: alias, queryBuilder: iDepartmentReplQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptReplacesInDepartmentRepls()
         {
@@ -459,7 +457,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "replacesInDepartmentReplsPg", alias: alias, subField: departmentReplPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "replacesInDepartmentReplsPg", alias: alias, queryBuilder: departmentReplPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptReplacesInDepartmentReplsPg()
         {
@@ -501,7 +499,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "replacesInDepartmentReplsCr", alias: alias, subField: departmentReplCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "replacesInDepartmentReplsCr", alias: alias, queryBuilder: departmentReplCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptReplacesInDepartmentReplsCr()
         {
@@ -514,7 +512,7 @@ return WithObjectField(fieldName: "replacesInDepartmentReplsCr", alias: alias, s
         public IDepartmentQueryBuilder WithReplacedInDepartmentRepls(IDepartmentReplQueryBuilder iDepartmentReplQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "replacedInDepartmentRepls", alias: alias, subField: iDepartmentReplQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "replacedInDepartmentRepls", alias: alias, queryBuilder: iDepartmentReplQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptReplacedInDepartmentRepls()
         {
@@ -556,7 +554,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "replacedInDepartmentReplsPg", alias: alias, subField: departmentReplPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "replacedInDepartmentReplsPg", alias: alias, queryBuilder: departmentReplPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptReplacedInDepartmentReplsPg()
         {
@@ -598,7 +596,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "replacedInDepartmentReplsCr", alias: alias, subField: departmentReplCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "replacedInDepartmentReplsCr", alias: alias, queryBuilder: departmentReplCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptReplacedInDepartmentReplsCr()
         {
@@ -610,7 +608,7 @@ return WithObjectField(fieldName: "replacedInDepartmentReplsCr", alias: alias, s
         public IDepartmentQueryBuilder WithDocExes(IDocExeQueryBuilder iDocExeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "docExes", alias: alias, subField: iDocExeQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "docExes", alias: alias, queryBuilder: iDocExeQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptDocExes()
         {
@@ -652,7 +650,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "docExesPg", alias: alias, subField: docExePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "docExesPg", alias: alias, queryBuilder: docExePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptDocExesPg()
         {
@@ -694,7 +692,7 @@ if(filter!=null)
 args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = filter});
 }
 
-return WithObjectField(fieldName: "docExesCr", alias: alias, subField: docExeCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "docExesCr", alias: alias, queryBuilder: docExeCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptDocExesCr()
         {
@@ -706,7 +704,7 @@ return WithObjectField(fieldName: "docExesCr", alias: alias, subField: docExeCur
         public IDepartmentQueryBuilder WithDocRcs(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
 
-            return WithObjectField(fieldName: "docRcs", alias: alias, subField: iDocRcQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
+            return WithObjectField(fieldName: "docRcs", alias: alias, queryBuilder: iDocRcQueryBuilder, directives: new GraphQlDirective[] { include, skip });        }
 
         public IDepartmentQueryBuilder ExceptDocRcs()
         {
@@ -749,7 +747,7 @@ args.Add(new QueryBuilderArgumentInfo {ArgumentName = "filter", ArgumentValue = 
 
 // The field name, the subfield builder and the arguments all travel together. Changing the name
 // here without changing ExceptDocRcsPg breaks exclusion of this field.
-return WithObjectField(fieldName: "docRcsPg", alias: alias, subField: docRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: args);        }
+return WithObjectField(fieldName: "docRcsPg", alias: alias, queryBuilder: docRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: args);        }
 
         public IDepartmentQueryBuilder ExceptDocRcsPg()
         {

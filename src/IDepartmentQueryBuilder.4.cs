@@ -3,8 +3,6 @@ using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Generic;
 
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

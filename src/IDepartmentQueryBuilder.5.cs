@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

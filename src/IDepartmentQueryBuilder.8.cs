@@ -1,4 +1,3 @@
-using GraphQL.Client.Abstractions.Utilities;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Schema.Enums;
-using QUAVEREL.GraphQlApiManager.Schema.Inputs;
-using QUAVEREL.GraphQlApiManager.Schema.Interfaces;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -223,7 +220,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangePagedConnectionQueryBuilder WithEdges(DiadocExchangePagedEdgeQueryBuilder diadocExchangePagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Needs the paged edge builder of this same type family.
-			return WithObjectField(fieldName: "edges", alias: alias, subBuilder: diadocExchangePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "edges", alias: alias, queryBuilder: diadocExchangePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -244,7 +241,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The paged connection takes PagedPageInfoQueryBuilder, not the cursored one.
-			return WithObjectField(fieldName: "pageInfo", alias: alias, subBuilder: pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -265,7 +262,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangePagedConnectionQueryBuilder WithItems(IDiadocExchangeQueryBuilder iDiadocExchangeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// One sub-builder is applied to every element of the non-null list.
-			return WithObjectField(fieldName: "items", alias: alias, subBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "items", alias: alias, queryBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -367,7 +364,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangePagedEdgeQueryBuilder WithNode(IDiadocExchangeQueryBuilder iDiadocExchangeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// node is non-null and is selected through the interface builder.
-			return WithObjectField(fieldName: "node", alias: alias, subBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "node", alias: alias, queryBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -388,7 +385,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// fullTextHit is nullable and can be absent on any edge.
-			return WithObjectField(fieldName: "fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -499,7 +496,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangeCursoredConnectionQueryBuilder WithEdges(DiadocExchangeCursoredEdgeQueryBuilder diadocExchangeCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Needs the cursored edge builder. The paged one does not compile here.
-			return WithObjectField(fieldName: "edges", alias: alias, subBuilder: diadocExchangeCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "edges", alias: alias, queryBuilder: diadocExchangeCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -520,7 +517,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangeCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The cursored connection takes CursoredPageInfoQueryBuilder.
-			return WithObjectField(fieldName: "pageInfo", alias: alias, subBuilder: cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -541,7 +538,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangeCursoredConnectionQueryBuilder WithItems(IDiadocExchangeQueryBuilder iDiadocExchangeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// One sub-builder is applied to every element of the non-null list.
-			return WithObjectField(fieldName: "items", alias: alias, subBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "items", alias: alias, queryBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -643,7 +640,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangeCursoredEdgeQueryBuilder WithNode(IDiadocExchangeQueryBuilder iDiadocExchangeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// node is non-null and is selected through the interface builder.
-			return WithObjectField(fieldName: "node", alias: alias, subBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "node", alias: alias, queryBuilder: iDiadocExchangeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -664,7 +661,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public DiadocExchangeCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// fullTextHit is nullable and can be absent on any edge.
-			return WithObjectField(fieldName: "fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

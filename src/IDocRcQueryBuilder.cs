@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -37,7 +35,7 @@ WithTypeName();
          /// </summary>
          public IDocRcQueryBuilder WithIsnDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDoc", alias, new[] { include, skip });
+        return WithScalarField("isnDoc", alias, new GraphQlDirective[] { include, skip });
     }
     /// <summary>
     /// This removes the field by the same string that WithIsnDoc adds. If one string is renamed and
@@ -50,7 +48,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithKindDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("kindDoc", alias, new[] { include, skip });
+        return WithScalarField("kindDoc", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptKindDoc()
     {
@@ -59,7 +57,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDueDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("dueDocgroup", alias, new[] { include, skip });
+        return WithScalarField("dueDocgroup", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptDueDocgroup()
     {
@@ -68,7 +66,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("docDate", alias, new[] { include, skip });
+        return WithScalarField("docDate", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptDocDate()
     {
@@ -77,7 +75,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocYear(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("docYear", alias, new[] { include, skip });
+        return WithScalarField("docYear", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptDocYear()
     {
@@ -86,7 +84,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithOrderNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("orderNum", alias, new[] { include, skip });
+        return WithScalarField("orderNum", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptOrderNum()
     {
@@ -95,7 +93,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFreeNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("freeNum", alias, new[] { include, skip });
+        return WithScalarField("freeNum", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFreeNum()
     {
@@ -104,7 +102,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFreeNumSearch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("freeNumSearch", alias, new[] { include, skip });
+        return WithScalarField("freeNumSearch", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFreeNumSearch()
     {
@@ -113,7 +111,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithAnnotat(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("annotat", alias, new[] { include, skip });
+        return WithScalarField("annotat", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptAnnotat()
     {
@@ -122,7 +120,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithConsists(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("consists", alias, new[] { include, skip });
+        return WithScalarField("consists", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptConsists()
     {
@@ -131,7 +129,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithSpecimen(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("specimen", alias, new[] { include, skip });
+        return WithScalarField("specimen", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptSpecimen()
     {
@@ -140,7 +138,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsnCardReg(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnCardReg", alias, new[] { include, skip });
+        return WithScalarField("isnCardReg", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsnCardReg()
     {
@@ -149,7 +147,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsnCabinetReg(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnCabinetReg", alias, new[] { include, skip });
+        return WithScalarField("isnCabinetReg", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsnCabinetReg()
     {
@@ -158,7 +156,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsnNomenc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnNomenc", alias, new[] { include, skip });
+        return WithScalarField("isnNomenc", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsnNomenc()
     {
@@ -167,7 +165,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithSecurlevel(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("securlevel", alias, new[] { include, skip });
+        return WithScalarField("securlevel", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptSecurlevel()
     {
@@ -176,7 +174,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsnDelivery(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDelivery", alias, new[] { include, skip });
+        return WithScalarField("isnDelivery", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsnDelivery()
     {
@@ -185,7 +183,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsrepeat(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isrepeat", alias, new[] { include, skip });
+        return WithScalarField("isrepeat", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsrepeat()
     {
@@ -194,7 +192,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIscollective(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("iscollective", alias, new[] { include, skip });
+        return WithScalarField("iscollective", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIscollective()
     {
@@ -203,7 +201,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithAdressFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("adressFlag", alias, new[] { include, skip });
+        return WithScalarField("adressFlag", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptAdressFlag()
     {
@@ -212,7 +210,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithTelNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("telNum", alias, new[] { include, skip });
+        return WithScalarField("telNum", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptTelNum()
     {
@@ -221,7 +219,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithAnonim(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("anonim", alias, new[] { include, skip });
+        return WithScalarField("anonim", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptAnonim()
     {
@@ -230,7 +228,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDuePersonExe(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("duePersonExe", alias, new[] { include, skip });
+        return WithScalarField("duePersonExe", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptDuePersonExe()
     {
@@ -239,7 +237,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithControlState(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("controlState", alias, new[] { include, skip });
+        return WithScalarField("controlState", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptControlState()
     {
@@ -248,7 +246,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithPlanDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("planDate", alias, new[] { include, skip });
+        return WithScalarField("planDate", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptPlanDate()
     {
@@ -257,7 +255,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFactDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("factDate", alias, new[] { include, skip });
+        return WithScalarField("factDate", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFactDate()
     {
@@ -266,7 +264,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDeltaDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("deltaDate", alias, new[] { include, skip });
+        return WithScalarField("deltaDate", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptDeltaDate()
     {
@@ -275,7 +273,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("note", alias, new[] { include, skip });
+        return WithScalarField("note", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptNote()
     {
@@ -284,7 +282,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFileCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("fileCount", alias, new[] { include, skip });
+        return WithScalarField("fileCount", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFileCount()
     {
@@ -293,7 +291,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFileCountVisible(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("fileCountVisible", alias, new[] { include, skip });
+        return WithScalarField("fileCountVisible", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFileCountVisible()
     {
@@ -302,7 +300,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithNothardcopy(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("nothardcopy", alias, new[] { include, skip });
+        return WithScalarField("nothardcopy", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptNothardcopy()
     {
@@ -311,7 +309,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithCito(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("cito", alias, new[] { include, skip });
+        return WithScalarField("cito", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptCito()
     {
@@ -320,7 +318,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithEDocument(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("eDocument", alias, new[] { include, skip });
+        return WithScalarField("eDocument", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptEDocument()
     {
@@ -329,7 +327,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithFreeNumSort(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("freeNumSort", alias, new[] { include, skip });
+        return WithScalarField("freeNumSort", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptFreeNumSort()
     {
@@ -338,7 +336,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithOtherWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("otherWho", alias, new[] { include, skip });
+        return WithScalarField("otherWho", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptOtherWho()
     {
@@ -347,7 +345,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithAccessMode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("accessMode", alias, new[] { include, skip });
+        return WithScalarField("accessMode", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptAccessMode()
     {
@@ -356,7 +354,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithSenderNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("senderNum", alias, new[] { include, skip });
+        return WithScalarField("senderNum", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptSenderNum()
     {
@@ -365,7 +363,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("insDate", alias, new[] { include, skip });
+        return WithScalarField("insDate", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptInsDate()
     {
@@ -374,7 +372,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("insWho", alias, new[] { include, skip });
+        return WithScalarField("insWho", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptInsWho()
     {
@@ -383,7 +381,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithEditReason(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("editReason", alias, new[] { include, skip });
+        return WithScalarField("editReason", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptEditReason()
     {
@@ -392,7 +390,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithIsnDocvid(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithScalarField("isnDocvid", alias, new[] { include, skip });
+        return WithScalarField("isnDocvid", alias, new GraphQlDirective[] { include, skip });
     }
     public IDocRcQueryBuilder ExceptIsnDocvid()
     {
@@ -405,7 +403,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithDeliveryCl(IDeliveryClQueryBuilder iDeliveryClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("deliveryCl", alias, iDeliveryClQueryBuilder, new[] { include, skip });
+        return WithObjectField("deliveryCl", alias, iDeliveryClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDeliveryCl()
@@ -420,7 +418,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithPersonExe(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("personExe", alias, iDepartmentQueryBuilder, new[] { include, skip });
+        return WithObjectField("personExe", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptPersonExe()
@@ -430,7 +428,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docgroupCl", alias, iDocgroupClQueryBuilder, new[] { include, skip });
+        return WithObjectField("docgroupCl", alias, iDocgroupClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocgroupCl()
@@ -440,7 +438,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithSecurityCl(ISecurityClQueryBuilder iSecurityClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("securityCl", alias, iSecurityClQueryBuilder, new[] { include, skip });
+        return WithObjectField("securityCl", alias, iSecurityClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptSecurityCl()
@@ -450,7 +448,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithNomenklCl(INomenklClQueryBuilder iNomenklClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("nomenklCl", alias, iNomenklClQueryBuilder, new[] { include, skip });
+        return WithObjectField("nomenklCl", alias, iNomenklClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptNomenklCl()
@@ -460,7 +458,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithDocvidCl(IDocvidClQueryBuilder iDocvidClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docvidCl", alias, iDocvidClQueryBuilder, new[] { include, skip });
+        return WithObjectField("docvidCl", alias, iDocvidClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocvidCl()
@@ -470,7 +468,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithCardReg(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("cardReg", alias, iDepartmentQueryBuilder, new[] { include, skip });
+        return WithObjectField("cardReg", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptCardReg()
@@ -483,7 +481,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("userIns", alias, iUserClQueryBuilder, new[] { include, skip });
+        return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptUserIns()
@@ -497,7 +495,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithAcquaintances(IAcquaintanceQueryBuilder iAcquaintanceQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("acquaintances", alias, iAcquaintanceQueryBuilder, new[] { include, skip });
+        return WithObjectField("acquaintances", alias, iAcquaintanceQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptAcquaintances()
@@ -573,7 +571,7 @@ WithTypeName();
 		}
         // The same include and skip array as for scalar fields is sent along with the collected
         // arguments. An empty args list is passed as-is rather than replaced with null.
-        return WithObjectField("acquaintancesPg", alias, acquaintancePagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("acquaintancesPg", alias, acquaintancePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptAcquaintancesPg()
     {
@@ -639,7 +637,7 @@ WithTypeName();
 		}
         // The field name "acquaintancesCr" and the connection builder type must match the metadata
         // entry of the same name.
-        return WithObjectField("acquaintancesCr", alias, acquaintanceCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("acquaintancesCr", alias, acquaintanceCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptAcquaintancesCr()
     {
@@ -652,7 +650,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithArRcValue(IArRcValueQueryBuilder iArRcValueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("arRcValue", alias, iArRcValueQueryBuilder, new[] { include, skip });
+        return WithObjectField("arRcValue", alias, iArRcValueQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptArRcValue()
@@ -662,7 +660,7 @@ WithTypeName();
 
     public IDocRcQueryBuilder WithDocExes(IDocExeQueryBuilder iDocExeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docExes", alias, iDocExeQueryBuilder, new[] { include, skip });
+        return WithObjectField("docExes", alias, iDocExeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocExes()
@@ -727,7 +725,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docExesPg", alias, docExePagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docExesPg", alias, docExePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocExesPg()
     {
@@ -789,7 +787,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docExesCr", alias, docExeCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docExesCr", alias, docExeCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocExesCr()
     {
@@ -798,7 +796,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocFolderItems(IDocFolderItemQueryBuilder iDocFolderItemQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docFolderItems", alias, iDocFolderItemQueryBuilder, new[] { include, skip });
+        return WithObjectField("docFolderItems", alias, iDocFolderItemQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocFolderItems()
@@ -861,7 +859,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docFolderItemsPg", alias, docFolderItemPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docFolderItemsPg", alias, docFolderItemPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocFolderItemsPg()
     {
@@ -923,7 +921,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docFolderItemsCr", alias, docFolderItemCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docFolderItemsCr", alias, docFolderItemCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocFolderItemsCr()
     {
@@ -932,7 +930,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocSigns(IDocSignQueryBuilder iDocSignQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docSigns", alias, iDocSignQueryBuilder, new[] { include, skip });
+        return WithObjectField("docSigns", alias, iDocSignQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocSigns()
@@ -995,7 +993,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docSignsPg", alias, docSignPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docSignsPg", alias, docSignPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocSignsPg()
     {
@@ -1057,7 +1055,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docSignsCr", alias, docSignCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docSignsCr", alias, docSignCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocSignsCr()
     {
@@ -1066,7 +1064,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocWho(IDocWhoQueryBuilder iDocWhoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docWho", alias, iDocWhoQueryBuilder, new[] { include, skip });
+        return WithObjectField("docWho", alias, iDocWhoQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocWho()
@@ -1128,7 +1126,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docWhoPg", alias, docWhoPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docWhoPg", alias, docWhoPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocWhoPg()
     {
@@ -1189,7 +1187,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docWhoCr", alias, docWhoCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docWhoCr", alias, docWhoCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocWhoCr()
     {
@@ -1198,7 +1196,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithForwards(IForwardQueryBuilder iForwardQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("forwards", alias, iForwardQueryBuilder, new[] { include, skip });
+        return WithObjectField("forwards", alias, iForwardQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptForwards()
@@ -1260,7 +1258,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("forwardsPg", alias, forwardPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("forwardsPg", alias, forwardPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptForwardsPg()
     {
@@ -1321,7 +1319,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("forwardsCr", alias, forwardCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("forwardsCr", alias, forwardCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptForwardsCr()
     {
@@ -1336,7 +1334,7 @@ WithTypeName();
     {
         // Keep "helperT1s" exactly as written. It has to match the metadata entry and the
         // ExceptHelperT1S string.
-        return WithObjectField("helperT1s", alias, iHelperT1QueryBuilder, new[] { include, skip });
+        return WithObjectField("helperT1s", alias, iHelperT1QueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptHelperT1S()
@@ -1399,7 +1397,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("helperT1sPg", alias, helperT1PagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("helperT1sPg", alias, helperT1PagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptHelperT1SPg()
     {
@@ -1460,7 +1458,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("helperT1sCr", alias, helperT1CursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("helperT1sCr", alias, helperT1CursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptHelperT1SCr()
     {
@@ -1469,7 +1467,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithJournals(IJournalQueryBuilder iJournalQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("journals", alias, iJournalQueryBuilder, new[] { include, skip });
+        return WithObjectField("journals", alias, iJournalQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptJournals()
@@ -1531,7 +1529,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("journalsPg", alias, journalPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("journalsPg", alias, journalPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptJournalsPg()
     {
@@ -1592,7 +1590,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("journalsCr", alias, journalCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("journalsCr", alias, journalCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptJournalsCr()
     {
@@ -1601,7 +1599,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefAccessCards(IRefAccessCardQueryBuilder iRefAccessCardQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refAccessCards", alias, iRefAccessCardQueryBuilder, new[] { include, skip });
+        return WithObjectField("refAccessCards", alias, iRefAccessCardQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefAccessCards()
@@ -1663,7 +1661,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refAccessCardsPg", alias, refAccessCardPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refAccessCardsPg", alias, refAccessCardPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefAccessCardsPg()
     {
@@ -1724,7 +1722,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refAccessCardsCr", alias, refAccessCardCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refAccessCardsCr", alias, refAccessCardCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefAccessCardsCr()
     {
@@ -1733,7 +1731,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefCorresps(IRefCorrespQueryBuilder iRefCorrespQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refCorresps", alias, iRefCorrespQueryBuilder, new[] { include, skip });
+        return WithObjectField("refCorresps", alias, iRefCorrespQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefCorresps()
@@ -1795,7 +1793,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refCorrespsPg", alias, refCorrespPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refCorrespsPg", alias, refCorrespPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefCorrespsPg()
     {
@@ -1856,7 +1854,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refCorrespsCr", alias, refCorrespCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refCorrespsCr", alias, refCorrespCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefCorrespsCr()
     {
@@ -1865,7 +1863,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefLetters(IRefLetterQueryBuilder iRefLetterQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refLetters", alias, iRefLetterQueryBuilder, new[] { include, skip });
+        return WithObjectField("refLetters", alias, iRefLetterQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefLetters()
@@ -1927,7 +1925,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refLettersPg", alias, refLetterPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refLettersPg", alias, refLetterPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefLettersPg()
     {
@@ -1988,7 +1986,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refLettersCr", alias, refLetterCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refLettersCr", alias, refLetterCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefLettersCr()
     {
@@ -1997,7 +1995,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefRubrics(IRefRubricQueryBuilder iRefRubricQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refRubrics", alias, iRefRubricQueryBuilder, new[] { include, skip });
+        return WithObjectField("refRubrics", alias, iRefRubricQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefRubrics()
@@ -2059,7 +2057,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refRubricsPg", alias, refRubricPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refRubricsPg", alias, refRubricPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefRubricsPg()
     {
@@ -2120,7 +2118,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refRubricsCr", alias, refRubricCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refRubricsCr", alias, refRubricCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefRubricsCr()
     {
@@ -2129,7 +2127,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefSends(IRefSendQueryBuilder iRefSendQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refSends", alias, iRefSendQueryBuilder, new[] { include, skip });
+        return WithObjectField("refSends", alias, iRefSendQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefSends()
@@ -2191,7 +2189,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refSendsPg", alias, refSendPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refSendsPg", alias, refSendPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefSendsPg()
     {
@@ -2252,7 +2250,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refSendsCr", alias, refSendCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refSendsCr", alias, refSendCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefSendsCr()
     {
@@ -2261,7 +2259,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefSoisps(IRefSoispQueryBuilder iRefSoispQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refSoisps", alias, iRefSoispQueryBuilder, new[] { include, skip });
+        return WithObjectField("refSoisps", alias, iRefSoispQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefSoisps()
@@ -2323,7 +2321,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refSoispsPg", alias, refSoispPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refSoispsPg", alias, refSoispPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefSoispsPg()
     {
@@ -2384,7 +2382,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refSoispsCr", alias, refSoispCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refSoispsCr", alias, refSoispCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefSoispsCr()
     {
@@ -2393,7 +2391,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefVisas(IRefVisaQueryBuilder iRefVisaQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refVisas", alias, iRefVisaQueryBuilder, new[] { include, skip });
+        return WithObjectField("refVisas", alias, iRefVisaQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefVisas()
@@ -2455,7 +2453,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refVisasPg", alias, refVisaPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refVisasPg", alias, refVisaPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefVisasPg()
     {
@@ -2516,7 +2514,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refVisasCr", alias, refVisaCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refVisasCr", alias, refVisaCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefVisasCr()
     {
@@ -2525,7 +2523,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithResolutions(IResolutionQueryBuilder iResolutionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("resolutions", alias, iResolutionQueryBuilder, new[] { include, skip });
+        return WithObjectField("resolutions", alias, iResolutionQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptResolutions()
@@ -2587,7 +2585,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("resolutionsPg", alias, resolutionPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("resolutionsPg", alias, resolutionPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptResolutionsPg()
     {
@@ -2648,7 +2646,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("resolutionsCr", alias, resolutionCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("resolutionsCr", alias, resolutionCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptResolutionsCr()
     {
@@ -2657,7 +2655,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefLinks(IRefLinkQueryBuilder iRefLinkQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refLinks", alias, iRefLinkQueryBuilder, new[] { include, skip });
+        return WithObjectField("refLinks", alias, iRefLinkQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefLinks()
@@ -2719,7 +2717,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refLinksPg", alias, refLinkPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refLinksPg", alias, refLinkPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefLinksPg()
     {
@@ -2780,7 +2778,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refLinksCr", alias, refLinkCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refLinksCr", alias, refLinkCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefLinksCr()
     {
@@ -2789,7 +2787,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("refFiles", alias, iRefFileQueryBuilder, new[] { include, skip });
+        return WithObjectField("refFiles", alias, iRefFileQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptRefFiles()
@@ -2851,7 +2849,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefFilesPg()
     {
@@ -2912,7 +2910,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptRefFilesCr()
     {
@@ -2921,7 +2919,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithProtStreamScans(IProtStreamScanQueryBuilder iProtStreamScanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("protStreamScans", alias, iProtStreamScanQueryBuilder, new[] { include, skip });
+        return WithObjectField("protStreamScans", alias, iProtStreamScanQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptProtStreamScans()
@@ -2983,7 +2981,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("protStreamScansPg", alias, protStreamScanPagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("protStreamScansPg", alias, protStreamScanPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptProtStreamScansPg()
     {
@@ -3044,7 +3042,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("protStreamScansCr", alias, protStreamScanCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("protStreamScansCr", alias, protStreamScanCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptProtStreamScansCr()
     {
@@ -3053,7 +3051,7 @@ WithTypeName();
     
     public IDocRcQueryBuilder WithDocOrganizExcludes(IDocOrganizExcludeQueryBuilder iDocOrganizExcludeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("docOrganizExcludes", alias, iDocOrganizExcludeQueryBuilder, new[] { include, skip });
+        return WithObjectField("docOrganizExcludes", alias, iDocOrganizExcludeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptDocOrganizExcludes()
@@ -3115,7 +3113,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docOrganizExcludesPg", alias, docOrganizExcludePagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docOrganizExcludesPg", alias, docOrganizExcludePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocOrganizExcludesPg()
     {
@@ -3176,7 +3174,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("docOrganizExcludesCr", alias, docOrganizExcludeCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("docOrganizExcludesCr", alias, docOrganizExcludeCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptDocOrganizExcludesCr()
     {
@@ -3189,7 +3187,7 @@ WithTypeName();
     /// </summary>
     public IDocRcQueryBuilder WithBarcodes(ISscanBarcodeQueryBuilder iSscanBarcodeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-        return WithObjectField("barcodes", alias, iSscanBarcodeQueryBuilder, new[] { include, skip });
+        return WithObjectField("barcodes", alias, iSscanBarcodeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
     
 	    public IDocRcQueryBuilder ExceptBarcodes()
@@ -3252,7 +3250,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("barcodesPg", alias, sscanBarcodePagedConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("barcodesPg", alias, sscanBarcodePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptBarcodesPg()
     {
@@ -3314,7 +3312,7 @@ WithTypeName();
 				ArgumentValue = filter
 			});
 		}
-        return WithObjectField("barcodesCr", alias, sscanBarcodeCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+        return WithObjectField("barcodesCr", alias, sscanBarcodeCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 	}
     public IDocRcQueryBuilder ExceptBarcodesCr()
     {
@@ -3330,7 +3328,7 @@ WithTypeName();
         {
             // The fragment gets the same two-element directive array as fields, and either element
             // may be null.
-            return WithFragment(docRcQueryBuilder, new[] {include, skip});
+            return WithFragment(docRcQueryBuilder, new GraphQlDirective[] {include, skip});
         }
         #endregion
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClient.Core;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -52,62 +51,62 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 		public IFileTypeClQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("isnLclassif", alias, new []{include, skip});
+			WithScalarField("isnLclassif", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptIsnLclassif() => ExceptField("isnLclassif");
 
 		public IFileTypeClQueryBuilder WithClassifName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("classifName", alias, new []{include, skip});
+			WithScalarField("classifName", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptClassifName() => ExceptField("classifName");
 
 		public IFileTypeClQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("deleted", alias, new []{include, skip});
+			WithScalarField("deleted", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptDeleted() => ExceptField("deleted");
 
 		public IFileTypeClQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("protected", alias, new []{include, skip});
+			WithScalarField("protected", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptProtected() => ExceptField("protected");
 
 		public IFileTypeClQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("weight", alias, new []{include, skip});
+			WithScalarField("weight", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptWeight() => ExceptField("weight");
 
 		public IFileTypeClQueryBuilder WithTag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("tag", alias, new []{include, skip});
+			WithScalarField("tag", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptTag() => ExceptField("tag");
 
 		public IFileTypeClQueryBuilder WithUniqueFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("uniqueFlag", alias, new []{include, skip});
+			WithScalarField("uniqueFlag", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptUniqueFlag() => ExceptField("uniqueFlag");
 
 		public IFileTypeClQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("note", alias, new []{include, skip});
+			WithScalarField("note", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptNote() => ExceptField("note");
 
 		public IFileTypeClQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("insDate", alias, new []{include, skip});
+			WithScalarField("insDate", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptInsDate() => ExceptField("insDate");
 
 		public IFileTypeClQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("insWho", alias, new []{include, skip});
+			WithScalarField("insWho", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptInsWho() => ExceptField("insWho");
 
 		public IFileTypeClQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("updDate", alias, new []{include, skip});
+			WithScalarField("updDate", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptUpdDate() => ExceptField("updDate");
 
 		public IFileTypeClQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("updWho", alias, new []{include, skip});
+			WithScalarField("updWho", alias, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptUpdWho() => ExceptField("updWho");
 
@@ -116,12 +115,12 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// both the same sub-selection.
 		/// </summary>
 		public IFileTypeClQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("userIns", alias, iUserClQueryBuilder, new []{include, skip});
+			WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptUserIns() => ExceptField("userIns");
 
 		public IFileTypeClQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("userUpd", alias, iUserClQueryBuilder, new []{include, skip});
+			WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptUserUpd() => ExceptField("userUpd");
 
@@ -130,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// order or filter.
 		/// </summary>
 		public IFileTypeClQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("refFiles", alias, iRefFileQueryBuilder, new []{include, skip});
+			WithObjectField("refFiles", alias, iRefFileQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptRefFiles() => ExceptField("refFiles");
 
@@ -160,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 			// Directives go alongside the arguments; an empty list adds no parentheses to the
 			// field.
-			return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder, new []{include, skip}, args);
+			return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args);
 		}
 
 		public IFileTypeClQueryBuilder ExceptRefFilesPg() => ExceptField("refFilesPg");
@@ -186,7 +185,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null)
 				args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
-			return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder, new []{include, skip}, args);
+			return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, args);
 		}
 
 		public IFileTypeClQueryBuilder ExceptRefFilesCr() => ExceptField("refFilesCr");
@@ -195,7 +194,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Selects the association record linked to this classifier entry.
 		/// </summary>
 		public IFileTypeClQueryBuilder WithSevAssociation(ISevAssociationQueryBuilder iSevAssociationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new []{include, skip});
+			WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public IFileTypeClQueryBuilder ExceptSevAssociation() => ExceptField("sevAssociation");
 
@@ -205,6 +204,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// fragment.
 		/// </summary>
 		public IFileTypeClQueryBuilder WithFileTypeClFragment(FileTypeClQueryBuilder fileTypeClQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) =>
-			WithFragment(fileTypeClQueryBuilder, new []{include, skip});
+			WithFragment(fileTypeClQueryBuilder, new GraphQlDirective[]{include, skip});
 	}
 }

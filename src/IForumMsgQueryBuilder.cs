@@ -27,7 +27,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithIsnForumMsg(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnForumMsg", alias, directives: new[] { include, skip });
+            return WithScalarField("isnForumMsg", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptIsnForumMsg()
@@ -37,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithIsnForumTheme(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnForumTheme", alias, directives: new[] { include, skip });
+            return WithScalarField("isnForumTheme", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptIsnForumTheme()
@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithMsgText(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgText", alias, directives: new[] { include, skip });
+            return WithScalarField("msgText", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptMsgText()
@@ -57,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithMsgType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgType", alias, directives: new[] { include, skip });
+            return WithScalarField("msgType", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptMsgType()
@@ -67,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithMsgQuoted(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgQuoted", alias, directives: new[] { include, skip });
+            return WithScalarField("msgQuoted", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptMsgQuoted()
@@ -77,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, directives: new[] { include, skip });
+            return WithScalarField("insWho", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptInsWho()
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, directives: new[] { include, skip });
+            return WithScalarField("insDate", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptInsDate()
@@ -97,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updDate", alias, directives: new[] { include, skip });
+            return WithScalarField("updDate", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptUpdDate()
@@ -111,7 +111,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumMsgQueryBuilder WithForumTheme(IForumThemeQueryBuilder iForumThemeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("forumTheme", alias, iForumThemeQueryBuilder, new[] { include, skip });
+            return WithObjectField("forumTheme", alias, iForumThemeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptForumTheme()
@@ -121,7 +121,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumMsgQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userIns", alias, iUserClQueryBuilder, new[] { include, skip });
+            return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumMsgQueryBuilder ExceptUserIns()
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumMsgQueryBuilder WithForumMsgFragment(ForumMsgQueryBuilder forumMsgQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(forumMsgQueryBuilder, directives: new[] { include, skip });
+            return WithFragment(forumMsgQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumThemeQueryBuilder WithIsnForumTheme(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnForumTheme", alias, directives: new[] { include, skip });
+            return WithScalarField("isnForumTheme", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithThemeName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("themeName", alias, directives: new[] { include, skip });
+            return WithScalarField("themeName", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptThemeName()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithIsnOwner(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnOwner", alias, directives: new[] { include, skip });
+            return WithScalarField("isnOwner", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptIsnOwner()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithKindOwner(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindOwner", alias, directives: new[] { include, skip });
+            return WithScalarField("kindOwner", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptKindOwner()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithIsCommon(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isCommon", alias, directives: new[] { include, skip });
+            return WithScalarField("isCommon", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptIsCommon()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithMsgCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgCount", alias, directives: new[] { include, skip });
+            return WithScalarField("msgCount", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptMsgCount()
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, directives: new[] { include, skip });
+            return WithScalarField("insWho", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptInsWho()
@@ -110,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, directives: new[] { include, skip });
+            return WithScalarField("insDate", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptInsDate()
@@ -120,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithMsgUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgUpdWho", alias, directives: new[] { include, skip });
+            return WithScalarField("msgUpdWho", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptMsgUpdWho()
@@ -130,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithMsgUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("msgUpdDate", alias, directives: new[] { include, skip });
+            return WithScalarField("msgUpdDate", alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptMsgUpdDate()
@@ -144,7 +144,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumThemeQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userIns", alias, iUserClQueryBuilder, new[] { include, skip });
+            return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptUserIns()
@@ -154,7 +154,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new[] { include, skip });
+            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptUserUpd()
@@ -168,7 +168,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumThemeQueryBuilder WithForumMsgs(IForumMsgQueryBuilder iForumMsgQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("forumMsgs", alias, iForumMsgQueryBuilder, new[] { include, skip });
+            return WithObjectField("forumMsgs", alias, iForumMsgQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptForumMsgs()
@@ -195,7 +195,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // An empty argument list is passed when every argument is null. In that case the field
             // is selected exactly as a plain object field would be.
-            return WithObjectField("forumMsgsPg", alias, forumMsgPagedConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumMsgsPg", alias, forumMsgPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumMsgsPg()
@@ -219,7 +219,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if(orderby != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "orderby", ArgumentValue = orderby});
             if(filter != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "filter", ArgumentValue = filter});
 
-            return WithObjectField("forumMsgsCr", alias, forumMsgCursoredConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumMsgsCr", alias, forumMsgCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumMsgsCr()
@@ -229,7 +229,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithForumReads(IForumReadQueryBuilder iForumReadQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("forumReads", alias, iForumReadQueryBuilder, new[] { include, skip });
+            return WithObjectField("forumReads", alias, iForumReadQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptForumReads()
@@ -251,7 +251,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if(orderby != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "orderby", ArgumentValue = orderby});
             if(filter != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "filter", ArgumentValue = filter});
 
-            return WithObjectField("forumReadsPg", alias, forumReadPagedConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumReadsPg", alias, forumReadPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumReadsPg()
@@ -272,7 +272,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if(orderby != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "orderby", ArgumentValue = orderby});
             if(filter != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "filter", ArgumentValue = filter});
 
-            return WithObjectField("forumReadsCr", alias, forumReadCursoredConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumReadsCr", alias, forumReadCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumReadsCr()
@@ -282,7 +282,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForumThemeQueryBuilder WithForumDues(IForumDueQueryBuilder iForumDueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("forumDues", alias, iForumDueQueryBuilder, new[] { include, skip });
+            return WithObjectField("forumDues", alias, iForumDueQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IForumThemeQueryBuilder ExceptForumDues()
@@ -304,7 +304,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if(orderby != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "orderby", ArgumentValue = orderby});
             if(filter != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "filter", ArgumentValue = filter});
 
-            return WithObjectField("forumDuesPg", alias, forumDuePagedConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumDuesPg", alias, forumDuePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumDuesPg()
@@ -325,7 +325,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if(orderby != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "orderby", ArgumentValue = orderby});
             if(filter != null) queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName= "filter", ArgumentValue = filter});
 
-            return WithObjectField("forumDuesCr", alias, forumDueCursoredConnectionQueryBuilder, new[] { include, skip }, queryBuilderArgumentInfos);
+            return WithObjectField("forumDuesCr", alias, forumDueCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, queryBuilderArgumentInfos);
         }
 
         public IForumThemeQueryBuilder ExceptForumDuesCr()
@@ -339,7 +339,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForumThemeQueryBuilder WithForumThemeFragment(ForumThemeQueryBuilder forumThemeQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(forumThemeQueryBuilder, directives: new[] { include, skip });
+            return WithFragment(forumThemeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IForwardQueryBuilder WithIsnForward(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Include and skip default to null and are still passed as a two-element array.
-            return WithScalarField("isnForward", alias, new[] { include, skip });
+            return WithScalarField("isnForward", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithIsnDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDoc", alias, new[] { include, skip });
+            return WithScalarField("isnDoc", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithKindDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindDoc", alias, new[] { include, skip });
+            return WithScalarField("kindDoc", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithIsnUser(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnUser", alias, new[] { include, skip });
+            return WithScalarField("isnUser", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Fetched as a scalar with no sub-selection. The adresat object below is requested
             // separately through WithAdresat.
-            return WithScalarField("dueCorresp", alias, new[] { include, skip });
+            return WithScalarField("dueCorresp", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithIsnCabinet(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnCabinet", alias, new[] { include, skip });
+            return WithScalarField("isnCabinet", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithSendDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sendDate", alias, new[] { include, skip });
+            return WithScalarField("sendDate", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IForwardQueryBuilder WithSendCardOnly(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sendCardOnly", alias, new[] { include, skip });
+            return WithScalarField("sendCardOnly", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IForwardQueryBuilder WithDueAdresat(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // A scalar, distinct from the adresat object field that WithAdresat selects.
-            return WithScalarField("dueAdresat", alias, new[] { include, skip });
+            return WithScalarField("dueAdresat", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForwardQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("docRc", alias, iDocRcQueryBuilder, new[] { include, skip });
+            return WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public IForwardQueryBuilder ExceptDocRc()
         {
@@ -186,7 +186,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForwardQueryBuilder WithAdresat(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("adresat", alias, iDepartmentQueryBuilder, new[] { include, skip });
+            return WithObjectField("adresat", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public IForwardQueryBuilder ExceptAdresat()
         {
@@ -200,7 +200,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IForwardQueryBuilder WithForwardFragment(ForwardQueryBuilder forwardQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(forwardQueryBuilder, new[] { include, skip });
+            return WithFragment(forwardQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

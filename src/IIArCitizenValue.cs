@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>Описывает объект ДоступИсключениеУчастникГражданин</summary>
-	[JsonConverter(typeof(ArJsonInterfaceConverter))]
+	[JsonConverter(typeof(ArJsonConverter))]
 	public interface IIArCitizenValue
 	{
 		/// <summary>Уникальный идентификатор записи</summary>

@@ -1,12 +1,13 @@
 using QUAVEREL.GraphQlApiManager.Converters;
+using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 /// <summary>
-/// The ArJsonInterfaceConverter on the interface type handles every property of this record, so its
+/// The ArJsonConverter on the interface type handles every property of this record, so its
 /// values come through the indexer.
 /// </summary>
-[JsonConverter(typeof(ArJsonInterfaceConverter))]
+[JsonConverter(typeof(ArJsonConverter))]
 public interface IIArOrganizValue
 {
     object IsnNode { get; }

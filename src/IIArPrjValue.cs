@@ -1,11 +1,12 @@
 using QUAVEREL.GraphQlApiManager.Converters;
+using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 /// <summary>
-/// Read by ArJsonInterfaceConverter; members are get-only, so values are set by the converter.
+/// Read by ArJsonConverter; members are get-only, so values are set by the converter.
 /// </summary>
-[JsonConverter(typeof(ArJsonInterfaceConverter))]
+[JsonConverter(typeof(ArJsonConverter))]
 public interface IIArPrjValue
 {
     object IsnPrj { get; }

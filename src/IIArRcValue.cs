@@ -1,19 +1,20 @@
 using QUAVEREL.GraphQlApiManager.Converters;
+using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 /// <summary>
-/// Read by ArJsonInterfaceConverter; IsnRc alone has a setter, so it is the only key a caller can
+/// Read by ArJsonConverter; IsnRc alone has a setter, so it is the only key a caller can
 /// assign.
 /// </summary>
-[JsonConverter(typeof(ArJsonInterfaceConverter))]
+[JsonConverter(typeof(ArJsonConverter))]
 public interface IIArRcValue
 {
     long? IsnRc { get; set; }
     long? RcKind { get; }
 
     /// <summary>
-    /// No converter attribute here, so this nested record relies on how ArJsonInterfaceConverter
+    /// No converter attribute here, so this nested record relies on how ArJsonConverter
     /// fills it.
     /// </summary>
     IIDocRc DocRc { get; }

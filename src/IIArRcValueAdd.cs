@@ -3,9 +3,6 @@
 #pragma warning disable CS8603
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-	using GraphQL.Client.Abstractions;
-	using GraphQL.Client.Abstractions.Utilities;
-	using GraphQL.Client.Http;
 	using System = global::System;
 	/// <summary>
 	/// Shape of the extra field set attached to a registration card, as it is exchanged over

@@ -1,12 +1,13 @@
 using QUAVEREL.GraphQlApiManager.Converters;
+using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 /// <summary>
-/// Read by ArJsonInterfaceConverter; the rubric key and the nested rubric come from the same
+/// Read by ArJsonConverter; the rubric key and the nested rubric come from the same
 /// record.
 /// </summary>
-[JsonConverter(typeof(ArJsonInterfaceConverter))]
+[JsonConverter(typeof(ArJsonConverter))]
 public interface IIArRubricValue
 {
     object IsnRefRubric { get; }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 /// <summary>

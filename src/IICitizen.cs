@@ -1,4 +1,6 @@
 using QUAVEREL.GraphQlApiManager.Converters;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -79,10 +81,10 @@ public interface IICitizen
     CbPrintInfoPagedConnection CbPrintInfosPg { get; set; }
     CbPrintInfoCursoredConnection CbPrintInfosCr { get; set; }
     /// <summary>
-    /// Uses ArJsonInterfaceConverter rather than the generic interface converter, so values arrive
+    /// Uses ArJsonConverter rather than the generic interface converter, so values arrive
     /// in the form the Ar converter builds.
     /// </summary>
-    [JsonConverter(typeof(ArJsonInterfaceConverter))]
+    [JsonConverter(typeof(ArJsonConverter))]
     IIArCitizenValue ArCitizenValue { get; set; }
     [JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
     IISevAssociation SevAssociation { get; set; }

@@ -1,4 +1,3 @@
-using GraphQlApiManager.Requests;
 using Newtonsoft.Json;
 using System;
 

@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Uses a different converter from every other link on this interface, so swapping it for
 		/// the common one would change how this value is read.
 		/// </summary>
-		[JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+		[JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
 		QUAVEREL.GraphQlApiManager.Schema.IIArOrganizValue ArOrganizValue { get; set; }
 		[JsonConverter(typeof(GraphQlInterfaceJsonConverter))]
 		ICollection<IIOrganizCl> ChildNodes { get; set; }

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -74,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// This member uses a different converter from its neighbours; switching it to the common
         /// one changes how the value is read.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         IIArPrjValue ArPrjValue { get; set; }
         /// <summary>
         /// Each related list comes in three forms: a plain collection, a paged connection and a

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

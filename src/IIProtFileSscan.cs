@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
 using System.Net.Http;
 using Newtonsoft.Json;
 

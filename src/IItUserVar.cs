@@ -1,5 +1,4 @@
 using System;
-using GraphQL;
 using System.Net.Http;
 using Newtonsoft.Json;
 

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -43,7 +42,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ILicenseQueryBuilder WithVersion(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Selected as a scalar here, although the metadata flags version as complex.
-			return WithScalarField("version", alias, new[] { include, skip });
+			return WithScalarField("version", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -65,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ILicenseQueryBuilder WithKeys(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Requested as a scalar field, with no sub-builder.
-			return WithScalarField("keys", alias, new[] { include, skip });
+			return WithScalarField("keys", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -90,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The fragment applies only when the returned object is of the type that
 			// LicenseQueryBuilder selects; other implementations ignore it.
-			return WithFragment(licenseQueryBuilder, new[] { include, skip });
+			return WithFragment(licenseQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		/// <summary>

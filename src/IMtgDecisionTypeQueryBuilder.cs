@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -46,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgDecisionTypeQueryBuilder WithIsnMtgDecisionType(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnMtgDecisionType", alias, new[] { include, skip }, null);
+            return WithScalarField("isnMtgDecisionType", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -59,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgDecisionTypeQueryBuilder WithName(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("name", alias, new[] { include, skip }, null);
+            return WithScalarField("name", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -76,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgDecisionTypeQueryBuilder WithMtgIssues(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -108,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -138,7 +136,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -156,7 +154,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgDecisionTypeQueryBuilder WithMtgDecisionTypeFragment(MtgDecisionTypeQueryBuilder mtgDecisionTypeQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(mtgDecisionTypeQueryBuilder, new[] { include, skip });
+            return WithFragment(mtgDecisionTypeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgIssueTypeQueryBuilder WithIsnMtgIssueType(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnMtgIssueType", alias, new[] { include, skip }, null);
+            return WithScalarField("isnMtgIssueType", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -60,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgIssueTypeQueryBuilder WithName(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("name", alias, new[] { include, skip }, null);
+            return WithScalarField("name", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -77,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgIssueTypeQueryBuilder WithMtgIssues(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -109,7 +107,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -139,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -156,7 +154,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgIssueTypeQueryBuilder WithMtgIssueTypeFragment(MtgIssueTypeQueryBuilder mtgIssueTypeQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(mtgIssueTypeQueryBuilder, new[] { include, skip });
+            return WithFragment(mtgIssueTypeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Schema.Enums;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

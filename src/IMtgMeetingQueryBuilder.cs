@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Both directives go in the array even when null. An include and a skip can be set
 			// together on the same field.
-			return WithScalarField("isnMtgMeeting", alias, new [] {include, skip});
+			return WithScalarField("isnMtgMeeting", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// ИСН заседания/встречи
@@ -76,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMeetingNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("meetingNum", alias, new [] {include, skip});
+			return WithScalarField("meetingNum", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Номер заседания/встречи
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMeetingStatus(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("meetingStatus", alias, new [] {include, skip});
+			return WithScalarField("meetingStatus", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Статус встречи/заседания
@@ -104,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMeetingDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("meetingDate", alias, new [] {include, skip});
+			return WithScalarField("meetingDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата и время заседания/встречи
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithReviewEndDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("reviewEndDate", alias, new [] {include, skip});
+			return WithScalarField("reviewEndDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата время окончания подготовки материалов
@@ -132,7 +132,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithFactStartDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("factStartDate", alias, new [] {include, skip});
+			return WithScalarField("factStartDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата время фактического начала встречи/заседания
@@ -146,7 +146,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithFactEndDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("factEndDate", alias, new [] {include, skip});
+			return WithScalarField("factEndDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата время фактического окончания встречи/заседания
@@ -160,7 +160,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("name", alias, new [] {include, skip});
+			return WithScalarField("name", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Наименование заседания/встречи
@@ -174,7 +174,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("note", alias, new [] {include, skip});
+			return WithScalarField("note", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Примечание
@@ -188,7 +188,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMeetingPlace(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("meetingPlace", alias, new [] {include, skip});
+			return WithScalarField("meetingPlace", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Место проведения заседания/встречи
@@ -202,7 +202,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithApproveDuty(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("approveDuty", alias, new [] {include, skip});
+			return WithScalarField("approveDuty", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// ФИО утвердившего должностного лица
@@ -216,7 +216,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithApproveDuePerson(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("approveDuePerson", alias, new [] {include, skip});
+			return WithScalarField("approveDuePerson", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Должность утвердившего заседание
@@ -230,7 +230,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithApproveDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("approveDate", alias, new [] {include, skip});
+			return WithScalarField("approveDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата утверждения
@@ -244,7 +244,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithDueDep(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("dueDep", alias, new [] {include, skip});
+			return WithScalarField("dueDep", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Организация, должностное лицо, назначившее встречу, заседание
@@ -258,7 +258,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMeetingType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("meetingType", alias, new [] {include, skip});
+			return WithScalarField("meetingType", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Тип заседания/встречи
@@ -272,7 +272,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithRegistrationDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("registrationDate", alias, new [] {include, skip});
+			return WithScalarField("registrationDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Дата проведения
@@ -286,7 +286,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithIsProtocol(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isProtocol", alias, new [] {include, skip});
+			return WithScalarField("isProtocol", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Оформлено протоколом
@@ -300,7 +300,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithIsImportant(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isImportant", alias, new [] {include, skip});
+			return WithScalarField("isImportant", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Является важно
@@ -314,7 +314,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithIsUnscheduled(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isUnscheduled", alias, new [] {include, skip});
+			return WithScalarField("isUnscheduled", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Является внеплановом
@@ -328,7 +328,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithIsDistance(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isDistance", alias, new [] {include, skip});
+			return WithScalarField("isDistance", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Является дистанционным
@@ -342,7 +342,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithIssueFromAll(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("issueFromAll", alias, new [] {include, skip});
+			return WithScalarField("issueFromAll", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Выдавать вопросы из других подразделений
@@ -356,7 +356,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithControlDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("controlDate", alias, new [] {include, skip});
+			return WithScalarField("controlDate", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Контролировать выдачу вопросов по дате
@@ -370,7 +370,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithInitiator(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("initiator", alias, new [] {include, skip});
+			return WithScalarField("initiator", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Инициатор проведения
@@ -384,7 +384,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithReason(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("reason", alias, new [] {include, skip});
+			return WithScalarField("reason", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Основание для планового/внепланового заседания
@@ -398,7 +398,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithResults(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("results", alias, new [] {include, skip});
+			return WithScalarField("results", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Результаты выполнения заседания/встречи
@@ -412,7 +412,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithPublicationAllowed(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("publicationAllowed", alias, new [] {include, skip});
+			return WithScalarField("publicationAllowed", alias, new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Разрешено публиковать
@@ -428,7 +428,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The nested builder decides which subfields of the department are selected. An object
 			// field with no subfields is not a valid GraphQL selection.
-			return WithObjectField("department", alias, iDepartmentQueryBuilder , new [] {include, skip});
+			return WithObjectField("department", alias, iDepartmentQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Организация, создавшая встречу, заседание
@@ -444,7 +444,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// This uses IDepartmentQueryBuilder, the same builder type as department, as the
 			// metadata entry for approvePerson also states.
-			return WithObjectField("approvePerson", alias, iDepartmentQueryBuilder , new [] {include, skip});
+			return WithObjectField("approvePerson", alias, iDepartmentQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Ответсвенное должностное лицо
@@ -458,7 +458,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMtgParticipants(IMtgParticipantQueryBuilder iMtgParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mtgParticipants", alias, iMtgParticipantQueryBuilder , new [] {include, skip});
+			return WithObjectField("mtgParticipants", alias, iMtgParticipantQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Участники встречи/заседания
@@ -493,7 +493,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// If no parameter was given, the argument list is empty and the field is written
 			// without arguments.
-			return WithObjectField("mtgParticipantsPg", alias, mtgParticipantPagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgParticipantsPg", alias, mtgParticipantPagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -527,7 +527,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// The schema name mtgParticipantsCr selects the cursored connection. The builder
 			// passed in must match that connection type.
-			return WithObjectField("mtgParticipantsCr", alias, mtgParticipantCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgParticipantsCr", alias, mtgParticipantCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -542,7 +542,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMtgIssues(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder , new [] {include, skip});
+			return WithObjectField("mtgIssues", alias, iMtgIssueQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Вопросы заседания/встречи
@@ -573,7 +573,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -605,7 +605,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -620,7 +620,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMtgArMeetingValue(IMtgArMeetingValueQueryBuilder iMtgArMeetingValueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mtgArMeetingValue", alias, iMtgArMeetingValueQueryBuilder , new [] {include, skip});
+			return WithObjectField("mtgArMeetingValue", alias, iMtgArMeetingValueQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Значения заполнения документа
@@ -635,7 +635,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IMtgMeetingQueryBuilder WithMtgMeetingRubrics(IMtgMeetingRubricQueryBuilder iMtgMeetingRubricQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mtgMeetingRubrics", alias, iMtgMeetingRubricQueryBuilder , new [] {include, skip});
+			return WithObjectField("mtgMeetingRubrics", alias, iMtgMeetingRubricQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		public IMtgMeetingQueryBuilder ExceptMtgMeetingRubrics()
 		{
@@ -662,7 +662,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgMeetingRubricsPg", alias, mtgMeetingRubricPagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgMeetingRubricsPg", alias, mtgMeetingRubricPagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		public IMtgMeetingQueryBuilder ExceptMtgMeetingRubricsPg()
@@ -690,7 +690,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgMeetingRubricsCr", alias, mtgMeetingRubricCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgMeetingRubricsCr", alias, mtgMeetingRubricCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		public IMtgMeetingQueryBuilder ExceptMtgMeetingRubricsCr()
@@ -702,7 +702,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMrevtEvents(IMrevtEventQueryBuilder iMrevtEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mrevtEvents", alias, iMrevtEventQueryBuilder , new [] {include, skip});
+			return WithObjectField("mrevtEvents", alias, iMrevtEventQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// * Events
@@ -733,7 +733,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mrevtEventsPg", alias, mrevtEventPagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mrevtEventsPg", alias, mrevtEventPagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -764,7 +764,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mrevtEventsCr", alias, mrevtEventCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mrevtEventsCr", alias, mrevtEventCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -779,7 +779,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithMtgLinks(IMtgLinkQueryBuilder iMtgLinkQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("mtgLinks", alias, iMtgLinkQueryBuilder , new [] {include, skip});
+			return WithObjectField("mtgLinks", alias, iMtgLinkQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Связанные документы
@@ -810,7 +810,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgLinksPg", alias, mtgLinkPagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgLinksPg", alias, mtgLinkPagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -841,7 +841,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("mtgLinksCr", alias, mtgLinkCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("mtgLinksCr", alias, mtgLinkCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -856,7 +856,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		///</summary>
 		public IMtgMeetingQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("refFiles", alias, iRefFileQueryBuilder , new [] {include, skip});
+			return WithObjectField("refFiles", alias, iRefFileQueryBuilder , new GraphQlDirective[] {include, skip});
 		}
 		///<summary>
 		/// Связанные файлы
@@ -887,7 +887,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("refFilesPg", alias, refFilePagedConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -918,7 +918,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (orderby != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
 			if (filter != null) argumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder , new [] {include, skip}, argumentInfos);
+			return WithObjectField("refFilesCr", alias, refFileCursoredConnectionQueryBuilder , new GraphQlDirective[] {include, skip}, argumentInfos);
 		}
 
 		///<summary>
@@ -935,7 +935,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The fragment builder supplies its own selection. The include and skip directives are
 			// attached to the fragment, not to individual fields.
-			return WithFragment(mtgMeetingQueryBuilder, new [] {include, skip});
+			return WithFragment(mtgMeetingQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 		
 

@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -57,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgOpinionQueryBuilder WithIsnMtgOpinion(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnMtgOpinion", alias, new[] { include, skip }, null);
+            return WithScalarField("isnMtgOpinion", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -70,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithIsnMtgIssue(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnMtgIssue", alias, new[] { include, skip }, null);
+            return WithScalarField("isnMtgIssue", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -83,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithOpinion(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("opinion", alias, new[] { include, skip }, null);
+            return WithScalarField("opinion", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -96,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithIncludeProt(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("includeProt", alias, new[] { include, skip }, null);
+            return WithScalarField("includeProt", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -109,7 +107,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithOrdernum(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("ordernum", alias, new[] { include, skip }, null);
+            return WithScalarField("ordernum", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -122,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithIsnMtgParticipant(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnMtgParticipant", alias, new[] { include, skip }, null);
+            return WithScalarField("isnMtgParticipant", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -135,7 +133,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithVote(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("vote", alias, new[] { include, skip }, null);
+            return WithScalarField("vote", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -148,7 +146,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithVoteNote(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("voteNote", alias, new[] { include, skip }, null);
+            return WithScalarField("voteNote", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -161,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithNote(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("note", alias, new[] { include, skip }, null);
+            return WithScalarField("note", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -174,7 +172,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithSign(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("sign", alias, new[] { include, skip }, null);
+            return WithScalarField("sign", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -187,7 +185,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IMtgOpinionQueryBuilder WithSignContents(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("signContents", alias, new[] { include, skip }, null);
+            return WithScalarField("signContents", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -204,7 +202,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgOpinionQueryBuilder WithMtgIssue(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("mtgIssue", alias, iMtgIssueQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("mtgIssue", alias, iMtgIssueQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -220,7 +218,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IMtgOpinionQueryBuilder WithMtgOpinionFragment(MtgOpinionQueryBuilder mtgOpinionQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(mtgOpinionQueryBuilder, new[] { include, skip });
+            return WithFragment(mtgOpinionQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -65,112 +65,112 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>isnMtgParticipant</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithIsnMtgParticipant(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("isnMtgParticipant", alias,  new[] { include, skip });
+            WithScalarField("isnMtgParticipant", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>isnMtgParticipant</c></summary>
         public IMtgParticipantQueryBuilder ExceptIsnMtgParticipant() => ExceptField("isnMtgParticipant");
 
         /// <summary>Fetch the <c>isnMtgMeeting</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithIsnMtgMeeting(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("isnMtgMeeting", alias,  new[] { include, skip });
+            WithScalarField("isnMtgMeeting", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>isnMtgMeeting</c></summary>
         public IMtgParticipantQueryBuilder ExceptIsnMtgMeeting() => ExceptField("isnMtgMeeting");
 
         /// <summary>Fetch the <c>roleType</c> for the current object.<br/><i>From GraphQL type: <c>String</c></i></summary>
         public IMtgParticipantQueryBuilder WithRoleType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("roleType", alias,  new[] { include, skip });
+            WithScalarField("roleType", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>roleType</c></summary>
         public IMtgParticipantQueryBuilder ExceptRoleType() => ExceptField("roleType");
 
         /// <summary>Fetch the <c>roleName</c> for the current object.<br/><i>From GraphQL type: <c>String</c></i></summary>
         public IMtgParticipantQueryBuilder WithRoleName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("roleName", alias,  new[] { include, skip });
+            WithScalarField("roleName", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>roleName</c></summary>
         public IMtgParticipantQueryBuilder ExceptRoleName() => ExceptField("roleName");
 
         /// <summary>Fetch the <c>dueDl</c> for the current object.<br/><i>From GraphQL type: <c>Int</c></i></summary>
         public IMtgParticipantQueryBuilder WithDueDl(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("dueDl", alias,  new[] { include, skip });
+            WithScalarField("dueDl", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>dueDl</c></summary>
         public IMtgParticipantQueryBuilder ExceptDueDl() => ExceptField("dueDl");
 
         /// <summary>Fetch the <c>isnContact</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithIsnContact(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("isnContact", alias,  new[] { include, skip });
+            WithScalarField("isnContact", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>isnContact</c></summary>
         public IMtgParticipantQueryBuilder ExceptIsnContact() => ExceptField("isnContact");
 
         /// <summary>Fetch the <c>externalPerson</c> for the current object.<br/><i>From GraphQL type: <c>String</c></i></summary>
         public IMtgParticipantQueryBuilder WithExternalPerson(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("externalPerson", alias,  new[] { include, skip });
+            WithScalarField("externalPerson", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>externalPerson</c></summary>
         public IMtgParticipantQueryBuilder ExceptExternalPerson() => ExceptField("externalPerson");
 
         /// <summary>Fetch the <c>isInvited</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithIsInvited(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("isInvited", alias,  new[] { include, skip });
+            WithScalarField("isInvited", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>isInvited</c></summary>
         public IMtgParticipantQueryBuilder ExceptIsInvited() => ExceptField("isInvited");
 
         /// <summary>Fetch the <c>votingType</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithVotingType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("votingType", alias,  new[] { include, skip });
+            WithScalarField("votingType", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>votingType</c></summary>
         public IMtgParticipantQueryBuilder ExceptVotingType() => ExceptField("votingType");
 
         /// <summary>Fetch the <c>isMandatory</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithIsMandatory(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("isMandatory", alias,  new[] { include, skip });
+            WithScalarField("isMandatory", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>isMandatory</c></summary>
         public IMtgParticipantQueryBuilder ExceptIsMandatory() => ExceptField("isMandatory");
 
         /// <summary>Fetch the <c>note</c> for the current object.<br/><i>From GraphQL type: <c>String</c></i></summary>
         public IMtgParticipantQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("note", alias,  new[] { include, skip });
+            WithScalarField("note", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>note</c></summary>
         public IMtgParticipantQueryBuilder ExceptNote() => ExceptField("note");
 
         /// <summary>Fetch the <c>noticeDate</c> for the current object.</summary>
         public IMtgParticipantQueryBuilder WithNoticeDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("noticeDate", alias,  new[] { include, skip });
+            WithScalarField("noticeDate", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>noticeDate</c></summary>
         public IMtgParticipantQueryBuilder ExceptNoticeDate() => ExceptField("noticeDate");
 
         /// <summary>With query builder for <c>mtgMeeting(<i>IMtgMeetingQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>IMtgMeeting</c></i></summary>
         public IMtgParticipantQueryBuilder WithMtgMeeting(IMtgMeetingQueryBuilder iMtgMeetingQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("mtgMeeting", alias, iMtgMeetingQueryBuilder, new[] { include, skip });
+            WithObjectField("mtgMeeting", alias, iMtgMeetingQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>mtgMeeting</c></summary>
         public IMtgParticipantQueryBuilder ExceptMtgMeeting() => ExceptField("mtgMeeting");
 
         /// <summary>With query builder for <c>department(<i>IDepartmentQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>IDepartment</c></i></summary>
         public IMtgParticipantQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("department", alias, iDepartmentQueryBuilder, new[] { include, skip });
+            WithObjectField("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>department</c></summary>
         public IMtgParticipantQueryBuilder ExceptDepartment() => ExceptField("department");
 
         /// <summary>With query builder for <c>contact(<i>IContactQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>IContact</c></i></summary>
         public IMtgParticipantQueryBuilder WithContact(IContactQueryBuilder iContactQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("contact", alias, iContactQueryBuilder, new[] { include, skip });
+            WithObjectField("contact", alias, iContactQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>contact</c></summary>
         public IMtgParticipantQueryBuilder ExceptContact() => ExceptField("contact");
 
         /// <summary>With query builder for <c>mtgLinks(<i>IMtgLinkQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[IMtgLink]</c></i></summary>
         public IMtgParticipantQueryBuilder WithMtgLinks(IMtgLinkQueryBuilder iMtgLinkQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("mtgLinks", alias, iMtgLinkQueryBuilder, new[] { include, skip });
+            WithObjectField("mtgLinks", alias, iMtgLinkQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>mtgLinks</c></summary>
         public IMtgParticipantQueryBuilder ExceptMtgLinks() => ExceptField("mtgLinks");
@@ -215,7 +215,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The argument list is attached to the mtgLinksPg field, and the include and skip
             // directives are passed as an array that may hold nulls when either directive is not
             // used.
-            return WithObjectField("mtgLinksPg", alias, mtgLinkPagedConnectionQueryBuilder, new[] { include, skip }, argList);
+            return WithObjectField("mtgLinksPg", alias, mtgLinkPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argList);
         }
 
         /// <summary>Exclude <c>mtgLinksPg</c></summary>
@@ -256,7 +256,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The result is the field filled by the cursored-connection builder; the argument
             // names must stay spelled exactly as the schema declares them.
-            return WithObjectField("mtgLinksCr", alias, mtgLinkCursoredConnectionQueryBuilder, new[] { include, skip }, argList);
+            return WithObjectField("mtgLinksCr", alias, mtgLinkCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argList);
         }
 
         /// <summary>Exclude <c>mtgLinksCr</c></summary>
@@ -264,7 +264,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Adds the fragment <c>MtgParticipant(<i>MtgParticipantQueryBuilder</i>)</c></summary>
         public IMtgParticipantQueryBuilder WithMtgParticipantFragment(MtgParticipantQueryBuilder mtgParticipantQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithFragment(mtgParticipantQueryBuilder, new[] { include, skip });
+            WithFragment(mtgParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
     }
 }
 

@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using QUAVEREL.GraphQlApiManager.Schema.Enum;
 using Newtonsoft.Json;
 #pragma warning disable 1591
 

@@ -9,7 +9,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		: GraphQlQueryBuilder<INewRecordCabinetQueryBuilder>
 	{
 		/// <inheritdoc />
-		public INewRecordCabinetQueryBuilder(): base(parentQueryBuilder: null, fieldName: null)
+		public INewRecordCabinetQueryBuilder(): base(null, null)
 		{ WithTypeName(); }
 
 		/// <inheritdoc />

@@ -1,6 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Schema.Scalars;
-using GraphQL;
-using GraphQL.Client;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -45,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithNtfypfMessageId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Selected as a scalar here, although the metadata flags this field as complex.
-			return WithScalarField("ntfypfMessageId", alias, new[] { include, skip });
+			return WithScalarField("ntfypfMessageId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -67,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithNtfypfChannelId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Selected as a scalar here, although the metadata flags this field as complex.
-			return WithScalarField("ntfypfChannelId", alias, new[] { include, skip });
+			return WithScalarField("ntfypfChannelId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -89,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithAddresses(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar selection; any list it holds comes back whole, with no sub-builder.
-			return WithScalarField("addresses", alias, new[] { include, skip });
+			return WithScalarField("addresses", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -111,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithHideCopy(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Selected as a scalar here, although the metadata flags this field as complex.
-			return WithScalarField("hideCopy", alias, new[] { include, skip });
+			return WithScalarField("hideCopy", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -133,7 +132,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar field with optional alias and include/skip conditions.
-			return WithScalarField("message", alias, new[] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -154,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public INtfypfMessageQueryBuilder WithHeader(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("header", alias, new[] { include, skip });
+			return WithScalarField("header", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -176,7 +175,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithCito(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Selected as a scalar here, although the metadata flags this field as complex.
-			return WithScalarField("cito", alias, new[] { include, skip });
+			return WithScalarField("cito", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -198,7 +197,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public INtfypfMessageQueryBuilder WithCreatedAt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar timestamp field; how the value is formatted is decided by the server.
-			return WithScalarField("createdAt", alias, new[] { include, skip });
+			return WithScalarField("createdAt", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -219,7 +218,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public INtfypfMessageQueryBuilder WithOperationCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("operationCode", alias, new[] { include, skip });
+			return WithScalarField("operationCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -244,7 +243,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The fragment applies only when the returned object matches the type that
 			// NtfypfMessageQueryBuilder selects.
-			return WithFragment(ntfypfMessageQueryBuilder, new[] { include, skip });
+			return WithFragment(ntfypfMessageQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		/// <summary>

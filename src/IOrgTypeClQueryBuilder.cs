@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using JetBrains.Annotations;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -37,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	public IOrgTypeClQueryBuilder WithIsnLclassif([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
 		// The include and skip array may hold nulls when no directive is given.
-		return WithScalarField("isnLclassif", alias, new [] { include, skip });
+		return WithScalarField("isnLclassif", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		/// <summary>
@@ -50,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithWeight([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("weight", alias, new [] { include, skip });
+		return WithScalarField("weight", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptWeight()
@@ -59,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithClassifName([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("classifName", alias, new [] { include, skip });
+		return WithScalarField("classifName", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptClassifName()
@@ -68,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithProtected([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("protected", alias, new [] { include, skip });
+		return WithScalarField("protected", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptProtected()
@@ -77,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithDeleted([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("deleted", alias, new [] { include, skip });
+		return WithScalarField("deleted", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptDeleted()
@@ -86,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithNote([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("note", alias, new [] { include, skip });
+		return WithScalarField("note", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptNote()
@@ -95,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithInsWho([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("insWho", alias, new [] { include, skip });
+		return WithScalarField("insWho", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptInsWho()
@@ -104,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithInsDate([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("insDate", alias, new [] { include, skip });
+		return WithScalarField("insDate", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptInsDate()
@@ -113,7 +112,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithUpdWho([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("updWho", alias, new [] { include, skip });
+		return WithScalarField("updWho", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUpdWho()
@@ -122,7 +121,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithUpdDate([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("updDate", alias, new [] { include, skip });
+		return WithScalarField("updDate", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUpdDate()
@@ -135,7 +134,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public IOrgTypeClQueryBuilder WithUserIns([NotNull] IUserClQueryBuilder iUserClQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("userIns", alias, iUserClQueryBuilder, new [] { include, skip });
+		return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUserIns()
@@ -144,7 +143,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithUserUpd([NotNull] IUserClQueryBuilder iUserClQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("userUpd", alias, iUserClQueryBuilder, new [] { include, skip });
+		return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUserUpd()
@@ -153,7 +152,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithOrganizCls([NotNull] IOrganizClQueryBuilder iOrganizClQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("organizCls", alias, iOrganizClQueryBuilder, new [] { include, skip });
+		return WithObjectField("organizCls", alias, iOrganizClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptOrganizCls()
@@ -190,7 +189,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 		}
 		// With an empty argument list the field is written without parentheses.
-		return WithObjectField("organizClsPg", alias, organizClPagedConnectionQueryBuilder, new [] { include, skip }, arguments);
+		return WithObjectField("organizClsPg", alias, organizClPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, arguments);
 	}
 
 		public IOrgTypeClQueryBuilder ExceptOrganizClsPg()
@@ -222,7 +221,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		if (filter != null) {
 			arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 		}
-		return WithObjectField("organizClsCr", alias, organizClCursoredConnectionQueryBuilder, new [] { include, skip }, arguments);
+		return WithObjectField("organizClsCr", alias, organizClCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, arguments);
 	}
 
 		public IOrgTypeClQueryBuilder ExceptOrganizClsCr()
@@ -231,7 +230,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithUserEditOrgTypes([NotNull] IUserEditOrgTypeQueryBuilder iUserEditOrgTypeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("userEditOrgTypes", alias, iUserEditOrgTypeQueryBuilder, new [] { include, skip });
+		return WithObjectField("userEditOrgTypes", alias, iUserEditOrgTypeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUserEditOrgTypes()
@@ -263,7 +262,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		if (filter != null) {
 			arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 		}
-		return WithObjectField("userEditOrgTypesPg", alias, userEditOrgTypePagedConnectionQueryBuilder, new [] { include, skip }, arguments);
+		return WithObjectField("userEditOrgTypesPg", alias, userEditOrgTypePagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, arguments);
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUserEditOrgTypesPg()
@@ -294,7 +293,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		if (filter != null) {
 			arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 		}
-		return WithObjectField("userEditOrgTypesCr", alias, userEditOrgTypeCursoredConnectionQueryBuilder, new [] { include, skip }, arguments);
+		return WithObjectField("userEditOrgTypesCr", alias, userEditOrgTypeCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, arguments);
 	}
 
 		public IOrgTypeClQueryBuilder ExceptUserEditOrgTypesCr()
@@ -303,7 +302,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IOrgTypeClQueryBuilder WithSevAssociation([NotNull] ISevAssociationQueryBuilder iSevAssociationQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new [] { include, skip });
+		return WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IOrgTypeClQueryBuilder ExceptSevAssociation()
@@ -316,7 +315,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IOrgTypeClQueryBuilder WithOrgTypeClFragment([NotNull] OrgTypeClQueryBuilder orgTypeClQueryBuilder, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 		{
-			return WithFragment(orgTypeClQueryBuilder, new [] { include, skip });
+			return WithFragment(orgTypeClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		/// <summary>
 		/// Entries with QueryBuilderType let the all-fields selection build nested selections.

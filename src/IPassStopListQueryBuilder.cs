@@ -1,4 +1,4 @@
-using GraphQL.Client.Abstractions.Utilities;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -31,7 +31,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("printFormCategoryId",alias, new[] { include, skip });
+			return WithScalarField("printFormCategoryId",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptPrintFormCategoryId()
 		{
@@ -43,7 +43,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("name",alias, new[] { include, skip });
+			return WithScalarField("name",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptName()
 		{
@@ -55,7 +55,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("dataType",alias, new[] { include, skip });
+			return WithScalarField("dataType",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptDataType()
 		{
@@ -67,7 +67,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("listFlag",alias, new[] { include, skip });
+			return WithScalarField("listFlag",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptListFlag()
 		{
@@ -79,7 +79,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("weight",alias, new[] { include, skip });
+			return WithScalarField("weight",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptWeight()
 		{
@@ -91,7 +91,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("note",alias, new[] { include, skip });
+			return WithScalarField("note",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptNote()
 		{
@@ -103,7 +103,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("printForms",alias, iPrintFormQueryBuilder, new[] { include, skip });
+			return WithObjectField("printForms",alias, iPrintFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormCategoryQueryBuilder ExceptPrintForms()
 		{
@@ -130,7 +130,7 @@ if (before != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "be
 if (last != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
 if (orderby != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
 if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-			return WithObjectField("printFormsPg",alias, printFormPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("printFormsPg",alias, printFormPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 		public IPrintFormCategoryQueryBuilder ExceptPrintFormsPg()
 		{
@@ -155,7 +155,7 @@ if (before != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "be
 if (last != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
 if (orderby != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
 if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-			return WithObjectField("printFormsCr",alias, printFormCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("printFormsCr",alias, printFormCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 		public IPrintFormCategoryQueryBuilder ExceptPrintFormsCr()
 		{
@@ -169,7 +169,7 @@ if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "fi
   SkipDirective skip = null
 		)
 		{
-			return WithFragment(printFormCategoryQueryBuilder, new[] { include, skip });
+			return WithFragment(printFormCategoryQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		/// <summary>

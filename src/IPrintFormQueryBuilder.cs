@@ -38,7 +38,7 @@ string alias = null,
 		{
 			// The include and skip directives are always passed as a two-element array, and either
 			// element may be null when that directive is not wanted.
-			return WithScalarField("id",alias, new[] { include, skip });
+			return WithScalarField("id",alias, new GraphQlDirective[] { include, skip });
 		}
 		/// <summary>
 		/// Except methods remove a field from the selection, which lets a caller take all fields
@@ -54,7 +54,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("name",alias, new[] { include, skip });
+			return WithScalarField("name",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptName()
 		{
@@ -66,7 +66,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("uiName",alias, new[] { include, skip });
+			return WithScalarField("uiName",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptUiName()
 		{
@@ -78,7 +78,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("description",alias, new[] { include, skip });
+			return WithScalarField("description",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptDescription()
 		{
@@ -90,7 +90,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("kind",alias, new[] { include, skip });
+			return WithScalarField("kind",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptKind()
 		{
@@ -102,7 +102,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("printFormCategoryId",alias, new[] { include, skip });
+			return WithScalarField("printFormCategoryId",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptPrintFormCategoryId()
 		{
@@ -114,7 +114,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("isDeleted",alias, new[] { include, skip });
+			return WithScalarField("isDeleted",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptIsDeleted()
 		{
@@ -126,7 +126,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("isDefault",alias, new[] { include, skip });
+			return WithScalarField("isDefault",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptIsDefault()
 		{
@@ -138,7 +138,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("isProtected",alias, new[] { include, skip });
+			return WithScalarField("isProtected",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptIsProtected()
 		{
@@ -150,7 +150,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("weight",alias, new[] { include, skip });
+			return WithScalarField("weight",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptWeight()
 		{
@@ -162,7 +162,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("templateFile",alias, new[] { include, skip });
+			return WithScalarField("templateFile",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptTemplateFile()
 		{
@@ -174,7 +174,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("templateFileExtension",alias, new[] { include, skip });
+			return WithScalarField("templateFileExtension",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptTemplateFileExtension()
 		{
@@ -186,7 +186,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("templateFileTimestamp",alias, new[] { include, skip });
+			return WithScalarField("templateFileTimestamp",alias, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptTemplateFileTimestamp()
 		{
@@ -202,7 +202,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("printFormCategory",alias, iPrintFormCategoryQueryBuilder, new[] { include, skip });
+			return WithObjectField("printFormCategory",alias, iPrintFormCategoryQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptPrintFormCategory()
 		{
@@ -214,7 +214,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("printFileFormats",alias, iPrintFileFormatQueryBuilder, new[] { include, skip });
+			return WithObjectField("printFileFormats",alias, iPrintFileFormatQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public IPrintFormQueryBuilder ExceptPrintFileFormats()
 		{
@@ -241,7 +241,7 @@ if (before != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "be
 if (last != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
 if (orderby != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
 if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-			return WithObjectField("printFileFormatsPg",alias, printFileFormatPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("printFileFormatsPg",alias, printFileFormatPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 		public IPrintFormQueryBuilder ExceptPrintFileFormatsPg()
 		{
@@ -266,7 +266,7 @@ if (before != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "be
 if (last != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
 if (orderby != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
 if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-			return WithObjectField("printFileFormatsCr",alias, printFileFormatCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("printFileFormatsCr",alias, printFileFormatCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 		public IPrintFormQueryBuilder ExceptPrintFileFormatsCr()
 		{
@@ -281,7 +281,7 @@ if (filter != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "fi
   SkipDirective skip = null
 		)
 		{
-			return WithFragment(printFormQueryBuilder, new[] { include, skip });
+			return WithFragment(printFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		/// <summary>

@@ -209,7 +209,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The directive array always has two slots, include first and then skip. Either slot
             // may be null when that directive is not given.
-            return WithScalarField("isnProcessTask", alias, new [] { include, skip });
+            return WithScalarField("isnProcessTask", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnInstanceComponent", alias, new [] { include, skip });
+            return WithScalarField("isnInstanceComponent", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnObj", alias, new [] { include, skip });
+            return WithScalarField("isnObj", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("kindObj", alias, new [] { include, skip });
+            return WithScalarField("kindObj", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnInstanceComponentParamExec", alias, new [] { include, skip });
+            return WithScalarField("isnInstanceComponentParamExec", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnTaskStatus", alias, new [] { include, skip });
+            return WithScalarField("isnTaskStatus", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isCompetitive", alias, new [] { include, skip });
+            return WithScalarField("isCompetitive", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnExec", alias, new [] { include, skip });
+            return WithScalarField("isnExec", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("planDate", alias, new [] { include, skip });
+            return WithScalarField("planDate", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             SkipDirective skip = null)
         {
             // "note" is the only entry in the metadata table with IsComplex set to false.
-            return WithScalarField("note", alias, new [] { include, skip });
+            return WithScalarField("note", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("applyEds", alias, new [] { include, skip });
+            return WithScalarField("applyEds", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("isnParentTask", alias, new [] { include, skip });
+            return WithScalarField("isnParentTask", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, new [] { include, skip });
+            return WithScalarField("insDate", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, new [] { include, skip });
+            return WithScalarField("insWho", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("updDate", alias, new [] { include, skip });
+            return WithScalarField("updDate", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("updWho", alias, new [] { include, skip });
+            return WithScalarField("updWho", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The exec field takes an IDepartmentQueryBuilder, the type recorded for "exec" in the
             // field metadata.
-            return WithObjectField("exec", alias, iDepartmentQueryBuilder, new [] { include, skip });
+            return WithObjectField("exec", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -533,7 +533,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="iProcessTaskStatusClQueryBuilder">GraphQL object sub-query builder.</param>
         public IPrjEndorseTaskQueryBuilder WithProcessTaskStatusCl(IProcessTaskStatusClQueryBuilder iProcessTaskStatusClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("processTaskStatusCl", alias, iProcessTaskStatusClQueryBuilder, new [] { include, skip });
+            return WithObjectField("processTaskStatusCl", alias, iProcessTaskStatusClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -552,7 +552,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Both "parentTask" and "childTasks" take an IProcessTaskQueryBuilder, so one
             // sub-builder type describes the task on either side of the relation.
-            return WithObjectField("parentTask", alias, iProcessTaskQueryBuilder, new [] { include, skip });
+            return WithObjectField("parentTask", alias, iProcessTaskQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Both "userIns" and "userUpd" take an IUserClQueryBuilder. The alias tells the two
             // apart when the same sub-builder shape is requested twice.
-            return WithObjectField("userIns", alias, iUserClQueryBuilder, new [] { include, skip });
+            return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="iUserClQueryBuilder">GraphQL object sub-query builder.</param>
         public IPrjEndorseTaskQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new [] { include, skip });
+            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -607,7 +607,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // This is the plain list form, with no paging arguments. The "Pg" and "Cr" variants
             // below take the connection builders and arguments.
-            return WithObjectField("processTaskCompetitors", alias, iProcessTaskCompetitorQueryBuilder, new [] { include, skip });
+            return WithObjectField("processTaskCompetitors", alias, iProcessTaskCompetitorQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -667,7 +667,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The paged sub-builder and the argument list go in together. The field's selection
             // comes from the sub-builder, and the arguments apply to this one occurrence of the
             // field.
-            return WithObjectField("processTaskCompetitorsPg", alias, processTaskCompetitorPagedConnectionQueryBuilder, new [] { include, skip }, args);
+            return WithObjectField("processTaskCompetitorsPg", alias, processTaskCompetitorPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -721,7 +721,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             
             // This passes the cursored connection builder, which is what separates this field from
             // "processTaskCompetitorsPg" with the same arguments.
-            return WithObjectField("processTaskCompetitorsCr", alias, processTaskCompetitorCursoredConnectionQueryBuilder, new [] { include, skip }, args);
+            return WithObjectField("processTaskCompetitorsCr", alias, processTaskCompetitorCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IPrjEndorseTaskQueryBuilder WithChildTasks(IProcessTaskQueryBuilder iProcessTaskQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // This is the plain list of child tasks, with no paging arguments.
-            return WithObjectField("childTasks", alias, iProcessTaskQueryBuilder, new [] { include, skip });
+            return WithObjectField("childTasks", alias, iProcessTaskQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -792,7 +792,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             
             // The child tasks paged field takes a ProcessTaskPagedConnectionQueryBuilder, which is
             // also the type recorded for "childTasksPg" in the field metadata.
-            return WithObjectField("childTasksPg", alias, processTaskPagedConnectionQueryBuilder, new [] { include, skip }, args);
+            return WithObjectField("childTasksPg", alias, processTaskPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -845,7 +845,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             
             // The child tasks cursored field takes a ProcessTaskCursoredConnectionQueryBuilder,
             // matching the metadata entry for "childTasksCr".
-            return WithObjectField("childTasksCr", alias, processTaskCursoredConnectionQueryBuilder, new [] { include, skip }, args);
+            return WithObjectField("childTasksCr", alias, processTaskCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         /// <summary>
@@ -866,7 +866,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // This adds the field by name only, with no sub-builder. "prjVisaSign" is the object
             // form of the same relation.
-            return WithScalarField("isnPrjVisaSign", alias, new [] { include, skip });
+            return WithScalarField("isnPrjVisaSign", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -885,7 +885,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("autoCompleteEndorse", alias, new [] { include, skip });
+            return WithScalarField("autoCompleteEndorse", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -904,7 +904,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("allowFileChange", alias, new [] { include, skip });
+            return WithScalarField("allowFileChange", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -923,7 +923,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The sub-builder type here must match the IPrjVisaSignQueryBuilder entry for
             // "prjVisaSign" in the metadata.
-            return WithObjectField("prjVisaSign", alias, iPrjVisaSignQueryBuilder, new [] { include, skip });
+            return WithObjectField("prjVisaSign", alias, iPrjVisaSignQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -942,7 +942,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The fragment builder is a PrjEndorseTaskQueryBuilder, which is a different class
             // from this builder. Its fields are included through the fragment, and the same
             // two-element directive array is passed as for the fields.
-            return WithFragment(prjEndorseTaskQueryBuilder, new [] { include, skip });
+            return WithFragment(prjEndorseTaskQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -85,7 +85,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'isnDocgroup'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `isnDocgroup @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `isnDocgroup @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithIsnDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnDocgroup", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithIsnDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnDocgroup", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithIsnDocgroup"/> but removes the field from the GraphQL query.
     ///
@@ -95,7 +95,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'yearNumber'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `yearNumber @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `yearNumber @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithYearNumber(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("yearNumber", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithYearNumber(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("yearNumber", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithYearNumber"/> but removes the field from the GraphQL query.
     ///
@@ -105,7 +105,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'currentNumber'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `currentNumber @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `currentNumber @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithCurrentNumber(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("currentNumber", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithCurrentNumber(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("currentNumber", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithCurrentNumber"/> but removes the field from the GraphQL query.
     ///
@@ -115,7 +115,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'isnNumBase'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `isnNumBase @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `isnNumBase @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithIsnNumBase(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnNumBase", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithIsnNumBase(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnNumBase", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithIsnNumBase"/> but removes the field from the GraphQL query.
     ///
@@ -125,7 +125,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'flagMax'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `flagMax @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `flagMax @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithFlagMax(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("flagMax", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithFlagMax(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("flagMax", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithFlagMax"/> but removes the field from the GraphQL query.
     ///
@@ -135,7 +135,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'userId'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `userId @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `userId @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithUserId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("userId", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithUserId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("userId", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithUserId"/> but removes the field from the GraphQL query.
     ///
@@ -145,7 +145,7 @@ public class IPrjNumcreationQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'lockTime'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `lockTime @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `lockTime @skip(if: $variableName)`</param>
-    public IPrjNumcreationQueryBuilder WithLockTime(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("lockTime", alias: alias, new[] { include, skip });
+    public IPrjNumcreationQueryBuilder WithLockTime(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("lockTime", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithLockTime"/> but removes the field from the GraphQL query.
     ///
@@ -160,7 +160,7 @@ public class IPrjNumcreationQueryBuilder
     /// </summary>
     public IPrjNumcreationQueryBuilder WithPrjNumcreationFragment(
         PrjNumcreationQueryBuilder prjNumcreationQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) =>
-        WithFragment(prjNumcreationQueryBuilder, new[] { include, skip });
+        WithFragment(prjNumcreationQueryBuilder, new GraphQlDirective[] { include, skip });
 
 }
 }

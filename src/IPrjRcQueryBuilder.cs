@@ -125,10 +125,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The directive array always has two slots, include then skip. Either slot may hold
             // null when the caller passes no directive.
             return WithScalarField(
-                name: "isnPrj",
+                fieldName: "isnPrj",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -146,10 +146,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "isnPrjBatch",
+                fieldName: "isnPrjBatch",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -167,10 +167,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "prjVersion",
+                fieldName: "prjVersion",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -188,10 +188,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "currentFlag",
+                fieldName: "currentFlag",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -209,10 +209,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "prjStage",
+                fieldName: "prjStage",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -230,10 +230,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "isnPrjStage",
+                fieldName: "isnPrjStage",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -251,10 +251,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "dueDocgroup",
+                fieldName: "dueDocgroup",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -272,10 +272,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "securlevel",
+                fieldName: "securlevel",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -293,10 +293,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "freeNum",
+                fieldName: "freeNum",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -314,10 +314,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "freeNumSearch",
+                fieldName: "freeNumSearch",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -335,10 +335,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "prjDate",
+                fieldName: "prjDate",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -356,10 +356,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "prjYear",
+                fieldName: "prjYear",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -377,10 +377,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "orderNum",
+                fieldName: "orderNum",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -398,10 +398,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "planDate",
+                fieldName: "planDate",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -419,10 +419,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "annotat",
+                fieldName: "annotat",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -440,10 +440,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "consists",
+                fieldName: "consists",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -461,10 +461,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "specimen",
+                fieldName: "specimen",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -482,10 +482,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "note",
+                fieldName: "note",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -503,10 +503,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "autoReg",
+                fieldName: "autoReg",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -524,10 +524,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "isnNomenkl",
+                fieldName: "isnNomenkl",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -545,10 +545,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "isnDocvid",
+                fieldName: "isnDocvid",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -566,10 +566,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "applySignEds",
+                fieldName: "applySignEds",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -587,10 +587,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "applyVisaEds",
+                fieldName: "applyVisaEds",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -608,10 +608,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "applyExecEds",
+                fieldName: "applyExecEds",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -629,10 +629,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "delAfterReg",
+                fieldName: "delAfterReg",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -650,10 +650,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "fileCount",
+                fieldName: "fileCount",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -671,10 +671,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "fileCountVisible",
+                fieldName: "fileCountVisible",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -692,10 +692,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "eDocument",
+                fieldName: "eDocument",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -713,10 +713,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "freeNumSort",
+                fieldName: "freeNumSort",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -734,10 +734,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "insDate",
+                fieldName: "insDate",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -755,10 +755,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "insWho",
+                fieldName: "insWho",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -776,10 +776,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "businessVersion",
+                fieldName: "businessVersion",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -797,10 +797,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithScalarField(
-                name: "isnDoc",
+                fieldName: "isnDoc",
                 alias: alias,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -821,11 +821,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The caller supplies and owns the nested builder that decides which docgroupCl fields
             // are fetched.
             return WithObjectField(
-                name: "docgroupCl",
+                fieldName: "docgroupCl",
                 alias: alias,
-                builder: iDocgroupClQueryBuilder,
+                queryBuilder: iDocgroupClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -844,11 +844,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "nomenklCl",
+                fieldName: "nomenklCl",
                 alias: alias,
-                builder: iNomenklClQueryBuilder,
+                queryBuilder: iNomenklClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -867,11 +867,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "securityCl",
+                fieldName: "securityCl",
                 alias: alias,
-                builder: iSecurityClQueryBuilder,
+                queryBuilder: iSecurityClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -890,11 +890,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjStageCl",
+                fieldName: "prjStageCl",
                 alias: alias,
-                builder: iPrjStageClQueryBuilder,
+                queryBuilder: iPrjStageClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -913,11 +913,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "docvidCl",
+                fieldName: "docvidCl",
                 alias: alias,
-                builder: iDocvidClQueryBuilder,
+                queryBuilder: iDocvidClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -936,11 +936,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "userIns",
+                fieldName: "userIns",
                 alias: alias,
-                builder: iUserClQueryBuilder,
+                queryBuilder: iUserClQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -959,11 +959,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "arPrjValue",
+                fieldName: "arPrjValue",
                 alias: alias,
-                builder: iArPrjValueQueryBuilder,
+                queryBuilder: iArPrjValueQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -982,11 +982,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjExecs",
+                fieldName: "prjExecs",
                 alias: alias,
-                builder: iPrjExecQueryBuilder,
+                queryBuilder: iPrjExecQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1027,11 +1027,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Sends the same arguments list built above. Only the name "prjExecsPg" and the paged
             // builder type distinguish this field from the plain prjExecs list.
             return WithObjectField(
-                name: "prjExecsPg",
+                fieldName: "prjExecsPg",
                 alias: alias,
-                builder: prjExecPagedConnectionQueryBuilder,
+                queryBuilder: prjExecPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1070,11 +1070,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjExecsCr",
+                fieldName: "prjExecsCr",
                 alias: alias,
-                builder: prjExecCursoredConnectionQueryBuilder,
+                queryBuilder: prjExecCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1097,11 +1097,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjFolderItems",
+                fieldName: "prjFolderItems",
                 alias: alias,
-                builder: iPrjFolderItemQueryBuilder,
+                queryBuilder: iPrjFolderItemQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1134,11 +1134,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjFolderItemsPg",
+                fieldName: "prjFolderItemsPg",
                 alias: alias,
-                builder: prjFolderItemPagedConnectionQueryBuilder,
+                queryBuilder: prjFolderItemPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1171,11 +1171,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjFolderItemsCr",
+                fieldName: "prjFolderItemsCr",
                 alias: alias,
-                builder: prjFolderItemCursoredConnectionQueryBuilder,
+                queryBuilder: prjFolderItemCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1194,11 +1194,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjForums",
+                fieldName: "prjForums",
                 alias: alias,
-                builder: iPrjForumQueryBuilder,
+                queryBuilder: iPrjForumQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1231,11 +1231,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjForumsPg",
+                fieldName: "prjForumsPg",
                 alias: alias,
-                builder: prjForumPagedConnectionQueryBuilder,
+                queryBuilder: prjForumPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1268,11 +1268,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjForumsCr",
+                fieldName: "prjForumsCr",
                 alias: alias,
-                builder: prjForumCursoredConnectionQueryBuilder,
+                queryBuilder: prjForumCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1291,11 +1291,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjRefRubrics",
+                fieldName: "prjRefRubrics",
                 alias: alias,
-                builder: iPrjRefRubricQueryBuilder,
+                queryBuilder: iPrjRefRubricQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1328,11 +1328,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRefRubricsPg",
+                fieldName: "prjRefRubricsPg",
                 alias: alias,
-                builder: prjRefRubricPagedConnectionQueryBuilder,
+                queryBuilder: prjRefRubricPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1365,11 +1365,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRefRubricsCr",
+                fieldName: "prjRefRubricsCr",
                 alias: alias,
-                builder: prjRefRubricCursoredConnectionQueryBuilder,
+                queryBuilder: prjRefRubricCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1388,11 +1388,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjRefSends",
+                fieldName: "prjRefSends",
                 alias: alias,
-                builder: iPrjRefSendQueryBuilder,
+                queryBuilder: iPrjRefSendQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1425,11 +1425,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRefSendsPg",
+                fieldName: "prjRefSendsPg",
                 alias: alias,
-                builder: prjRefSendPagedConnectionQueryBuilder,
+                queryBuilder: prjRefSendPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1462,11 +1462,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRefSendsCr",
+                fieldName: "prjRefSendsCr",
                 alias: alias,
-                builder: prjRefSendCursoredConnectionQueryBuilder,
+                queryBuilder: prjRefSendCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1485,11 +1485,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjReturns",
+                fieldName: "prjReturns",
                 alias: alias,
-                builder: iPrjReturnQueryBuilder,
+                queryBuilder: iPrjReturnQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1522,11 +1522,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjReturnsPg",
+                fieldName: "prjReturnsPg",
                 alias: alias,
-                builder: prjReturnPagedConnectionQueryBuilder,
+                queryBuilder: prjReturnPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1559,11 +1559,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjReturnsCr",
+                fieldName: "prjReturnsCr",
                 alias: alias,
-                builder: prjReturnCursoredConnectionQueryBuilder,
+                queryBuilder: prjReturnCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1582,11 +1582,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjVisaSigns",
+                fieldName: "prjVisaSigns",
                 alias: alias,
-                builder: iPrjVisaSignQueryBuilder,
+                queryBuilder: iPrjVisaSignQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1619,11 +1619,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjVisaSignsPg",
+                fieldName: "prjVisaSignsPg",
                 alias: alias,
-                builder: prjVisaSignPagedConnectionQueryBuilder,
+                queryBuilder: prjVisaSignPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1656,11 +1656,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjVisaSignsCr",
+                fieldName: "prjVisaSignsCr",
                 alias: alias,
-                builder: prjVisaSignCursoredConnectionQueryBuilder,
+                queryBuilder: prjVisaSignCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1679,11 +1679,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "refLinks",
+                fieldName: "refLinks",
                 alias: alias,
-                builder: iRefLinkQueryBuilder,
+                queryBuilder: iRefLinkQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1716,11 +1716,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "refLinksPg",
+                fieldName: "refLinksPg",
                 alias: alias,
-                builder: refLinkPagedConnectionQueryBuilder,
+                queryBuilder: refLinkPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1753,11 +1753,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "refLinksCr",
+                fieldName: "refLinksCr",
                 alias: alias,
-                builder: refLinkCursoredConnectionQueryBuilder,
+                queryBuilder: refLinkCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1776,11 +1776,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "refFiles",
+                fieldName: "refFiles",
                 alias: alias,
-                builder: iRefFileQueryBuilder,
+                queryBuilder: iRefFileQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1813,11 +1813,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "refFilesPg",
+                fieldName: "refFilesPg",
                 alias: alias,
-                builder: refFilePagedConnectionQueryBuilder,
+                queryBuilder: refFilePagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1850,11 +1850,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "refFilesCr",
+                fieldName: "refFilesCr",
                 alias: alias,
-                builder: refFileCursoredConnectionQueryBuilder,
+                queryBuilder: refFileCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1873,11 +1873,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "processTasks",
+                fieldName: "processTasks",
                 alias: alias,
-                builder: iProcessTaskQueryBuilder,
+                queryBuilder: iProcessTaskQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -1910,11 +1910,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "processTasksPg",
+                fieldName: "processTasksPg",
                 alias: alias,
-                builder: processTaskPagedConnectionQueryBuilder,
+                queryBuilder: processTaskPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1947,11 +1947,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "processTasksCr",
+                fieldName: "processTasksCr",
                 alias: alias,
-                builder: processTaskCursoredConnectionQueryBuilder,
+                queryBuilder: processTaskCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -1975,11 +1975,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "prjRcVersions",
+                fieldName: "prjRcVersions",
                 alias: alias,
-                builder: iPrjRcQueryBuilder,
+                queryBuilder: iPrjRcQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>
@@ -2018,11 +2018,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRcVersionsPg",
+                fieldName: "prjRcVersionsPg",
                 alias: alias,
-                builder: prjRcPagedConnectionQueryBuilder,
+                queryBuilder: prjRcPagedConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -2057,11 +2057,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
             return WithObjectField(
-                name: "prjRcVersionsCr",
+                fieldName: "prjRcVersionsCr",
                 alias: alias,
-                builder: prjRcCursoredConnectionQueryBuilder,
+                queryBuilder: prjRcCursoredConnectionQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: arguments);
+                args: arguments);
         }
 
         /// <summary>
@@ -2084,11 +2084,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             )
         {
             return WithObjectField(
-                name: "acl",
+                fieldName: "acl",
                 alias: alias,
-                builder: iPrjRcAclQueryBuilder,
+                queryBuilder: iPrjRcAclQueryBuilder,
                 directives: new GraphQlDirective[] { include, skip },
-                arguments: null);
+                args: null);
         }
 
         /// <summary>

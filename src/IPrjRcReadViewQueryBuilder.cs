@@ -53,7 +53,7 @@ public class IPrjRcReadViewQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'isnPrj'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `isnPrj @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `isnPrj @skip(if: $variableName)`</param>
-    public IPrjRcReadViewQueryBuilder WithIsnPrj(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnPrj", alias: alias, new[] { include, skip });
+    public IPrjRcReadViewQueryBuilder WithIsnPrj(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnPrj", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithIsnPrj"/> but removes the field from the GraphQL query.
     ///
@@ -63,7 +63,7 @@ public class IPrjRcReadViewQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'isnLclassif'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `isnLclassif @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `isnLclassif @skip(if: $variableName)`</param>
-    public IPrjRcReadViewQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias: alias, new[] { include, skip });
+    public IPrjRcReadViewQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithIsnLclassif"/> but removes the field from the GraphQL query.
     ///
@@ -77,7 +77,7 @@ public class IPrjRcReadViewQueryBuilder
     /// </summary>
     public IPrjRcReadViewQueryBuilder WithPrjRcReadViewFragment(
         PrjRcReadViewQueryBuilder prjRcReadViewQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) =>
-        WithFragment(prjRcReadViewQueryBuilder, new[] { include, skip });
+        WithFragment(prjRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
 
 }
 }

@@ -52,7 +52,7 @@ public class IPrjRcRightResultQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'prjRcRight'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `prjRcRight @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `prjRcRight @skip(if: $variableName)`</param>
-    public IPrjRcRightResultQueryBuilder WithPrjRcRight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("prjRcRight", alias: alias, new[] { include, skip });
+    public IPrjRcRightResultQueryBuilder WithPrjRcRight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("prjRcRight", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithPrjRcRight"/> but removes the field from the GraphQL query.
     ///
@@ -62,7 +62,7 @@ public class IPrjRcRightResultQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'hasRight'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `hasRight @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `hasRight @skip(if: $variableName)`</param>
-    public IPrjRcRightResultQueryBuilder WithHasRight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hasRight", alias: alias, new[] { include, skip });
+    public IPrjRcRightResultQueryBuilder WithHasRight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hasRight", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithHasRight"/> but removes the field from the GraphQL query.
     ///
@@ -76,7 +76,7 @@ public class IPrjRcRightResultQueryBuilder
     /// </summary>
     public IPrjRcRightResultQueryBuilder WithPrjRcRightResultFragment(
         PrjRcRightResultQueryBuilder prjRcRightResultQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) =>
-        WithFragment(prjRcRightResultQueryBuilder, new[] { include, skip });
+        WithFragment(prjRcRightResultQueryBuilder, new GraphQlDirective[] { include, skip });
 
 }
 }

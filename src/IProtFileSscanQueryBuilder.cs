@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtFileSscanQueryBuilder WithIsnProt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnProt", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnProt", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptIsnProt()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithNumPp(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("numPp", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("numPp", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptNumPp()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithScanNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("scanNum", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("scanNum", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptScanNum()
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithNameFile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("nameFile", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("nameFile", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptNameFile()
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithStatusFile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("statusFile", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("statusFile", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptStatusFile()
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithCntListFile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntListFile", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntListFile", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptCntListFile()
@@ -108,7 +108,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithDateDel(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dateDel", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("dateDel", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptDateDel()
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtFileSscanQueryBuilder WithIsnDel(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDel", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnDel", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptIsnDel()
@@ -133,7 +133,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtFileSscanQueryBuilder WithProtStreamScan(IProtStreamScanQueryBuilder iProtStreamScanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("protStreamScan", alias: alias, subBuilder: iProtStreamScanQueryBuilder, directives:new[] { include, skip });
+            return WithObjectField("protStreamScan", alias: alias, queryBuilder: iProtStreamScanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtFileSscanQueryBuilder ExceptProtStreamScan()
@@ -147,7 +147,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtFileSscanQueryBuilder WithProtFileSscanFragment(ProtFileSscanQueryBuilder protFileSscanQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(protFileSscanQueryBuilder, directives:new[] { include, skip });
+            return WithFragment(protFileSscanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
         }
     }
 }

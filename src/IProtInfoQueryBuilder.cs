@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // include and skip both default to null, so the directive array passed on can contain
             // null entries.
-            return WithScalarField("isnProtInfo", alias, new []{include, skip});
+            return WithScalarField("isnProtInfo", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtInfoQueryBuilder for further query customization</returns>
         public IProtInfoQueryBuilder WithInfo(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("info", alias, new []{include, skip});
+            return WithScalarField("info", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtInfoQueryBuilder for further query customization</returns>
         public IProtInfoQueryBuilder WithIsnChannel(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnChannel", alias, new []{include, skip});
+            return WithScalarField("isnChannel", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtInfoQueryBuilder WithProtInfoFragment(ProtInfoQueryBuilder protInfoQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(protInfoQueryBuilder, new []{include, skip});
+            return WithFragment(protInfoQueryBuilder, new GraphQlDirective[]{include, skip});
         }
     }
 }

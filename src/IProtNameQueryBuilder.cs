@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtNameQueryBuilder for further query customization</returns>
         public IProtNameQueryBuilder WithTableId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("tableId", alias, new []{include, skip});
+            return WithScalarField("tableId", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtNameQueryBuilder for further query customization</returns>
         public IProtNameQueryBuilder WithOperId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("operId", alias, new []{include, skip});
+            return WithScalarField("operId", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtNameQueryBuilder for further query customization</returns>
         public IProtNameQueryBuilder WithSuboperId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("suboperId", alias, new []{include, skip});
+            return WithScalarField("suboperId", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -116,7 +116,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtNameQueryBuilder for further query customization</returns>
         public IProtNameQueryBuilder WithOperDescribe(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("operDescribe", alias, new []{include, skip});
+            return WithScalarField("operDescribe", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The literal keeps the spelling used in the metadata above. Changing only one of them
             // would request a name the metadata does not list.
-            return WithScalarField("describtion", alias, new []{include, skip});
+            return WithScalarField("describtion", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -153,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IProtNameQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Scalar accessors take only an alias and directives. No nested builder is involved.
-            return WithScalarField("note", alias, new []{include, skip});
+            return WithScalarField("note", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -170,7 +170,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <returns>IProtNameQueryBuilder for further query customization</returns>
         public IProtNameQueryBuilder WithViewParmPosition(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("viewParmPosition", alias, new []{include, skip});
+            return WithScalarField("viewParmPosition", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -187,7 +187,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtNameQueryBuilder WithProtNameFragment(ProtNameQueryBuilder protNameQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(protNameQueryBuilder, new []{include, skip});
+            return WithFragment(protNameQueryBuilder, new GraphQlDirective[]{include, skip});
         }
     }
 }

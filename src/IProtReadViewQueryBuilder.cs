@@ -1,6 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Schema.Enums;
-using QUAVEREL.GraphQlApiManager.Schema.Inputs;
-using QUAVEREL.GraphQlApiManager.Schema.Interfaces;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -214,7 +211,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The passed edge builder defines the selection applied to every edge in the list. The
 			// builder must be the paged edge type, not the cursored one.
-			return WithObjectField(fieldName: "edges", alias: alias, subBuilder: protReadViewPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "edges", alias: alias, queryBuilder: protReadViewPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -236,7 +233,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// This connection takes PagedPageInfoQueryBuilder. The cursored connection takes
 			// CursoredPageInfoQueryBuilder instead, and the two cannot be swapped.
-			return WithObjectField(fieldName: "pageInfo", alias: alias, subBuilder: pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -258,7 +255,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// items is a non-null list of non-null IProtReadView. The one sub-builder is applied
 			// to every element, so fragments added to it apply per element.
-			return WithObjectField(fieldName: "items", alias: alias, subBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "items", alias: alias, queryBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -363,7 +360,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// node is IProtReadView!. The sub-builder is the interface builder, so concrete fields
 			// need its fragment.
-			return WithObjectField(fieldName: "node", alias: alias, subBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "node", alias: alias, queryBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -384,7 +381,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ProtReadViewPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// fullTextHit is nullable (FullTextHit without "!"), so it can be absent on any edge.
-			return WithObjectField(fieldName: "fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -497,7 +494,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Needs the cursored edge builder. Passing the paged edge builder does not compile,
 			// because the parameter types differ.
-			return WithObjectField(fieldName: "edges", alias: alias, subBuilder: protReadViewCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "edges", alias: alias, queryBuilder: protReadViewCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -518,7 +515,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ProtReadViewCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// This connection takes CursoredPageInfoQueryBuilder, not the paged variant.
-			return WithObjectField(fieldName: "pageInfo", alias: alias, subBuilder: cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -539,7 +536,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ProtReadViewCursoredConnectionQueryBuilder WithItems(IProtReadViewQueryBuilder iProtReadViewQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The one sub-builder is applied to every element of the non-null list.
-			return WithObjectField(fieldName: "items", alias: alias, subBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "items", alias: alias, queryBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -643,7 +640,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// node is non-null. Concrete fields are reached through the interface builder's
 			// fragment.
-			return WithObjectField(fieldName: "node", alias: alias, subBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "node", alias: alias, queryBuilder: iProtReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -664,7 +661,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ProtReadViewCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// fullTextHit is nullable and can be absent on any edge.
-			return WithObjectField(fieldName: "fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

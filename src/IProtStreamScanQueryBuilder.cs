@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtStreamScanQueryBuilder WithIsnProt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnProt", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnProt", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithIsnRc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnRc", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnRc", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptIsnRc()
@@ -103,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithKindRc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindRc", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("kindRc", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptKindRc()
@@ -113,7 +113,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithDatePrint(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("datePrint", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("datePrint", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptDatePrint()
@@ -123,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithIsnUserBarcode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnUserBarcode", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnUserBarcode", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptIsnUserBarcode()
@@ -133,7 +133,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithDateScan(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dateScan", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("dateScan", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptDateScan()
@@ -143,7 +143,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithIsnUserScan(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnUserScan", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("isnUserScan", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptIsnUserScan()
@@ -153,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntList(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntList", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntList", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntList()
@@ -163,7 +163,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntScT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntScT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntScT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntScT()
@@ -173,7 +173,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntScG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntScG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntScG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntScG()
@@ -183,7 +183,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntReadyT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntReadyT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntReadyT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntReadyT()
@@ -193,7 +193,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntReadyG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntReadyG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntReadyG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntReadyG()
@@ -203,7 +203,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntDelT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntDelT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntDelT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntDelT()
@@ -213,7 +213,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntDelG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntDelG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntDelG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntDelG()
@@ -223,7 +223,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntAttT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntAttT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntAttT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntAttT()
@@ -233,7 +233,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntAttG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntAttG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntAttG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntAttG()
@@ -243,7 +243,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntNattT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntNattT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntNattT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntNattT()
@@ -253,7 +253,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntNattG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntNattG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntNattG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntNattG()
@@ -263,7 +263,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntSaveNattT(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntSaveNattT", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntSaveNattT", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntSaveNattT()
@@ -273,7 +273,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCntSaveNattG(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cntSaveNattG", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("cntSaveNattG", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCntSaveNattG()
@@ -283,7 +283,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithCloseProt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("closeProt", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("closeProt", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptCloseProt()
@@ -293,7 +293,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithLockFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("lockFlag", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("lockFlag", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptLockFlag()
@@ -307,7 +307,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtStreamScanQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("note", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("note", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptNote()
@@ -317,7 +317,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithDateWriteDb(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dateWriteDb", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("dateWriteDb", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptDateWriteDb()
@@ -327,7 +327,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IProtStreamScanQueryBuilder WithEhdDoctype(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("ehdDoctype", alias: alias, directives:new[] { include, skip });
+            return WithScalarField("ehdDoctype", alias: alias, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptEhdDoctype()
@@ -341,7 +341,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtStreamScanQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("docRc", alias: alias, subBuilder: iDocRcQueryBuilder, directives:new[] { include, skip });
+            return WithObjectField("docRc", alias: alias, queryBuilder: iDocRcQueryBuilder, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptDocRc()
@@ -355,7 +355,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtStreamScanQueryBuilder WithProtFileSscans(IProtFileSscanQueryBuilder iProtFileSscanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("protFileSscans", alias: alias, subBuilder: iProtFileSscanQueryBuilder, directives:new[] { include, skip });
+            return WithObjectField("protFileSscans", alias: alias, queryBuilder: iProtFileSscanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
         }
 
         public IProtStreamScanQueryBuilder ExceptProtFileSscans()
@@ -402,7 +402,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The alias lets the same connection be requested twice with different arguments
             // inside one selection.
-            return WithObjectField("protFileSscansPg", alias: alias, subBuilder: protFileSscanPagedConnectionQueryBuilder, directives:new[] { include, skip }, arguments: inputs);
+            return WithObjectField("protFileSscansPg", alias: alias, queryBuilder: protFileSscanPagedConnectionQueryBuilder, directives:new GraphQlDirective[] { include, skip }, args: inputs);
         }
 
         public IProtStreamScanQueryBuilder ExceptProtFileSscansPg()
@@ -443,7 +443,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 inputs.Add(new QueryBuilderArgumentInfo{ ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("protFileSscansCr", alias: alias, subBuilder: protFileSscanCursoredConnectionQueryBuilder, directives:new[] { include, skip }, arguments: inputs);
+            return WithObjectField("protFileSscansCr", alias: alias, queryBuilder: protFileSscanCursoredConnectionQueryBuilder, directives:new GraphQlDirective[] { include, skip }, args: inputs);
         }
 
         public IProtStreamScanQueryBuilder ExceptProtFileSscansCr()
@@ -457,7 +457,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IProtStreamScanQueryBuilder WithProtStreamScanFragment(ProtStreamScanQueryBuilder protStreamScanQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(protStreamScanQueryBuilder, directives:new[] { include, skip });
+            return WithFragment(protStreamScanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
         }
     }
 }

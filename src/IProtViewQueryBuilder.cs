@@ -1,9 +1,6 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections.Generic;
-    using GraphQL;
-    using GraphQL.Client.Abstractions.Utilities;
-    using GraphQL.Client.Http;
     using Newtonsoft.Json;
     using System.Linq.Expressions;
 

@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'dueCardAdjust' field in the query result.
 		/// </summary>
 		public IRacAdjustQueryBuilder WithDueCardAdjust(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("dueCardAdjust", alias, new[] { include, skip });
+			=> WithScalarField("dueCardAdjust", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'dueCardAdjust' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'dueCard' field in the query result.
 		/// </summary>
 		public IRacAdjustQueryBuilder WithDueCard(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("dueCard", alias, new[] { include, skip });
+			=> WithScalarField("dueCard", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'dueCard' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'watermark' field in the query result.
 		/// </summary>
 		public IRacAdjustQueryBuilder WithWatermark(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("watermark", alias, new[] { include, skip });
+			=> WithScalarField("watermark", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'watermark' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'timeStamp' field in the query result.
 		/// </summary>
 		public IRacAdjustQueryBuilder WithTimeStamp(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("timeStamp", alias, new[] { include, skip });
+			=> WithScalarField("timeStamp", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'timeStamp' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'oper' field in the query result.
 		/// </summary>
 		public IRacAdjustQueryBuilder WithOper(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("oper", alias, new[] { include, skip });
+			=> WithScalarField("oper", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'oper' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the fields specified by the 'RacAdjust' GraphQL fragment into the response (<see href="https://graphql.org/learn/queries/#fragments"/>).
 		/// </summary>
 		public IRacAdjustQueryBuilder WithRacAdjustFragment(RacAdjustQueryBuilder racAdjustQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithFragment(racAdjustQueryBuilder, new[] { include, skip });
+			=> WithFragment(racAdjustQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// AllFields returns this list, so each Name must equal the string used by the matching

@@ -25,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithIsnReestr(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnReestr", alias, new []{include, skip});
+            return WithScalarField("isnReestr", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptIsnReestr()
@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithIsnReestrType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnReestrType", alias, new []{include, skip});
+            return WithScalarField("isnReestrType", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptIsnReestrType()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithFreeNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("freeNum", alias, new []{include, skip});
+            return WithScalarField("freeNum", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptFreeNum()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithIsnDelivery(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDelivery", alias, new []{include, skip});
+            return WithScalarField("isnDelivery", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptIsnDelivery()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithSendDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sendDate", alias, new []{include, skip});
+            return WithScalarField("sendDate", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptSendDate()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithReestrYear(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("reestrYear", alias, new []{include, skip});
+            return WithScalarField("reestrYear", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptReestrYear()
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithStatus(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("status", alias, new []{include, skip});
+            return WithScalarField("status", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptStatus()
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithTakeCodes(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("takeCodes", alias, new []{include, skip});
+            return WithScalarField("takeCodes", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptTakeCodes()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithRtm(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("rtm", alias, new []{include, skip});
+            return WithScalarField("rtm", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptRtm()
@@ -115,7 +115,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithIsnUser(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnUser", alias, new []{include, skip});
+            return WithScalarField("isnUser", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptIsnUser()
@@ -125,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithDueExpedition(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dueExpedition", alias, new []{include, skip});
+            return WithScalarField("dueExpedition", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptDueExpedition()
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("note", alias, new []{include, skip});
+            return WithScalarField("note", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptNote()
@@ -145,7 +145,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithIsPersonal(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isPersonal", alias, new []{include, skip});
+            return WithScalarField("isPersonal", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptIsPersonal()
@@ -155,7 +155,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithNumcreationFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("numcreationFlag", alias, new []{include, skip});
+            return WithScalarField("numcreationFlag", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptNumcreationFlag()
@@ -165,7 +165,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithPackageCnt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("packageCnt", alias, new []{include, skip});
+            return WithScalarField("packageCnt", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptPackageCnt()
@@ -175,7 +175,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithDocCnt(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("docCnt", alias, new []{include, skip});
+            return WithScalarField("docCnt", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptDocCnt()
@@ -185,7 +185,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, new []{include, skip});
+            return WithScalarField("insWho", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptInsWho()
@@ -195,7 +195,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IReestrNewQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, new []{include, skip});
+            return WithScalarField("insDate", alias, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptInsDate()
@@ -209,7 +209,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IReestrNewQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userIns", alias, iUserClQueryBuilder, new []{include, skip});
+            return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptUserIns()
@@ -223,7 +223,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IReestrNewQueryBuilder WithSendPackages(ISendPackageQueryBuilder iSendPackageQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("sendPackages", alias, iSendPackageQueryBuilder, new []{include, skip});
+            return WithObjectField("sendPackages", alias, iSendPackageQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         public IReestrNewQueryBuilder ExceptSendPackages()
@@ -267,7 +267,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The arguments are attached to this one sendPackagesPg field only and do not reach
             // the nested package builder.
-            return WithObjectField("sendPackagesPg", alias, sendPackagePagedConnectionQueryBuilder, new []{include, skip}, arguments);
+            return WithObjectField("sendPackagesPg", alias, sendPackagePagedConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, arguments);
         }
 
         public IReestrNewQueryBuilder ExceptSendPackagesPg()
@@ -306,7 +306,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 arguments.Add(new QueryBuilderArgumentInfo() { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("sendPackagesCr", alias, sendPackageCursoredConnectionQueryBuilder, new []{include, skip}, arguments);
+            return WithObjectField("sendPackagesCr", alias, sendPackageCursoredConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, arguments);
         }
 
         public IReestrNewQueryBuilder ExceptSendPackagesCr()
@@ -320,7 +320,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IReestrNewQueryBuilder WithReestrNewFragment(ReestrNewQueryBuilder reestrNewQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(reestrNewQueryBuilder, new []{include, skip});
+            return WithFragment(reestrNewQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         /// <summary>

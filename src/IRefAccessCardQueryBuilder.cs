@@ -10,7 +10,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public class IRefAccessCardQueryBuilder : GraphQlQueryBuilder<IRefAccessCardQueryBuilder>
     {
-        public IRefAccessCardQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public IRefAccessCardQueryBuilder() : base(null, null)
         {
             // This runs before any caller selection, so __typename is in every query built from
             // here.

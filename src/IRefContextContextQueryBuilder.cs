@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -27,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefContextContextQueryBuilder WithIsnRefContext(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnRefContext", alias, new[] { include, skip });
+            return WithScalarField("isnRefContext", alias, new GraphQlDirective[] { include, skip });
         }
         public IRefContextContextQueryBuilder ExceptIsnRefContext()
         {
@@ -35,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public IRefContextContextQueryBuilder WithRefContext(IRefContextQueryBuilder iRefContextQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("refContext", alias, iRefContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("refContext", alias, iRefContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public IRefContextContextQueryBuilder ExceptRefContext()
         {
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefContextContextQueryBuilder WithRefContextContextFragment(RefContextContextQueryBuilder refContextContextQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(refContextContextQueryBuilder, new[] { include, skip });
+            return WithFragment(refContextContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         #endregion
 

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema {

@@ -1,14 +1,9 @@
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Net.Http;
 using System.Net.Http.Json;
 using System.Collections.Generic;
-using GraphQL;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static QUAVEREL.GraphQlApiManager.Schema.DeloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -27,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefFileEdsEdsDataQueryBuilder WithIsnRefFileEds(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnRefFileEds", alias, new[] { include, skip });
+            return WithScalarField("isnRefFileEds", alias, new GraphQlDirective[] { include, skip });
         }
         public IRefFileEdsEdsDataQueryBuilder ExceptIsnRefFileEds()
         {
@@ -35,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public IRefFileEdsEdsDataQueryBuilder WithRefFileEds(IRefFileEdsQueryBuilder iRefFileEdsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("refFileEds", alias, iRefFileEdsQueryBuilder, new[] { include, skip });
+            return WithObjectField("refFileEds", alias, iRefFileEdsQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public IRefFileEdsEdsDataQueryBuilder ExceptRefFileEds()
         {
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefFileEdsEdsDataQueryBuilder WithRefFileEdsEdsDataFragment(RefFileEdsEdsDataQueryBuilder refFileEdsEdsDataQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(refFileEdsEdsDataQueryBuilder, new[] { include, skip });
+            return WithFragment(refFileEdsEdsDataQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         #endregion
 

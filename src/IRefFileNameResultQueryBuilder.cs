@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'isnRefFile' field in the query result.
 		/// </summary>
 		public IRefFileNameResultQueryBuilder WithIsnRefFile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnRefFile", alias, new[] { include, skip });
+			=> WithScalarField("isnRefFile", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'isnRefFile' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -43,7 +43,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'refFileTypeName' field in the query result.
 		/// </summary>
 		public IRefFileNameResultQueryBuilder WithRefFileTypeName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("refFileTypeName", alias, new[] { include, skip });
+			=> WithScalarField("refFileTypeName", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'refFileTypeName' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the fields specified by the 'RefFileNameResult' GraphQL fragment into the response (<see href="https://graphql.org/learn/queries/#fragments"/>).
 		/// </summary>
 		public IRefFileNameResultQueryBuilder WithRefFileNameResultFragment(RefFileNameResultQueryBuilder refFileNameResultQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithFragment(refFileNameResultQueryBuilder, new[] { include, skip });
+			=> WithFragment(refFileNameResultQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// There are only two entries, and both must match the isnRefFile and refFileTypeName

@@ -10,7 +10,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Initializes a new <see cref = "IRefFileQueryBuilder"/> instance.
 		/// </summary>
 		public IRefFileQueryBuilder()
-			: base(parent: null, name: null)
+			: base(null, null)
 		{
 			// The type-name field is requested here, in the constructor, so it is part of the
 			// selection before any caller adds or removes fields.

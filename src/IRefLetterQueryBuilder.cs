@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Include and skip are both passed on even when null; a null directive adds nothing to
             // the field.
-            return WithScalarField("isnRefLetter", alias, new [] {include, skip});
+            return WithScalarField("isnRefLetter", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>unique identifier for the letter</summary>
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>unique identifier for the citizen</summary>
         public IRefLetterQueryBuilder WithIsnCitizen(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnCitizen", alias, new [] {include, skip});
+            return WithScalarField("isnCitizen", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>unique identifier for the citizen</summary>
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>unique identifier for the incoming document</summary>
         public IRefLetterQueryBuilder WithIsnDocInp(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDocInp", alias, new [] {include, skip});
+            return WithScalarField("isnDocInp", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>unique identifier for the incoming document</summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The server reports this flag as 0 or 1, not as a boolean, so callers must read it as
             // a number.
-            return WithScalarField("needanswer", alias, new [] {include, skip});
+            return WithScalarField("needanswer", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>answer (0, 1)</summary>
@@ -110,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>position in the list</summary>
         public IRefLetterQueryBuilder WithOrdernum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("ordernum", alias, new [] {include, skip});
+            return WithScalarField("ordernum", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>position in the list</summary>
@@ -124,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // telNum is the only entry in the metadata list without IsComplex, so it is the one
             // plain field of this type.
-            return WithScalarField("telNum", alias, new [] {include, skip});
+            return WithScalarField("telNum", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>telephone number</summary>
@@ -136,7 +136,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>insertion date/time of the row</summary>
         public IRefLetterQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, new [] {include, skip});
+            return WithScalarField("insDate", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>insertion date/time of the row</summary>
@@ -148,7 +148,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>insertion user of the row</summary>
         public IRefLetterQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, new [] {include, skip});
+            return WithScalarField("insWho", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>insertion user of the row</summary>
@@ -160,7 +160,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>last update date/time of the row</summary>
         public IRefLetterQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updDate", alias, new [] {include, skip});
+            return WithScalarField("updDate", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>last update date/time of the row</summary>
@@ -172,7 +172,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>last update user of the row</summary>
         public IRefLetterQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updWho", alias, new [] {include, skip});
+            return WithScalarField("updWho", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>last update user of the row</summary>
@@ -187,7 +187,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefLetterQueryBuilder WithCitizen(ICitizenQueryBuilder iCitizenQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("citizen", alias, iCitizenQueryBuilder, new [] {include, skip});
+            return WithObjectField("citizen", alias, iCitizenQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public IRefLetterQueryBuilder ExceptCitizen()
@@ -197,7 +197,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IRefLetterQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("docRc", alias, iDocRcQueryBuilder, new [] {include, skip});
+            return WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public IRefLetterQueryBuilder ExceptDocRc()
@@ -211,7 +211,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefLetterQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userIns", alias, iUserClQueryBuilder, new [] {include, skip});
+            return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public IRefLetterQueryBuilder ExceptUserIns()
@@ -221,7 +221,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IRefLetterQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new [] {include, skip});
+            return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public IRefLetterQueryBuilder ExceptUserUpd()
@@ -235,7 +235,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IRefLetterQueryBuilder WithRefLetterFragment(RefLetterQueryBuilder refLetterQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(refLetterQueryBuilder, new [] {include, skip});
+            return WithFragment(refLetterQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
     }

@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Срок действия"
 		/// </summary>
 		public IRegionClQueryBuilder WithDue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("due", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("due", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "due" property to the query that was added before
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "НЕ используется (ИД)улы компонента класса iNode"
 		/// </summary>
 		public IRegionClQueryBuilder WithIsnNode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnNode", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("isnNode", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "isnNode" property to the query that was added before
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "НЕ используется (ИД)'улы компонента класса iNode"
 		/// </summary>
 		public IRegionClQueryBuilder WithIsnHighNode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnHighNode", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("isnHighNode", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "isnHighNode" property to the query that was added before
@@ -86,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "НЕ используется УСЛОВИЕ ДЛЯ ОТБОРА ПО СЛОЮ,  РЕЙТИНГУ, КЛ. АТРИБУТУ  ИЛИ РЕКВИЗИТУ"
 		/// </summary>
 		public IRegionClQueryBuilder WithLayer(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("layer", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("layer", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "layer" property to the query that was added before
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "НЕ ИСПОЛЬЗУЕТСЯ ЕСЛИ УЗЕЛ АКТИВЕН ТО ИСТИНА"
 		/// </summary>
 		public IRegionClQueryBuilder WithIsNode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isNode", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("isNode", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "isNode" property to the query that was added before
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "НЕ используется ВЕС В ГЕО. ФОРМЕ"
 		/// </summary>
 		public IRegionClQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("weight", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("weight", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "weight" property to the query that was added before
@@ -134,7 +134,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Название в классификаторе"
 		/// </summary>
 		public IRegionClQueryBuilder WithClassifName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("classifName", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("classifName", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "classifName" property to the query that was added before
@@ -150,7 +150,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "защищенность"
 		/// </summary>
 		public IRegionClQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("protected", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("protected", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "protected" property to the query that was added before
@@ -166,7 +166,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Флаг уничтожения"
 		/// </summary>
 		public IRegionClQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("deleted", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("deleted", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "deleted" property to the query that was added before
@@ -182,7 +182,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Примечание"
 		/// </summary>
 		public IRegionClQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("note", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("note", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "note" property to the query that was added before
@@ -198,7 +198,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "код"
 		/// </summary>
 		public IRegionClQueryBuilder WithCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("code", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("code", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "code" property to the query that was added before
@@ -214,7 +214,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "код ОКАТО "
 		/// </summary>
 		public IRegionClQueryBuilder WithCodOkato(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("codOkato", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("codOkato", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "codOkato" property to the query that was added before
@@ -230,7 +230,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Кто внес "
 		/// </summary>
 		public IRegionClQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("insWho", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("insWho", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "insWho" property to the query that was added before
@@ -246,7 +246,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Кем и когда внесена "
 		/// </summary>
 		public IRegionClQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("insDate", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("insDate", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "insDate" property to the query that was added before
@@ -262,7 +262,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Кем обновлена "
 		/// </summary>
 		public IRegionClQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("updWho", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("updWho", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "updWho" property to the query that was added before
@@ -278,7 +278,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Когда обновлена "
 		/// </summary>
 		public IRegionClQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("updDate", alias, new[] { include, skip }, args: null);
+			=> WithScalarField("updDate", alias, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "updDate" property to the query that was added before
@@ -294,7 +294,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "РОДИТЕЛЬСКИЙ узел"
 		/// </summary>
 		public IRegionClQueryBuilder WithParentNode(IRegionClQueryBuilder iRegionClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("parentNode", alias, iRegionClQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("parentNode", alias, iRegionClQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "parentNode" property to the query that was added before
@@ -310,7 +310,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Кто добавил"
 		/// </summary>
 		public IRegionClQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("userIns", alias, iUserClQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "userIns" property to the query that was added before
@@ -326,7 +326,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Кем обновлена"
 		/// </summary>
 		public IRegionClQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("userUpd", alias, iUserClQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "userUpd" property to the query that was added before
@@ -342,7 +342,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "Дочерние узлы"
 		/// </summary>
 		public IRegionClQueryBuilder WithChildNodes(IRegionClQueryBuilder iRegionClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("childNodes", alias, iRegionClQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("childNodes", alias, iRegionClQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "childNodes" property to the query that was added before
@@ -390,7 +390,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			// The ArgumentName strings must match the schema's argument names for childNodesPg
 			// exactly. Renaming a C# parameter is harmless, but changing one of these strings
 			// changes the query that is sent.
-			return WithObjectField("childNodesPg", alias, regionClPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("childNodesPg", alias, regionClPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -426,7 +426,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// This differs from childNodesPg only in the field name and in the connection builder
 			// type, RegionClCursoredConnection. The arguments that can be sent are the same.
-			return WithObjectField("childNodesCr", alias, regionClCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("childNodesCr", alias, regionClCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -443,7 +443,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "АДРЕСА"
 		/// </summary>
 		public IRegionClQueryBuilder WithAddresses(IAddressQueryBuilder iAddressQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("addresses", alias, iAddressQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("addresses", alias, iAddressQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "addresses" property to the query that was added before
@@ -478,7 +478,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// The addressPagedConnectionQueryBuilder passed in decides which fields of the paged
 			// address connection are selected. This builder only attaches it under addressesPg.
-			return WithObjectField("addressesPg", alias, addressPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("addressesPg", alias, addressPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -514,7 +514,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// This sends under the name addressesCr, with the cursored connection builder for
 			// addresses.
-			return WithObjectField("addressesCr", alias, addressCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("addressesCr", alias, addressCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -531,7 +531,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "ГРАЖДАНЕ (ВСЕ ЗАЧИСЛЕННЫЕ В РЕГИОН)"
 		/// </summary>
 		public IRegionClQueryBuilder WithCitizens(ICitizenQueryBuilder iCitizenQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("citizens", alias, iCitizenQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("citizens", alias, iCitizenQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "citizens" property to the query that was added before
@@ -566,7 +566,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// The field name string must stay exactly "citizensPg" to match the entry in
 			// AllFieldMetadata and the name ExceptCitizensPg removes.
-			return WithObjectField("citizensPg", alias, citizenPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("citizensPg", alias, citizenPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -601,7 +601,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// This sends under the name citizensCr, with the cursored connection builder for
 			// citizens.
-			return WithObjectField("citizensCr", alias, citizenCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("citizensCr", alias, citizenCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -618,7 +618,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "ОРГАНИЗАЦИИ"
 		/// </summary>
 		public IRegionClQueryBuilder WithOrganizCls(IOrganizClQueryBuilder iOrganizClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("organizCls", alias, iOrganizClQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("organizCls", alias, iOrganizClQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "organizCls" property to the query that was added before
@@ -653,7 +653,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// The name here, the name ExceptOrganizClsPg removes, and the metadata entry must stay
 			// the same string, or the Except call would not find the field.
-			return WithObjectField("organizClsPg", alias, organizClPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("organizClsPg", alias, organizClPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -689,7 +689,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// This sends under the name organizClsCr, with the cursored connection builder for
 			// organisations.
-			return WithObjectField("organizClsCr", alias, organizClCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("organizClsCr", alias, organizClCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -706,7 +706,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "СВОДНЫЕ"
 		/// </summary>
 		public IRegionClQueryBuilder WithListItems(IListItemsQueryBuilder iListItemsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("listItems", alias, iListItemsQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("listItems", alias, iListItemsQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "listItems" property to the query that was added before
@@ -741,7 +741,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// The listItemsPagedConnectionQueryBuilder passed in decides which fields are selected
 			// inside the paged connection.
-			return WithObjectField("listItemsPg", alias, listItemsPagedConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("listItemsPg", alias, listItemsPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -777,7 +777,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// This sends under the name listItemsCr, with the cursored connection builder for list
 			// items.
-			return WithObjectField("listItemsCr", alias, listItemsCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+			return WithObjectField("listItemsCr", alias, listItemsCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
 		}
 
 		/// <summary>
@@ -794,7 +794,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// "СВЯЗАННЫЕ РЕГИОНЫ"
 		/// </summary>
 		public IRegionClQueryBuilder WithSevAssociation(ISevAssociationQueryBuilder iSevAssociationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new[] { include, skip }, args: null);
+			=> WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new GraphQlDirective[] { include, skip }, args: null);
 
 		/// <summary>
 		/// Removes "sevAssociation" property to the query that was added before
@@ -808,7 +808,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Adds inline fragment RegionClFragment to query types IRegionCl
 		/// </summary>
 		public IRegionClQueryBuilder WithRegionClFragment(RegionClQueryBuilder regionClQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithFragment(regionClQueryBuilder, new[] { include, skip });
+			=> WithFragment(regionClQueryBuilder, new GraphQlDirective[] { include, skip });
 		/// <summary>
 		/// One entry for each field this builder can add, listed in the same order as the With
 		/// methods above. A field added to the type needs both a method and an entry here, with the

@@ -42,7 +42,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Both directive slots are always passed, even when null. Whether a null slot is
 			// dropped is decided by the base builder.
-			return WithScalarField("isnReply", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("isnReply", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region Due
 		public IReplyQueryBuilder WithDue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("due", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("due", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptDue()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region IsnResolution
 		public IReplyQueryBuilder WithIsnResolution(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isnResolution", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("isnResolution", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptIsnResolution()
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region MainFlag
 		public IReplyQueryBuilder WithMainFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("mainFlag", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("mainFlag", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptMainFlag()
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region ReceptDate
 		public IReplyQueryBuilder WithReceptDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("receptDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("receptDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReceptDate()
@@ -106,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region ReplyText
 		public IReplyQueryBuilder WithReplyText(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("replyText", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("replyText", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReplyText()
@@ -122,7 +122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithReplyText1(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("replyText1", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("replyText1", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReplyText1()
@@ -134,7 +134,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region PlanDate
 		public IReplyQueryBuilder WithPlanDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("planDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("planDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptPlanDate()
@@ -150,7 +150,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithPlanDate2(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("planDate2", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("planDate2", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptPlanDate2()
@@ -162,7 +162,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region ReplyDate
 		public IReplyQueryBuilder WithReplyDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("replyDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("replyDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReplyDate()
@@ -174,7 +174,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region DeltaDate
 		public IReplyQueryBuilder WithDeltaDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("deltaDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("deltaDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptDeltaDate()
@@ -186,7 +186,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region IsnStatusReply
 		public IReplyQueryBuilder WithIsnStatusReply(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isnStatusReply", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("isnStatusReply", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptIsnStatusReply()
@@ -198,7 +198,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region IsCabinet
 		public IReplyQueryBuilder WithIsCabinet(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("isCabinet", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("isCabinet", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptIsCabinet()
@@ -210,7 +210,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region OrderExec
 		public IReplyQueryBuilder WithOrderExec(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("orderExec", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("orderExec", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptOrderExec()
@@ -222,7 +222,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region Note
 		public IReplyQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("note", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("note", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptNote()
@@ -234,7 +234,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region ReminderTotal
 		public IReplyQueryBuilder WithReminderTotal(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("reminderTotal", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("reminderTotal", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReminderTotal()
@@ -246,7 +246,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region ReminderUnread
 		public IReplyQueryBuilder WithReminderUnread(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("reminderUnread", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("reminderUnread", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReminderUnread()
@@ -258,7 +258,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region InsDate
 		public IReplyQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("insDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("insDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptInsDate()
@@ -270,7 +270,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region InsWho
 		public IReplyQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("insWho", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("insWho", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptInsWho()
@@ -282,7 +282,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region UpdDate
 		public IReplyQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("updDate", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("updDate", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptUpdDate()
@@ -294,7 +294,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		#region UpdWho
 		public IReplyQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("updWho", alias: alias, directives: new[]{ include, skip });
+			return WithScalarField("updWho", alias: alias, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptUpdWho()
@@ -310,7 +310,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("department", alias: alias, fieldBuilder: iDepartmentQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("department", alias: alias, queryBuilder: iDepartmentQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		/// <summary>
@@ -330,7 +330,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithResolution(IResolutionQueryBuilder iResolutionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("resolution", alias: alias, fieldBuilder: iResolutionQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("resolution", alias: alias, queryBuilder: iResolutionQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptResolution()
@@ -346,7 +346,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithStatusReplyCl(IStatusReplyClQueryBuilder iStatusReplyClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("statusReplyCl", alias: alias, fieldBuilder: iStatusReplyClQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("statusReplyCl", alias: alias, queryBuilder: iStatusReplyClQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptStatusReplyCl()
@@ -362,7 +362,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("userIns", alias: alias, fieldBuilder: iUserClQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("userIns", alias: alias, queryBuilder: iUserClQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptUserIns()
@@ -377,7 +377,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("userUpd", alias: alias, fieldBuilder: iUserClQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("userUpd", alias: alias, queryBuilder: iUserClQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptUserUpd()
@@ -393,7 +393,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithReminders(IReminderQueryBuilder iReminderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("reminders", alias: alias, fieldBuilder: iReminderQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("reminders", alias: alias, queryBuilder: iReminderQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptReminders()
@@ -467,7 +467,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			}
 
 			// An empty localArguments list is passed as is when no paging parameter was supplied.
-			return WithObjectField("remindersPg", alias: alias, fieldBuilder: reminderPagedConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("remindersPg", alias: alias, queryBuilder: reminderPagedConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -543,7 +543,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				});
 			}
 
-			return WithObjectField("remindersCr", alias: alias, fieldBuilder: reminderCursoredConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("remindersCr", alias: alias, queryBuilder: reminderCursoredConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -562,7 +562,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithRefFiles(IRefFileQueryBuilder iRefFileQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("refFiles", alias: alias, fieldBuilder: iRefFileQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("refFiles", alias: alias, queryBuilder: iRefFileQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptRefFiles()
@@ -634,7 +634,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				});
 			}
 
-			return WithObjectField("refFilesPg", alias: alias, fieldBuilder: refFilePagedConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("refFilesPg", alias: alias, queryBuilder: refFilePagedConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -708,7 +708,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				});
 			}
 
-			return WithObjectField("refFilesCr", alias: alias, fieldBuilder: refFileCursoredConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("refFilesCr", alias: alias, queryBuilder: refFileCursoredConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -727,7 +727,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithDocFolderItems(IDocFolderItemQueryBuilder iDocFolderItemQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("docFolderItems", alias: alias, fieldBuilder: iDocFolderItemQueryBuilder, directives: new[]{ include, skip });
+			return WithObjectField("docFolderItems", alias: alias, queryBuilder: iDocFolderItemQueryBuilder, directives: new GraphQlDirective[]{ include, skip });
 		}
 
 		public IReplyQueryBuilder ExceptDocFolderItems()
@@ -799,7 +799,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				});
 			}
 
-			return WithObjectField("docFolderItemsPg", alias: alias, fieldBuilder: docFolderItemPagedConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("docFolderItemsPg", alias: alias, queryBuilder: docFolderItemPagedConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -873,7 +873,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 				});
 			}
 
-			return WithObjectField("docFolderItemsCr", alias: alias, fieldBuilder: docFolderItemCursoredConnectionQueryBuilder, directives: new[]{ include, skip }, arguments: localArguments);
+			return WithObjectField("docFolderItemsCr", alias: alias, queryBuilder: docFolderItemCursoredConnectionQueryBuilder, directives: new GraphQlDirective[]{ include, skip }, args: localArguments);
 		}
 
 		/// <summary>
@@ -892,7 +892,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IReplyQueryBuilder WithReplyFragment(ReplyQueryBuilder replyQueryBuilder, IncludeDirective include=null, SkipDirective skip=null)
 		{
-			return WithFragment(replyQueryBuilder, new[] {include, skip});
+			return WithFragment(replyQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 		#endregion
 

@@ -1,16 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
-using GraphQL.Client.Http;
 
-using log4net;
 
 using QUAVEREL.GraphQlApiManager.Schema;
-using QUAVEREL.GraphQlApiManager.Schema.Client;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

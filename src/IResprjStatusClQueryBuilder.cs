@@ -1,7 +1,4 @@
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>

@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ISendPackageQueryBuilder WithIsnPackage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnPackage", alias, new []{include, skip});
+            return WithScalarField("isnPackage", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptIsnPackage()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithIsnReestr(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnReestr", alias, new []{include, skip});
+            return WithScalarField("isnReestr", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptIsnReestr()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithOrderNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("orderNum", alias, new []{include, skip});
+            return WithScalarField("orderNum", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptOrderNum()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithIsnCitizen(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnCitizen", alias, new []{include, skip});
+            return WithScalarField("isnCitizen", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptIsnCitizen()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithDueOrganiz(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dueOrganiz", alias, new []{include, skip});
+            return WithScalarField("dueOrganiz", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptDueOrganiz()
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithSendPerson(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sendPerson", alias, new []{include, skip});
+            return WithScalarField("sendPerson", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptSendPerson()
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithImpotance(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("impotance", alias, new []{include, skip});
+            return WithScalarField("impotance", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptImpotance()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithEmergency(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("emergency", alias, new []{include, skip});
+            return WithScalarField("emergency", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptEmergency()
@@ -115,7 +115,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithIsnDopaddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDopaddr", alias, new []{include, skip});
+            return WithScalarField("isnDopaddr", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptIsnDopaddr()
@@ -125,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithBarCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("barCode", alias, new []{include, skip});
+            return WithScalarField("barCode", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptBarCode()
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithIsnAddress(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnAddress", alias, new []{include, skip});
+            return WithScalarField("isnAddress", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptIsnAddress()
@@ -145,7 +145,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("note", alias, new []{include, skip});
+            return WithScalarField("note", alias, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptNote()
@@ -159,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ISendPackageQueryBuilder WithAddress(IAddressQueryBuilder iAddressQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("address", alias, iAddressQueryBuilder, new []{include, skip});
+            return WithObjectField("address", alias, iAddressQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptAddress()
@@ -169,7 +169,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithReestrNew(IReestrNewQueryBuilder iReestrNewQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("reestrNew", alias, iReestrNewQueryBuilder, new []{include, skip});
+            return WithObjectField("reestrNew", alias, iReestrNewQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptReestrNew()
@@ -179,7 +179,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ISendPackageQueryBuilder WithPackItems(IPackItemsQueryBuilder iPackItemsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("packItems", alias, iPackItemsQueryBuilder, new []{include, skip});
+            return WithObjectField("packItems", alias, iPackItemsQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         public ISendPackageQueryBuilder ExceptPackItems()
@@ -223,7 +223,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // When every parameter is null the list stays empty, and the field is written without
             // an argument list.
-            return WithObjectField("packItemsPg", alias, packItemsPagedConnectionQueryBuilder, new []{include, skip}, arguments);
+            return WithObjectField("packItemsPg", alias, packItemsPagedConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, arguments);
         }
 
         public ISendPackageQueryBuilder ExceptPackItemsPg()
@@ -262,7 +262,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 arguments.Add(new QueryBuilderArgumentInfo() { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("packItemsCr", alias, packItemsCursoredConnectionQueryBuilder, new []{include, skip}, arguments);
+            return WithObjectField("packItemsCr", alias, packItemsCursoredConnectionQueryBuilder, new GraphQlDirective[]{include, skip}, arguments);
         }
 
         public ISendPackageQueryBuilder ExceptPackItemsCr()
@@ -276,7 +276,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ISendPackageQueryBuilder WithSendPackageFragment(SendPackageQueryBuilder sendPackageQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(sendPackageQueryBuilder, new []{include, skip});
+            return WithFragment(sendPackageQueryBuilder, new GraphQlDirective[]{include, skip});
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 
 // ReSharper disable once CheckNamespace
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -52,19 +50,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         protected override string TypeName => "ISevParticipantRule";
         public override System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-        public ISevParticipantRuleQueryBuilder WithIsnParticipant(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnParticipant", alias, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithIsnParticipant(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnParticipant", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevParticipantRuleQueryBuilder ExceptIsnParticipant() => ExceptField("isnParticipant");
 
-        public ISevParticipantRuleQueryBuilder WithIsnRule(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnRule", alias, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithIsnRule(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnRule", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevParticipantRuleQueryBuilder ExceptIsnRule() => ExceptField("isnRule");
 
-        public ISevParticipantRuleQueryBuilder WithOrdernum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("ordernum", alias, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithOrdernum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("ordernum", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevParticipantRuleQueryBuilder ExceptOrdernum() => ExceptField("ordernum");
 
-        public ISevParticipantRuleQueryBuilder WithSevParticipant(ISevParticipantQueryBuilder iSevParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipant", alias, iSevParticipantQueryBuilder, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithSevParticipant(ISevParticipantQueryBuilder iSevParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipant", alias, iSevParticipantQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevParticipantRuleQueryBuilder ExceptSevParticipant() => ExceptField("sevParticipant");
 
@@ -73,13 +71,13 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// the depth of nesting is set only by what the caller chains, so a deep chain makes a deep
         /// query.
         /// </summary>
-        public ISevParticipantRuleQueryBuilder WithSevRule(ISevRuleQueryBuilder iSevRuleQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevRule", alias, iSevRuleQueryBuilder, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithSevRule(ISevRuleQueryBuilder iSevRuleQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevRule", alias, iSevRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevParticipantRuleQueryBuilder ExceptSevRule() => ExceptField("sevRule");
 
         /// <summary>
         /// Inline fragment on the concrete link type, used to pick fields beyond the interface.
         /// </summary>
-        public ISevParticipantRuleQueryBuilder WithSevParticipantRuleFragment(SevParticipantRuleQueryBuilder sevParticipantRuleQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(sevParticipantRuleQueryBuilder, new []{ include, skip });
+        public ISevParticipantRuleQueryBuilder WithSevParticipantRuleFragment(SevParticipantRuleQueryBuilder sevParticipantRuleQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(sevParticipantRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 }

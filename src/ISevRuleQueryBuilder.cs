@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 
 // ReSharper disable once CheckNamespace
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -150,79 +148,79 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Every With method takes an optional alias and include/skip directives; a null directive
         /// is passed along in the array and adds nothing.
         /// </summary>
-        public ISevRuleQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptIsnLclassif() => ExceptField("isnLclassif");
 
-        public ISevRuleQueryBuilder WithClassifName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("classifName", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithClassifName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("classifName", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptClassifName() => ExceptField("classifName");
 
-        public ISevRuleQueryBuilder WithRuleKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("ruleKind", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithRuleKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("ruleKind", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptRuleKind() => ExceptField("ruleKind");
 
-        public ISevRuleQueryBuilder WithDueDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("dueDocgroup", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithDueDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("dueDocgroup", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptDueDocgroup() => ExceptField("dueDocgroup");
 
-        public ISevRuleQueryBuilder WithFilterConfig(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("filterConfig", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithFilterConfig(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("filterConfig", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptFilterConfig() => ExceptField("filterConfig");
 
-        public ISevRuleQueryBuilder WithScriptConfig(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("scriptConfig", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithScriptConfig(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("scriptConfig", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptScriptConfig() => ExceptField("scriptConfig");
 
-        public ISevRuleQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("weight", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("weight", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptWeight() => ExceptField("weight");
 
-        public ISevRuleQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("protected", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("protected", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptProtected() => ExceptField("protected");
 
-        public ISevRuleQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleted", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleted", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptDeleted() => ExceptField("deleted");
 
-        public ISevRuleQueryBuilder WithDueDep(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("dueDep", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithDueDep(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("dueDep", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptDueDep() => ExceptField("dueDep");
 
-        public ISevRuleQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("note", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("note", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptNote() => ExceptField("note");
 
-        public ISevRuleQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("insWho", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("insWho", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptInsWho() => ExceptField("insWho");
 
-        public ISevRuleQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("insDate", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("insDate", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptInsDate() => ExceptField("insDate");
 
-        public ISevRuleQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("updWho", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("updWho", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptUpdWho() => ExceptField("updWho");
 
-        public ISevRuleQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("updDate", alias, new []{ include, skip });
+        public ISevRuleQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("updDate", alias, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptUpdDate() => ExceptField("updDate");
 
-        public ISevRuleQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("department", alias, iDepartmentQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptDepartment() => ExceptField("department");
 
-        public ISevRuleQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("docgroupCl", alias, iDocgroupClQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("docgroupCl", alias, iDocgroupClQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptDocgroupCl() => ExceptField("docgroupCl");
 
-        public ISevRuleQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("userIns", alias, iUserClQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithUserIns(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptUserIns() => ExceptField("userIns");
 
-        public ISevRuleQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("userUpd", alias, iUserClQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptUserUpd() => ExceptField("userUpd");
 
@@ -230,7 +228,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Returns the whole linked list with no arguments; for large sets the Pg or Cr variants
         /// below let the server page and filter.
         /// </summary>
-        public ISevRuleQueryBuilder WithSevParticipantRules(ISevParticipantRuleQueryBuilder iSevParticipantRuleQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipantRules", alias, iSevParticipantRuleQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithSevParticipantRules(ISevParticipantRuleQueryBuilder iSevParticipantRuleQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipantRules", alias, iSevParticipantRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptSevParticipantRules() => ExceptField("sevParticipantRules");
 
@@ -279,7 +277,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // With no arguments given, the list stays empty and the field is written without
             // parentheses.
-            return WithObjectField("sevParticipantRulesPg", alias, sevParticipantRulePagedConnectionQueryBuilder, new []{ include, skip }, args);
+            return WithObjectField("sevParticipantRulesPg", alias, sevParticipantRulePagedConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, args);
         }
 
         public ISevRuleQueryBuilder ExceptSevParticipantRulesPg() => ExceptField("sevParticipantRulesPg");
@@ -324,12 +322,12 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // Calling this again with the same alias replaces the earlier selection, so each
             // paging variant needs its own alias to be fetched twice in one query.
-            return WithObjectField("sevParticipantRulesCr", alias, sevParticipantRuleCursoredConnectionQueryBuilder, new []{ include, skip }, args);
+            return WithObjectField("sevParticipantRulesCr", alias, sevParticipantRuleCursoredConnectionQueryBuilder, new GraphQlDirective[]{ include, skip }, args);
         }
 
         public ISevRuleQueryBuilder ExceptSevParticipantRulesCr() => ExceptField("sevParticipantRulesCr");
 
-        public ISevRuleQueryBuilder WithSevAssociation(ISevAssociationQueryBuilder iSevAssociationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithSevAssociation(ISevAssociationQueryBuilder iSevAssociationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevAssociation", alias, iSevAssociationQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public ISevRuleQueryBuilder ExceptSevAssociation() => ExceptField("sevAssociation");
 
@@ -337,6 +335,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Adds an inline fragment on the concrete rule type, the way to select fields that exist
         /// only on SevRuleQueryBuilder's type.
         /// </summary>
-        public ISevRuleQueryBuilder WithSevRuleFragment(SevRuleQueryBuilder sevRuleQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(sevRuleQueryBuilder, new []{ include, skip });
+        public ISevRuleQueryBuilder WithSevRuleFragment(SevRuleQueryBuilder sevRuleQueryBuilder, IncludeDirective include = null, SkipDirective skip = null) => WithFragment(sevRuleQueryBuilder, new GraphQlDirective[]{ include, skip });
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -53,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IShablonDetailQueryBuilder WithIsnShablonDetail(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnShablonDetail", alias, new[] { include, skip });
+            return WithScalarField("isnShablonDetail", alias, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptIsnShablonDetail()
@@ -63,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public IShablonDetailQueryBuilder WithDue(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("due", alias, new[] { include, skip });
+            return WithScalarField("due", alias, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptDue()
@@ -73,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public IShablonDetailQueryBuilder WithElement(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("element", alias, new[] { include, skip });
+            return WithScalarField("element", alias, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptElement()
@@ -83,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public IShablonDetailQueryBuilder WithConstrType(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("constrType", alias, new[] { include, skip });
+            return WithScalarField("constrType", alias, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptConstrType()
@@ -96,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IShablonDetailQueryBuilder WithIsnLclassif(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnLclassif", alias, new[] { include, skip });
+            return WithScalarField("isnLclassif", alias, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptIsnLclassif()
@@ -109,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IShablonDetailQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("docgroupCl",alias, iDocgroupClQueryBuilder, new[] { include, skip });
+            return WithObjectField("docgroupCl",alias, iDocgroupClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptDocgroupCl()
@@ -122,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IShablonDetailQueryBuilder WithLinkCl(ILinkClQueryBuilder iLinkClQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("linkCl",alias, iLinkClQueryBuilder, new[] { include, skip });
+            return WithObjectField("linkCl",alias, iLinkClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public IShablonDetailQueryBuilder ExceptLinkCl()
@@ -136,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IShablonDetailQueryBuilder WithShablonDetailFragment(ShablonDetailQueryBuilder shablonDetailQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(shablonDetailQueryBuilder, new[] { include, skip });
+            return WithFragment(shablonDetailQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -37,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Every scalar selector follows this shape: it adds the field by name, with an
             // optional alias and the @include and @skip directives, and returns the same builder
             // so calls can be chained.
-            return WithScalarField("isnView", alias, new [] { include, skip });
+            return WithScalarField("isnView", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The directive array may hold nulls; only the directives actually passed take part in
             // the field.
-            return WithScalarField("srchKindName", alias, new [] { include, skip });
+            return WithScalarField("srchKindName", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithViewName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("viewName", alias, new [] { include, skip });
+            return WithScalarField("viewName", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithOrderby(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("orderby", alias, new [] { include, skip });
+            return WithScalarField("orderby", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithSortDirection(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sortDirection", alias, new [] { include, skip });
+            return WithScalarField("sortDirection", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -139,7 +139,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // The view's default page size is fetched here as data; it is not applied to the first
             // argument of the paged or cursored fields below, so a caller who wants it must pass
             // it on explicitly.
-            return WithScalarField("pageSize", alias, new [] { include, skip });
+            return WithScalarField("pageSize", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -158,7 +158,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithPersonal(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("personal", alias, new [] { include, skip });
+            return WithScalarField("personal", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("protected", alias, new [] { include, skip });
+            return WithScalarField("protected", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -196,7 +196,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithCustomization(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("customization", alias, new [] { include, skip });
+            return WithScalarField("customization", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -215,7 +215,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithBaseControl(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("baseControl", alias, new [] { include, skip });
+            return WithScalarField("baseControl", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -236,7 +236,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // params comes back as a single scalar value, so its inner structure is left to
             // whoever reads the response.
-            return WithScalarField("params", alias, new [] { include, skip });
+            return WithScalarField("params", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -255,7 +255,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithAutoRefresh(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("autoRefresh", alias, new [] { include, skip });
+            return WithScalarField("autoRefresh", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -274,7 +274,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithHeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("height", alias, new [] { include, skip });
+            return WithScalarField("height", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -293,7 +293,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithAutoSaveSort(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("autoSaveSort", alias, new [] { include, skip });
+            return WithScalarField("autoSaveSort", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -315,7 +315,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // srchRequests returns results with no paging arguments; for large result sets the Pg
             // or Cr variant lets the caller limit how much comes back.
-            return WithObjectField("srchRequests", alias, iSrchRequestQueryBuilder, new[] { include, skip });
+            return WithObjectField("srchRequests", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -375,7 +375,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             // The paged variant is meant to be used with a DefaultFilter, according to the field's
             // own description; the filter argument carries that choice.
-            return WithObjectField("srchRequestsPg", alias, srchRequestPagedConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("srchRequestsPg", alias, srchRequestPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -432,7 +432,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // Per the field description, cursored results work by merging packets and then
             // skipping up to the cursor, so large selections grow slower with each later request;
             // for deep paging the paged variant is the cheaper choice.
-            return WithObjectField("srchRequestsCr", alias, srchRequestCursoredConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("srchRequestsCr", alias, srchRequestCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -452,7 +452,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithSrchViewDescs(ISrchViewDescQueryBuilder iSrchViewDescQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("srchViewDescs", alias, iSrchViewDescQueryBuilder, new[] { include, skip });
+            return WithObjectField("srchViewDescs", alias, iSrchViewDescQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -505,7 +505,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 argumentInfos__.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("srchViewDescsPg", alias, srchViewDescPagedConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("srchViewDescsPg", alias, srchViewDescPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -558,7 +558,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 argumentInfos__.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("srchViewDescsCr", alias, srchViewDescCursoredConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("srchViewDescsCr", alias, srchViewDescCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -578,7 +578,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public ISrchViewQueryBuilder WithUserViews(IUserViewQueryBuilder iUserViewQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("userViews", alias, iUserViewQueryBuilder, new[] { include, skip });
+            return WithObjectField("userViews", alias, iUserViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -631,7 +631,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 argumentInfos__.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("userViewsPg", alias, userViewPagedConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("userViewsPg", alias, userViewPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -683,7 +683,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 argumentInfos__.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
             }
-            return WithObjectField("userViewsCr", alias, userViewCursoredConnectionQueryBuilder, new[] { include, skip }, argumentInfos__);
+            return WithObjectField("userViewsCr", alias, userViewCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, argumentInfos__);
         }
         
         /// <summary>
@@ -704,7 +704,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The fragment is added only when the given builder has selected fields; an empty
             // builder adds nothing, so no empty `... on SrchView` block appears.
-            return WithFragment(srchViewQueryBuilder, new [] { include, skip });
+            return WithFragment(srchViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'isnSstuDecisionHistory' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithIsnSstuDecisionHistory(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnSstuDecisionHistory", alias, new[] { include, skip });
+			=> WithScalarField("isnSstuDecisionHistory", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'isnSstuDecisionHistory' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'isnDoc' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithIsnDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnDoc", alias, new[] { include, skip });
+			=> WithScalarField("isnDoc", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'isnDoc' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -57,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'isnRefRubric' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithIsnRefRubric(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("isnRefRubric", alias, new[] { include, skip });
+			=> WithScalarField("isnRefRubric", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'isnRefRubric' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'refRubricValue' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithRefRubricValue(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("refRubricValue", alias, new[] { include, skip });
+			=> WithScalarField("refRubricValue", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'refRubricValue' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuStatus' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuStatus(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuStatus", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuStatus", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuStatus' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -93,7 +93,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuActions' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuActions(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuActions", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuActions", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuActions' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuNoReply' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuNoReply(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuNoReply", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuNoReply", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuNoReply' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuItem' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuItem(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuItem", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuItem", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuItem' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -129,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuOrganiz' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuOrganiz(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuOrganiz", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuOrganiz", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuOrganiz' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -141,7 +141,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuNeedReport' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuNeedReport(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuNeedReport", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuNeedReport", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuNeedReport' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -153,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuSendReport' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuSendReport(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuSendReport", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuSendReport", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuSendReport' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -165,7 +165,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuBatch' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuBatch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuBatch", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuBatch", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuBatch' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -177,7 +177,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'brirariaSstuLink' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithBrirariaSstuLink(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("brirariaSstuLink", alias, new[] { include, skip });
+			=> WithScalarField("brirariaSstuLink", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'brirariaSstuLink' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -189,7 +189,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'transfer' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithTransfer(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("transfer", alias, new[] { include, skip });
+			=> WithScalarField("transfer", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'transfer' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -201,7 +201,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'departmentId' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithDepartmentId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("departmentId", alias, new[] { include, skip });
+			=> WithScalarField("departmentId", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'departmentId' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -213,7 +213,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'updDate' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("updDate", alias, new[] { include, skip });
+			=> WithScalarField("updDate", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'updDate' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -225,7 +225,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'updWho' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("updWho", alias, new[] { include, skip });
+			=> WithScalarField("updWho", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'updWho' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -237,7 +237,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'uploadSstuDate' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithUploadSstuDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("uploadSstuDate", alias, new[] { include, skip });
+			=> WithScalarField("uploadSstuDate", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'uploadSstuDate' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -249,7 +249,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'downloadSstuDate' field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithDownloadSstuDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("downloadSstuDate", alias, new[] { include, skip });
+			=> WithScalarField("downloadSstuDate", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'downloadSstuDate' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -261,7 +261,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'docRc' object field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("docRc", alias, iDocRcQueryBuilder, new[] { include, skip });
+			=> WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'docRc' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -273,7 +273,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'refRubric' object field in the query result.
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithRefRubric(IRefRubricQueryBuilder iRefRubricQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("refRubric", alias, iRefRubricQueryBuilder, new[] { include, skip });
+			=> WithObjectField("refRubric", alias, iRefRubricQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'refRubric' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -285,7 +285,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the fields specified by the 'SstuDecisionHistory' GraphQL fragment into the response (<see href="https://graphql.org/learn/queries/#fragments"/>).
 		/// </summary>
 		public ISstuDecisionHistoryQueryBuilder WithSstuDecisionHistoryFragment(SstuDecisionHistoryQueryBuilder sstuDecisionHistoryQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithFragment(sstuDecisionHistoryQueryBuilder, new[] { include, skip });
+			=> WithFragment(sstuDecisionHistoryQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// This is the single field list returned by AllFields, so each Name here must match,

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using JetBrains.Annotations;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -25,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 	public IUserEditOrgTypeQueryBuilder WithIsnUser([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("isnUser", alias, new [] { include, skip });
+		return WithScalarField("isnUser", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IUserEditOrgTypeQueryBuilder ExceptIsnUser()
@@ -34,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IUserEditOrgTypeQueryBuilder WithIsnOrgType([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("isnOrgType", alias, new [] { include, skip });
+		return WithScalarField("isnOrgType", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public IUserEditOrgTypeQueryBuilder ExceptIsnOrgType()
@@ -47,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public IUserEditOrgTypeQueryBuilder WithOrgTypeCl([NotNull] IOrgTypeClQueryBuilder iOrgTypeClQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("orgTypeCl", alias, iOrgTypeClQueryBuilder, new [] { include, skip });
+		return WithObjectField("orgTypeCl", alias, iOrgTypeClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IUserEditOrgTypeQueryBuilder ExceptOrgTypeCl()
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public IUserEditOrgTypeQueryBuilder WithUserCl([NotNull] IUserClQueryBuilder iUserClQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("userCl", alias, iUserClQueryBuilder, new [] { include, skip });
+		return WithObjectField("userCl", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public IUserEditOrgTypeQueryBuilder ExceptUserCl()
@@ -68,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IUserEditOrgTypeQueryBuilder WithUserEditOrgTypeFragment([NotNull] UserEditOrgTypeQueryBuilder userEditOrgTypeQueryBuilder, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 		{
-			return WithFragment(userEditOrgTypeQueryBuilder, new [] { include, skip });
+			return WithFragment(userEditOrgTypeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		/// <summary>
 		/// Must list every field that has a With method here, so that the all-fields selection

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region canTech
 
-        public IWapiSessionAclQueryBuilder WithCanTech(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionAclQueryBuilder WithCanTech(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("canTech", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// Concrete ACL fields are reached only through this inline fragment.
         /// </summary>
-        public IWapiSessionAclQueryBuilder WithWapiSessionAclFragment(WapiSessionAclQueryBuilder wapiSessionAclQueryBuilder, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionAclQueryBuilder WithWapiSessionAclFragment(WapiSessionAclQueryBuilder wapiSessionAclQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithFragment(wapiSessionAclQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Every With method takes an optional alias, so the same field can be requested twice
         /// under different names.
         /// </summary>
-        public IWapiSessionQueryBuilder WithIslSid(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithIslSid(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("islSid", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region sessionAttachToken
 
-        public IWapiSessionQueryBuilder WithSessionAttachToken(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithSessionAttachToken(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("sessionAttachToken", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -77,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region uisn
 
-        public IWapiSessionQueryBuilder WithUisn(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithUisn(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("uisn", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region loginTime
 
-        public IWapiSessionQueryBuilder WithLoginTime(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithLoginTime(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("loginTime", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -103,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region lastRequestTime
 
-        public IWapiSessionQueryBuilder WithLastRequestTime(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithLastRequestTime(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("lastRequestTime", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -116,7 +116,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region expirationTime
 
-        public IWapiSessionQueryBuilder WithExpirationTime(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithExpirationTime(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("expirationTime", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -129,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region app
 
-        public IWapiSessionQueryBuilder WithApp(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithApp(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("app", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -142,7 +142,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region userCl
 
-        public IWapiSessionQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("userCl", alias, iUserClQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -159,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Plain list form of the session stores, with no paging arguments. Use the Pg or Cr
         /// variants to page, sort or filter the stores.
         /// </summary>
-        public IWapiSessionQueryBuilder WithWapiSessionStores(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithWapiSessionStores(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("wapiSessionStores", alias, iWapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -176,7 +176,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Paged form of the session stores. Each argument left null is left out of the query
         /// entirely, so the server's defaults apply to it.
         /// </summary>
-        public IWapiSessionQueryBuilder WithWapiSessionStoresPg(WapiSessionStorePagedConnectionQueryBuilder wapiSessionStorePagedConnectionQueryBuilder, QueryBuilderParameter<string>? after = null, QueryBuilderParameter<int?>? first = null, QueryBuilderParameter<string>? before = null, QueryBuilderParameter<int?>? last = null, QueryBuilderParameter<IEnumerable<WapiSessionStoreOrderItemInput>>? orderby = null, QueryBuilderParameter<WapiSessionStoreQueryFilterInput>? filter = null, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithWapiSessionStoresPg(WapiSessionStorePagedConnectionQueryBuilder wapiSessionStorePagedConnectionQueryBuilder, QueryBuilderParameter<string>? after = null, QueryBuilderParameter<int?>? first = null, QueryBuilderParameter<string>? before = null, QueryBuilderParameter<int?>? last = null, QueryBuilderParameter<IEnumerable<WapiSessionStoreOrderItemInput>>? orderby = null, QueryBuilderParameter<WapiSessionStoreQueryFilterInput>? filter = null, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             // Arguments are added in a fixed order (after, first, before, last, orderby, filter),
             // so the query text stays the same for the same inputs. An empty list means the field
@@ -204,7 +204,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Cursored form of the session stores. It takes the same arguments as the paged form but
         /// returns a connection with a cursored pageInfo.
         /// </summary>
-        public IWapiSessionQueryBuilder WithWapiSessionStoresCr(WapiSessionStoreCursoredConnectionQueryBuilder wapiSessionStoreCursoredConnectionQueryBuilder, QueryBuilderParameter<string>? after = null, QueryBuilderParameter<int?>? first = null, QueryBuilderParameter<string>? before = null, QueryBuilderParameter<int?>? last = null, QueryBuilderParameter<IEnumerable<WapiSessionStoreOrderItemInput>>? orderby = null, QueryBuilderParameter<WapiSessionStoreQueryFilterInput>? filter = null, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithWapiSessionStoresCr(WapiSessionStoreCursoredConnectionQueryBuilder wapiSessionStoreCursoredConnectionQueryBuilder, QueryBuilderParameter<string>? after = null, QueryBuilderParameter<int?>? first = null, QueryBuilderParameter<string>? before = null, QueryBuilderParameter<int?>? last = null, QueryBuilderParameter<IEnumerable<WapiSessionStoreOrderItemInput>>? orderby = null, QueryBuilderParameter<WapiSessionStoreQueryFilterInput>? filter = null, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             var args = new List<QueryBuilderArgumentInfo>();
             if (after != null) { args.Add(new QueryBuilderArgumentInfo { ArgumentName = "after", ArgumentValue = after }); };
@@ -225,7 +225,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region acl
 
-        public IWapiSessionQueryBuilder WithAcl(IWapiSessionAclQueryBuilder iWapiSessionAclQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithAcl(IWapiSessionAclQueryBuilder iWapiSessionAclQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("acl", alias, iWapiSessionAclQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -241,7 +241,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Adds an inline fragment on the concrete WapiSession type. Its fields appear only when
         /// the returned object is of that type.
         /// </summary>
-        public IWapiSessionQueryBuilder WithWapiSessionFragment(WapiSessionQueryBuilder wapiSessionQueryBuilder, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionQueryBuilder WithWapiSessionFragment(WapiSessionQueryBuilder wapiSessionQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithFragment(wapiSessionQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region islSid
 
-        public IWapiSessionStoreQueryBuilder WithIslSid(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionStoreQueryBuilder WithIslSid(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("islSid", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region valueId
 
-        public IWapiSessionStoreQueryBuilder WithValueId(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionStoreQueryBuilder WithValueId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("valueId", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region value
 
-        public IWapiSessionStoreQueryBuilder WithValue(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionStoreQueryBuilder WithValue(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("value", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region wapiSession
 
-        public IWapiSessionStoreQueryBuilder WithWapiSession(IWapiSessionQueryBuilder iWapiSessionQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionStoreQueryBuilder WithWapiSession(IWapiSessionQueryBuilder iWapiSessionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("wapiSession", alias, iWapiSessionQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Adds an inline fragment on the concrete WapiSessionStore type, with optional include and
         /// skip conditions.
         /// </summary>
-        public IWapiSessionStoreQueryBuilder WithWapiSessionStoreFragment(WapiSessionStoreQueryBuilder wapiSessionStoreQueryBuilder, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public IWapiSessionStoreQueryBuilder WithWapiSessionStoreFragment(WapiSessionStoreQueryBuilder wapiSessionStoreQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithFragment(wapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

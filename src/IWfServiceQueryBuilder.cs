@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

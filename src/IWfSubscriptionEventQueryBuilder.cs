@@ -44,55 +44,55 @@ new GraphQlFieldMetadata { Name = "wfSubscription", IsComplex = true, QueryBuild
 
         public IWfSubscriptionEventQueryBuilder WithIsnInstance(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnInstance", alias, new[] { include, skip });
+            return WithScalarField("isnInstance", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptIsnInstance() => ExceptField("isnInstance");
         public IWfSubscriptionEventQueryBuilder WithSubscriptionId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("subscriptionId", alias, new[] { include, skip });
+            return WithScalarField("subscriptionId", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptSubscriptionId() => ExceptField("subscriptionId");
         public IWfSubscriptionEventQueryBuilder WithIsnEvent(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnEvent", alias, new[] { include, skip });
+            return WithScalarField("isnEvent", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptIsnEvent() => ExceptField("isnEvent");
         public IWfSubscriptionEventQueryBuilder WithKindEvent(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindEvent", alias, new[] { include, skip });
+            return WithScalarField("kindEvent", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptKindEvent() => ExceptField("kindEvent");
         public IWfSubscriptionEventQueryBuilder WithKindObject(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindObject", alias, new[] { include, skip });
+            return WithScalarField("kindObject", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptKindObject() => ExceptField("kindObject");
         public IWfSubscriptionEventQueryBuilder WithObjectId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("objectId", alias, new[] { include, skip });
+            return WithScalarField("objectId", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptObjectId() => ExceptField("objectId");
         public IWfSubscriptionEventQueryBuilder WithDueDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dueDocgroup", alias, new[] { include, skip });
+            return WithScalarField("dueDocgroup", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptDueDocgroup() => ExceptField("dueDocgroup");
         public IWfSubscriptionEventQueryBuilder WithFlags(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("flags", alias, new[] { include, skip });
+            return WithScalarField("flags", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptFlags() => ExceptField("flags");
         public IWfSubscriptionEventQueryBuilder WithIsnBatch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnBatch", alias, new[] { include, skip });
+            return WithScalarField("isnBatch", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptIsnBatch() => ExceptField("isnBatch");
@@ -102,7 +102,7 @@ new GraphQlFieldMetadata { Name = "wfSubscription", IsComplex = true, QueryBuild
         /// </summary>
         public IWfSubscriptionEventQueryBuilder WithWfSubscription(IWfSubscriptionQueryBuilder iWfSubscriptionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("wfSubscription", alias, iWfSubscriptionQueryBuilder, new[] { include, skip });
+            return WithObjectField("wfSubscription", alias, iWfSubscriptionQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionEventQueryBuilder ExceptWfSubscription() => ExceptField("wfSubscription");
@@ -113,7 +113,7 @@ new GraphQlFieldMetadata { Name = "wfSubscription", IsComplex = true, QueryBuild
         public IWfSubscriptionEventQueryBuilder WithWfSubscriptionEventFragment(
             WfSubscriptionEventQueryBuilder wfSubscriptionEventQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(wfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithFragment(wfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

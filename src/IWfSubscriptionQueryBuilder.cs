@@ -58,25 +58,25 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
         {
             // A null include or skip still goes into the directive array, so the base class must
             // ignore null entries.
-            return WithScalarField("isnInstance", alias, new[] { include, skip });
+            return WithScalarField("isnInstance", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptIsnInstance() => ExceptField("isnInstance");
         public IWfSubscriptionQueryBuilder WithSubscriptionId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("subscriptionId", alias, new[] { include, skip });
+            return WithScalarField("subscriptionId", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptSubscriptionId() => ExceptField("subscriptionId");
         public IWfSubscriptionQueryBuilder WithKindObject(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindObject", alias, new[] { include, skip });
+            return WithScalarField("kindObject", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptKindObject() => ExceptField("kindObject");
         public IWfSubscriptionQueryBuilder WithObjectId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("objectId", alias, new[] { include, skip });
+            return WithScalarField("objectId", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptObjectId() => ExceptField("objectId");
@@ -84,37 +84,37 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
         {
             // The metadata marks state as complex, but it is still selected as a scalar with no
             // sub-selection.
-            return WithScalarField("state", alias, new[] { include, skip });
+            return WithScalarField("state", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptState() => ExceptField("state");
         public IWfSubscriptionQueryBuilder WithKindEvent(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("kindEvent", alias, new[] { include, skip });
+            return WithScalarField("kindEvent", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptKindEvent() => ExceptField("kindEvent");
         public IWfSubscriptionQueryBuilder WithDueDocgroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dueDocgroup", alias, new[] { include, skip });
+            return WithScalarField("dueDocgroup", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptDueDocgroup() => ExceptField("dueDocgroup");
         public IWfSubscriptionQueryBuilder WithFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("flag", alias, new[] { include, skip });
+            return WithScalarField("flag", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptFlag() => ExceptField("flag");
         public IWfSubscriptionQueryBuilder WithIsnLastSentEvent(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnLastSentEvent", alias, new[] { include, skip });
+            return WithScalarField("isnLastSentEvent", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptIsnLastSentEvent() => ExceptField("isnLastSentEvent");
         public IWfSubscriptionQueryBuilder WithIsnLastSentBatch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnLastSentBatch", alias, new[] { include, skip });
+            return WithScalarField("isnLastSentBatch", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptIsnLastSentBatch() => ExceptField("isnLastSentBatch");
@@ -124,13 +124,13 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
         /// </summary>
         public IWfSubscriptionQueryBuilder WithWfInstance(IWfInstanceQueryBuilder iWfInstanceQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("wfInstance", alias, iWfInstanceQueryBuilder, new[] { include, skip });
+            return WithObjectField("wfInstance", alias, iWfInstanceQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptWfInstance() => ExceptField("wfInstance");
         public IWfSubscriptionQueryBuilder WithWfSubscriptionEvents(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("wfSubscriptionEvents", alias, iWfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithObjectField("wfSubscriptionEvents", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public IWfSubscriptionQueryBuilder ExceptWfSubscriptionEvents() => ExceptField("wfSubscriptionEvents");
@@ -185,7 +185,7 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
             }
 
             // The alias lets the same field appear twice with different arguments in one query.
-            return WithObjectField("wfSubscriptionEventsPg", alias, wfSubscriptionEventPagedConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("wfSubscriptionEventsPg", alias, wfSubscriptionEventPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         public IWfSubscriptionQueryBuilder ExceptWfSubscriptionEventsPg() => ExceptField("wfSubscriptionEventsPg");
@@ -237,7 +237,7 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
 
             // The cursored connection is a separate schema field, so the Pg and Cr variants can
             // both be selected in one query.
-            return WithObjectField("wfSubscriptionEventsCr", alias, wfSubscriptionEventCursoredConnectionQueryBuilder, new[] { include, skip }, args);
+            return WithObjectField("wfSubscriptionEventsCr", alias, wfSubscriptionEventCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, args);
         }
 
         public IWfSubscriptionQueryBuilder ExceptWfSubscriptionEventsCr() => ExceptField("wfSubscriptionEventsCr");
@@ -248,7 +248,7 @@ new GraphQlFieldMetadata { Name = "wfSubscriptionEventsCr", IsComplex = true, Qu
         public IWfSubscriptionQueryBuilder WithWfSubscriptionFragment(
             WfSubscriptionQueryBuilder wfSubscriptionQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithFragment(wfSubscriptionQueryBuilder, new[] { include, skip });
+            return WithFragment(wfSubscriptionQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 }

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

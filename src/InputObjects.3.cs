@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	#pragma warning disable 1591

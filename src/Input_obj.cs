@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager.Interfaces;
 
 #pragma warning disable CS8618  // Uninitialized non-nullable field

@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
-using QUAVEREL.GraphQlApiManager.Response;
 using System.Collections.Generic;
 
 #nullable enable

@@ -17,36 +17,36 @@ namespace QUAVEREL.GraphQlApiManager.Schema
      /// setter has been called. This class does not check which slots are filled, so any
      /// combination, including none, is passed on as given.
      /// </summary>
-     public class MutateCitizensOfAddrCategoryClDataContainerInput : global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject
+     public class MutateCitizensOfAddrCategoryClDataContainerInput : IGraphQlInputObject
     {
         /// <summary>
         /// Each backing field starts out at its default, with a null Name. That null Name is how
         /// GetPropertyValues tells an untouched slot from one that was assigned.
         /// </summary>
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _delete;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _createCitizen;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _attachCitizen;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _updateCitizen;
+        private InputPropertyInfo _delete;
+        private InputPropertyInfo _createCitizen;
+        private InputPropertyInfo _attachCitizen;
+        private InputPropertyInfo _updateCitizen;
 
         /// <summary>
         /// элемент списка для редактирования
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput> Delete
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput> Delete
         {
             get
             {
                 // If the setter was never called, Value is still at its default, so this returns
                 // null. A null here cannot tell "never set" apart from "explicitly set to null";
                 // only the Name on the backing field records that difference.
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput>) _delete.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CitizenPrimaryKeyInput>) _delete.Value;
             }
             set
             {
                 // Assigning replaces the whole entry rather than changing Value alone, so the last
                 // assignment wins. Assigning null still stores the name "delete", which means an
                 // explicit null goes out in the request instead of the field being left out.
-                _delete = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _delete = new InputPropertyInfo
                 {
                     // This string is the field name sent in the request. It must match the server
                     // schema exactly, including case, or the server will reject the field or
@@ -61,16 +61,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// создать новую сущность
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput> CreateCitizen
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput> CreateCitizen
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput>) _createCitizen.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenDataInput>) _createCitizen.Value;
             }
             set
             {
-                _createCitizen = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _createCitizen = new InputPropertyInfo
                 {
                     Name = "createCitizen",
                     Value = value
@@ -82,16 +82,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// связать с существующей сущностью
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput> AttachCitizen
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput> AttachCitizen
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>) _attachCitizen.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>) _attachCitizen.Value;
             }
             set
             {
-                _attachCitizen = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _attachCitizen = new InputPropertyInfo
                 {
                     Name = "attachCitizen",
                     Value = value
@@ -103,16 +103,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// обновить существующую сущность
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput> UpdateCitizen
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput> UpdateCitizen
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>) _updateCitizen.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateCitizenDataInput>) _updateCitizen.Value;
             }
             set
             {
-                _updateCitizen = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _updateCitizen = new InputPropertyInfo
                 {
                     Name = "updateCitizen",
                     Value = value
@@ -127,7 +127,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// below, not in the order they were assigned. An object with nothing set gives an empty
         /// sequence.
         /// </summary>
-        System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             // The test is on Name, not on Value, so a slot set to null is still returned and
             // serialized.
@@ -142,26 +142,26 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// Key-only input that picks one citizen record by its identifier, for example as the target of
     /// a delete.
     /// </summary>
-    public class CitizenPrimaryKeyInput : global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject
+    public class CitizenPrimaryKeyInput : IGraphQlInputObject
     {
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _isnCitizen;
+        private InputPropertyInfo _isnCitizen;
 
         /// <summary>
         /// Id Цитизен
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> IsnCitizen
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> IsnCitizen
         {
             get
             {
                 // Returns null until IsnCitizen has been assigned.
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _isnCitizen.Value;
+                return (QueryBuilderParameter<System.Object>) _isnCitizen.Value;
             }
             set
             {
                 // The value is typed as object, so this class does not check its type; whatever
                 // the caller passes goes to the converter as it is.
-                _isnCitizen = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _isnCitizen = new InputPropertyInfo
                 {
                     Name = "isnCitizen",
                     Value = value
@@ -174,7 +174,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Yields the single key entry only once it has been assigned. Otherwise the sequence is
         /// empty and the key is left out of the request.
         /// </summary>
-        System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_isnCitizen.Name != null) yield return _isnCitizen;
         }
@@ -186,71 +186,71 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// with the citizen. Every field is optional here: only the properties whose setters ran are
     /// sent. Any required-field rules come from the server, not from this class.
     /// </summary>
-    public class CreateCitizenDataInput : global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject
+    public class CreateCitizenDataInput : IGraphQlInputObject
     {
         /// <summary>
         /// All backing fields follow one pattern: a default value means "not sent", and any
         /// assignment, including null, means "sent".
         /// </summary>
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _isnCitizen;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenSurname;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenSurnameSearch;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenCity;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _isnRegion;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenCitySearch;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _zipcode;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenAddr;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _deleted;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _protected;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _weight;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _isnAddrCategory;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _phone;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _sex;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _nPasport;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _series;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _given;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _inn;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _new;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _eMail;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _edsFlag;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _encryptFlag;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _idCertificate;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _note;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _mailFormat;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _snils;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _insDate;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _insWho;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _updDate;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _updWho;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _addrCategoryCl;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _regionCl;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _userIns;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _userUpd;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _addresses;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _citizenStatuses;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _prjRefSends;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _refLetters;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _refSends;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _cbPrintInfos;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _arCitizenValue;
+        private InputPropertyInfo _isnCitizen;
+        private InputPropertyInfo _citizenSurname;
+        private InputPropertyInfo _citizenSurnameSearch;
+        private InputPropertyInfo _citizenCity;
+        private InputPropertyInfo _isnRegion;
+        private InputPropertyInfo _citizenCitySearch;
+        private InputPropertyInfo _zipcode;
+        private InputPropertyInfo _citizenAddr;
+        private InputPropertyInfo _deleted;
+        private InputPropertyInfo _protected;
+        private InputPropertyInfo _weight;
+        private InputPropertyInfo _isnAddrCategory;
+        private InputPropertyInfo _phone;
+        private InputPropertyInfo _sex;
+        private InputPropertyInfo _nPasport;
+        private InputPropertyInfo _series;
+        private InputPropertyInfo _given;
+        private InputPropertyInfo _inn;
+        private InputPropertyInfo _new;
+        private InputPropertyInfo _eMail;
+        private InputPropertyInfo _edsFlag;
+        private InputPropertyInfo _encryptFlag;
+        private InputPropertyInfo _idCertificate;
+        private InputPropertyInfo _note;
+        private InputPropertyInfo _mailFormat;
+        private InputPropertyInfo _snils;
+        private InputPropertyInfo _insDate;
+        private InputPropertyInfo _insWho;
+        private InputPropertyInfo _updDate;
+        private InputPropertyInfo _updWho;
+        private InputPropertyInfo _addrCategoryCl;
+        private InputPropertyInfo _regionCl;
+        private InputPropertyInfo _userIns;
+        private InputPropertyInfo _userUpd;
+        private InputPropertyInfo _addresses;
+        private InputPropertyInfo _citizenStatuses;
+        private InputPropertyInfo _prjRefSends;
+        private InputPropertyInfo _refLetters;
+        private InputPropertyInfo _refSends;
+        private InputPropertyInfo _cbPrintInfos;
+        private InputPropertyInfo _arCitizenValue;
 
         /// <summary>
         /// Id Цитизен
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> IsnCitizen
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> IsnCitizen
         {
             get
             {
                 // Comes back as null until assigned. The identifier is typed as object, so its
                 // type is not checked here.
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _isnCitizen.Value;
+                return (QueryBuilderParameter<System.Object>) _isnCitizen.Value;
             }
             set
             {
                 // Sets the identifier together with the create data. Leave it unassigned if the
                 // identifier is to be left out of the request.
-                _isnCitizen = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _isnCitizen = new InputPropertyInfo
                 {
                     Name = "isnCitizen",
                     Value = value
@@ -262,18 +262,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// ФИО или название организации
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> CitizenSurname
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> CitizenSurname
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _citizenSurname.Value;
+                return (QueryBuilderParameter<System.String>) _citizenSurname.Value;
             }
             set
             {
                 // A later assignment replaces the earlier one completely. There is no merging of
                 // values.
-                _citizenSurname = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenSurname = new InputPropertyInfo
                 {
                     Name = "citizenSurname",
                     Value = value
@@ -285,18 +285,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Поле для полнотекстового поиска
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> CitizenSurnameSearch
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> CitizenSurnameSearch
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _citizenSurnameSearch.Value;
+                return (QueryBuilderParameter<System.String>) _citizenSurnameSearch.Value;
             }
             set
             {
                 // Although this is called a search field, this class sends it just like any other
                 // field whenever it is assigned.
-                _citizenSurnameSearch = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenSurnameSearch = new InputPropertyInfo
                 {
                     Name = "citizenSurnameSearch",
                     Value = value
@@ -308,16 +308,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Название вне зависимости от типа н.п. и района (Ленинск-Кузнецкий)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> CitizenCity
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> CitizenCity
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _citizenCity.Value;
+                return (QueryBuilderParameter<System.String>) _citizenCity.Value;
             }
             set
             {
-                _citizenCity = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenCity = new InputPropertyInfo
                 {
                     Name = "citizenCity",
                     Value = value
@@ -329,16 +329,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Код района/города в ОКАТО
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> IsnRegion
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> IsnRegion
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _isnRegion.Value;
+                return (QueryBuilderParameter<System.Object>) _isnRegion.Value;
             }
             set
             {
-                _isnRegion = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _isnRegion = new InputPropertyInfo
                 {
                     Name = "isnRegion",
                     Value = value
@@ -350,16 +350,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Название вне зависимости от типа н.п. без разделения района (Ленинск-Кузнецкий район -> Ленинск-Кузнецкий)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> CitizenCitySearch
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> CitizenCitySearch
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _citizenCitySearch.Value;
+                return (QueryBuilderParameter<System.String>) _citizenCitySearch.Value;
             }
             set
             {
-                _citizenCitySearch = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenCitySearch = new InputPropertyInfo
                 {
                     Name = "citizenCitySearch",
                     Value = value
@@ -371,16 +371,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Почтовый индекс
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Zipcode
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Zipcode
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _zipcode.Value;
+                return (QueryBuilderParameter<System.String>) _zipcode.Value;
             }
             set
             {
-                _zipcode = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _zipcode = new InputPropertyInfo
                 {
                     Name = "zipcode",
                     Value = value
@@ -392,16 +392,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Адрес
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> CitizenAddr
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> CitizenAddr
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _citizenAddr.Value;
+                return (QueryBuilderParameter<System.String>) _citizenAddr.Value;
             }
             set
             {
-                _citizenAddr = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenAddr = new InputPropertyInfo
                 {
                     Name = "citizenAddr",
                     Value = value
@@ -413,18 +413,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Удаленная запись
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> Deleted
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> Deleted
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _deleted.Value;
+                return (QueryBuilderParameter<System.Object>) _deleted.Value;
             }
             set
             {
                 // Object-typed like the other flags here. Whatever value is put in is passed to
                 // the converter without being checked.
-                _deleted = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _deleted = new InputPropertyInfo
                 {
                     Name = "deleted",
                     Value = value
@@ -436,16 +436,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Привилегированный заявитель
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> Protected
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> Protected
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _protected.Value;
+                return (QueryBuilderParameter<System.Object>) _protected.Value;
             }
             set
             {
-                _protected = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _protected = new InputPropertyInfo
                 {
                     Name = "protected",
                     Value = value
@@ -457,18 +457,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Вес с учетом типа адресата. Физическое лицо 10, юридическое 20 и органы власти 30
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> Weight
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> Weight
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _weight.Value;
+                return (QueryBuilderParameter<System.Object>) _weight.Value;
             }
             set
             {
                 // The weight is taken as given. It is not derived from the addressee type anywhere
                 // in this class, so the caller must keep the two consistent.
-                _weight = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _weight = new InputPropertyInfo
                 {
                     Name = "weight",
                     Value = value
@@ -480,16 +480,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Id категории адреса
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> IsnAddrCategory
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> IsnAddrCategory
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _isnAddrCategory.Value;
+                return (QueryBuilderParameter<System.Object>) _isnAddrCategory.Value;
             }
             set
             {
-                _isnAddrCategory = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _isnAddrCategory = new InputPropertyInfo
                 {
                     Name = "isnAddrCategory",
                     Value = value
@@ -501,16 +501,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Телефон
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Phone
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Phone
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _phone.Value;
+                return (QueryBuilderParameter<System.String>) _phone.Value;
             }
             set
             {
-                _phone = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _phone = new InputPropertyInfo
                 {
                     Name = "phone",
                     Value = value
@@ -522,18 +522,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Пол 1-М,2-Ж
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> Sex
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> Sex
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _sex.Value;
+                return (QueryBuilderParameter<System.Object>) _sex.Value;
             }
             set
             {
                 // Typed as object, so a value outside the codes described above is not rejected
                 // here.
-                _sex = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _sex = new InputPropertyInfo
                 {
                     Name = "sex",
                     Value = value
@@ -545,18 +545,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Номер паспорта
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> NPasport
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> NPasport
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _nPasport.Value;
+                return (QueryBuilderParameter<System.String>) _nPasport.Value;
             }
             set
             {
                 // Passport number, series and date of issue are independent slots. Setting one
                 // does not set or clear the others.
-                _nPasport = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _nPasport = new InputPropertyInfo
                 {
                     Name = "nPasport",
                     Value = value
@@ -568,16 +568,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Серия паспорта
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Series
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Series
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _series.Value;
+                return (QueryBuilderParameter<System.String>) _series.Value;
             }
             set
             {
-                _series = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _series = new InputPropertyInfo
                 {
                     Name = "series",
                     Value = value
@@ -589,16 +589,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Когда выдан паспорт
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Given
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Given
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _given.Value;
+                return (QueryBuilderParameter<System.String>) _given.Value;
             }
             set
             {
-                _given = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _given = new InputPropertyInfo
                 {
                     Name = "given",
                     Value = value
@@ -610,16 +610,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// ИНН
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Inn
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Inn
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _inn.Value;
+                return (QueryBuilderParameter<System.String>) _inn.Value;
             }
             set
             {
-                _inn = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _inn = new InputPropertyInfo
                 {
                     Name = "inn",
                     Value = value
@@ -631,18 +631,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Иностранец
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> New
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> New
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _new.Value;
+                return (QueryBuilderParameter<System.Object>) _new.Value;
             }
             set
             {
                 // The request field name here is the bare word "new". It must be kept exactly as
                 // it is for the server to recognise it.
-                _new = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _new = new InputPropertyInfo
                 {
                     Name = "new",
                     Value = value
@@ -654,16 +654,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Эл. почта
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> EMail
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> EMail
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _eMail.Value;
+                return (QueryBuilderParameter<System.String>) _eMail.Value;
             }
             set
             {
-                _eMail = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _eMail = new InputPropertyInfo
                 {
                     Name = "eMail",
                     Value = value
@@ -675,16 +675,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// ЭЦП (наличие сертификата)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> EdsFlag
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> EdsFlag
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _edsFlag.Value;
+                return (QueryBuilderParameter<System.Object>) _edsFlag.Value;
             }
             set
             {
-                _edsFlag = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _edsFlag = new InputPropertyInfo
                 {
                     Name = "edsFlag",
                     Value = value
@@ -696,16 +696,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Просить зашифровать
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> EncryptFlag
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> EncryptFlag
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _encryptFlag.Value;
+                return (QueryBuilderParameter<System.Object>) _encryptFlag.Value;
             }
             set
             {
-                _encryptFlag = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _encryptFlag = new InputPropertyInfo
                 {
                     Name = "encryptFlag",
                     Value = value
@@ -717,16 +717,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Идентификационные данные сертификата в base64
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> IdCertificate
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> IdCertificate
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _idCertificate.Value;
+                return (QueryBuilderParameter<System.String>) _idCertificate.Value;
             }
             set
             {
-                _idCertificate = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _idCertificate = new InputPropertyInfo
                 {
                     Name = "idCertificate",
                     Value = value
@@ -738,16 +738,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Примечание
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Note
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Note
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _note.Value;
+                return (QueryBuilderParameter<System.String>) _note.Value;
             }
             set
             {
-                _note = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _note = new InputPropertyInfo
                 {
                     Name = "note",
                     Value = value
@@ -759,21 +759,21 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Формат для отправки
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?> MailFormat
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?> MailFormat
         {
             // The type argument is a nullable enum, so null is a legal value. Assigning null sends
             // an explicit null; leaving the property unassigned leaves the field out of the
             // request.
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?>) _mailFormat.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.PassportType?>) _mailFormat.Value;
             }
             set
             {
                 // The converter is declared for the same nullable enum type as the property, and
                 // the two must stay in step if the type changes.
-                _mailFormat = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _mailFormat = new InputPropertyInfo
                 {
                     Name = "mailFormat",
                     Value = value
@@ -785,16 +785,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// СНИЛС
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.String>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String> Snils
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.String>))]
+        public QueryBuilderParameter<System.String> Snils
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.String>) _snils.Value;
+                return (QueryBuilderParameter<System.String>) _snils.Value;
             }
             set
             {
-                _snils = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _snils = new InputPropertyInfo
                 {
                     Name = "snils",
                     Value = value
@@ -806,18 +806,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Создано (автоформирование)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> InsDate
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> InsDate
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _insDate.Value;
+                return (QueryBuilderParameter<System.Object>) _insDate.Value;
             }
             set
             {
                 // These audit fields are marked as filled automatically, but this class still
                 // sends them if a caller assigns them.
-                _insDate = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _insDate = new InputPropertyInfo
                 {
                     Name = "insDate",
                     Value = value
@@ -829,16 +829,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Создал (автоформирование)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> InsWho
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> InsWho
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _insWho.Value;
+                return (QueryBuilderParameter<System.Object>) _insWho.Value;
             }
             set
             {
-                _insWho = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _insWho = new InputPropertyInfo
                 {
                     Name = "insWho",
                     Value = value
@@ -850,16 +850,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Дата изменения (автоформирование)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> UpdDate
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> UpdDate
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _updDate.Value;
+                return (QueryBuilderParameter<System.Object>) _updDate.Value;
             }
             set
             {
-                _updDate = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _updDate = new InputPropertyInfo
                 {
                     Name = "updDate",
                     Value = value
@@ -871,16 +871,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Изменил (автоформирование)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Object>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object> UpdWho
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Object>))]
+        public QueryBuilderParameter<System.Object> UpdWho
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Object>) _updWho.Value;
+                return (QueryBuilderParameter<System.Object>) _updWho.Value;
             }
             set
             {
-                _updWho = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _updWho = new InputPropertyInfo
                 {
                     Name = "updWho",
                     Value = value
@@ -892,19 +892,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Категория адреса
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput> AddrCategoryCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput> AddrCategoryCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput>) _addrCategoryCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClOfCitizenDataContainerInput>) _addrCategoryCl.Value;
             }
             set
             {
                 // Holds a nested container that either creates a new category or attaches an
                 // existing one. Which of its slots are sent is decided by that container's own
                 // GetPropertyValues.
-                _addrCategoryCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _addrCategoryCl = new InputPropertyInfo
                 {
                     Name = "addrCategoryCl",
                     Value = value
@@ -916,16 +916,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Район
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput> RegionCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput> RegionCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput>) _regionCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClOfCitizenDataContainerInput>) _regionCl.Value;
             }
             set
             {
-                _regionCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _regionCl = new InputPropertyInfo
                 {
                     Name = "regionCl",
                     Value = value
@@ -937,16 +937,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// пользователь (запись)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput> UserIns
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput> UserIns
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput>) _userIns.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserInsOfCitizenDataContainerInput>) _userIns.Value;
             }
             set
             {
-                _userIns = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _userIns = new InputPropertyInfo
                 {
                     Name = "userIns",
                     Value = value
@@ -958,16 +958,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// пользователь (изменение)
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput> UserUpd
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput> UserUpd
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput>) _userUpd.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateUserUpdOfCitizenDataContainerInput>) _userUpd.Value;
             }
             set
             {
-                _userUpd = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _userUpd = new InputPropertyInfo
                 {
                     Name = "userUpd",
                     Value = value
@@ -979,19 +979,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Адреса
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>> Addresses
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>> Addresses
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>>) _addresses.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddressesOfCitizenDataContainerInput>>) _addresses.Value;
             }
             set
             {
                 // This is a collection slot. Assigning an empty collection still marks the field
                 // as set, so an empty list is sent, which differs from not assigning the property
                 // at all.
-                _addresses = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _addresses = new InputPropertyInfo
                 {
                     Name = "addresses",
                     Value = value
@@ -1003,16 +1003,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Cтатус заявителя
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>> CitizenStatuses
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>> CitizenStatuses
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>>) _citizenStatuses.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCitizenStatusesOfCitizenDataContainerInput>>) _citizenStatuses.Value;
             }
             set
             {
-                _citizenStatuses = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _citizenStatuses = new InputPropertyInfo
                 {
                     Name = "citizenStatuses",
                     Value = value
@@ -1024,16 +1024,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Отправки документа заявителю
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>> PrjRefSends
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>> PrjRefSends
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>>) _prjRefSends.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreatePrjRefSendsOfCitizenDataContainerInput>>) _prjRefSends.Value;
             }
             set
             {
-                _prjRefSends = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _prjRefSends = new InputPropertyInfo
                 {
                     Name = "prjRefSends",
                     Value = value
@@ -1045,16 +1045,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Корреспонденты
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>> RefLetters
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>> RefLetters
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>>) _refLetters.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefLettersOfCitizenDataContainerInput>>) _refLetters.Value;
             }
             set
             {
-                _refLetters = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _refLetters = new InputPropertyInfo
                 {
                     Name = "refLetters",
                     Value = value
@@ -1066,16 +1066,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Выходные документы
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>> RefSends
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>> RefSends
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>>) _refSends.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateRefSendsOfCitizenDataContainerInput>>) _refSends.Value;
             }
             set
             {
-                _refSends = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _refSends = new InputPropertyInfo
                 {
                     Name = "refSends",
                     Value = value
@@ -1087,16 +1087,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Информация о последней печати
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>> CbPrintInfos
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>> CbPrintInfos
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>>) _cbPrintInfos.Value;
+                return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.CreateCbPrintInfosOfCitizenDataContainerInput>>) _cbPrintInfos.Value;
             }
             set
             {
-                _cbPrintInfos = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _cbPrintInfos = new InputPropertyInfo
                 {
                     Name = "cbPrintInfos",
                     Value = value
@@ -1109,18 +1109,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Nested single-value container serialized through the same converter pattern as the other
         /// complex fields.
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput> ArCitizenValue
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput> ArCitizenValue
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput>) _arCitizenValue.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateArCitizenValueOfCitizenDataContainerInput>) _arCitizenValue.Value;
             }
             set
             {
                 // Like every other slot, it is sent only once assigned, and a null assignment is
                 // sent as a null.
-                _arCitizenValue = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _arCitizenValue = new InputPropertyInfo
                 {
                     Name = "arCitizenValue",
                     Value = value
@@ -1134,7 +1134,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// through arCitizenValue. Adding a property means adding a backing field, a setter that
         /// sets Name, and a line here; without that line the new property is never sent.
         /// </summary>
-        System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             // Checked on Name, so explicit nulls are kept in the request and untouched fields are
             // skipped.
@@ -1187,24 +1187,24 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// links an existing one. If both slots are assigned, both are sent, because this class does
     /// not choose between them.
     /// </summary>
-    public class CreateAddrCategoryClOfCitizenDataContainerInput : global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject
+    public class CreateAddrCategoryClOfCitizenDataContainerInput : IGraphQlInputObject
     {
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _createAddrCategoryCl;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _attachAddrCategoryCl;
+        private InputPropertyInfo _createAddrCategoryCl;
+        private InputPropertyInfo _attachAddrCategoryCl;
 
         /// <summary>
         /// создать новую сущность
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput> CreateAddrCategoryCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput> CreateAddrCategoryCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput>) _createAddrCategoryCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateAddrCategoryClDataInput>) _createAddrCategoryCl.Value;
             }
             set
             {
-                _createAddrCategoryCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _createAddrCategoryCl = new InputPropertyInfo
                 {
                     // The server uses this field name to tell a create apart from an attach, so
                     // the two names must not be swapped.
@@ -1218,16 +1218,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// связать с существующей сущностью
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput> AttachAddrCategoryCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput> AttachAddrCategoryCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput>) _attachAddrCategoryCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateAddrCategoryClDataInput>) _attachAddrCategoryCl.Value;
             }
             set
             {
-                _attachAddrCategoryCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _attachAddrCategoryCl = new InputPropertyInfo
                 {
                     // Linking takes the update input type, not the create type.
                     Name = "attachAddrCategoryCl",
@@ -1241,7 +1241,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Only the slots that were assigned are yielded, create first and then attach. If neither
         /// was assigned, the nested object has no fields.
         /// </summary>
-        System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_createAddrCategoryCl.Name != null) yield return _createAddrCategoryCl;
             if (_attachAddrCategoryCl.Name != null) yield return _attachAddrCategoryCl;
@@ -1252,24 +1252,24 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// Nested input used when a citizen is created. It either creates a new region entry or links
     /// an existing one. The two slots are independent, and nothing here stops both from being set.
     /// </summary>
-    public class CreateRegionClOfCitizenDataContainerInput : global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject
+    public class CreateRegionClOfCitizenDataContainerInput : IGraphQlInputObject
     {
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _createRegionCl;
-        private global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo _attachRegionCl;
+        private InputPropertyInfo _createRegionCl;
+        private InputPropertyInfo _attachRegionCl;
 
         /// <summary>
         /// создать новую сущность
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput> CreateRegionCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput> CreateRegionCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput>) _createRegionCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.CreateRegionClDataInput>) _createRegionCl.Value;
             }
             set
             {
-                _createRegionCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _createRegionCl = new InputPropertyInfo
                 {
                     Name = "createRegionCl",
                     Value = value
@@ -1281,16 +1281,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// связать с существующей сущностью
         /// </summary>
-        [global::Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput>))]
-        public global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput> AttachRegionCl
+        [global::Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput>))]
+        public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput> AttachRegionCl
         {
             get
             {
-                return (global::QUAVEREL.GraphQlApiManager.Client.Abstractions.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput>) _attachRegionCl.Value;
+                return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UpdateRegionClDataInput>) _attachRegionCl.Value;
             }
             set
             {
-                _attachRegionCl = new global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo
+                _attachRegionCl = new InputPropertyInfo
                 {
                     // Linking goes through the update input type, the same way as for the address
                     // category.
@@ -1305,7 +1305,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Yields create and then attach, each only if it was assigned. If neither was assigned the
         /// sequence is empty.
         /// </summary>
-        System.Collections.Generic.IEnumerable<global::QUAVEREL.GraphQlApiManager.Client.Abstractions.InputPropertyInfo> global::QUAVEREL.GraphQlApiManager.Client.Abstractions.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if (_createRegionCl.Name != null) yield return _createRegionCl;
             if (_attachRegionCl.Name != null) yield return _attachRegionCl;

@@ -1,5 +1,5 @@
-using QUAVEREL.GraphQlApiManager.Schema.Input;
 using JetBrains.Annotations;
+using System.Collections.Generic;
 
 
 

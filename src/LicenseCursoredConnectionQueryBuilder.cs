@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -33,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicenseCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar field with optional alias and include/skip conditions.
-			return WithScalarField("totalCount", alias, new[] { include, skip });
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -54,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public LicenseCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip });
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -78,7 +77,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Cursored license edges take LicenseCursoredEdgeQueryBuilder, not the paged edge
 			// builder.
-			return WithObjectField("edges", alias, licenseCursoredEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, licenseCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -101,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicenseCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Takes the cursored page-info builder, not the paged one.
-			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -124,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicenseCursoredConnectionQueryBuilder WithItems(ILicenseQueryBuilder iLicenseQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items and edge nodes share the ILicense builder.
-			return WithObjectField("items", alias, iLicenseQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iLicenseQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -33,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicensePagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar field with optional alias and include/skip conditions.
-			return WithScalarField("totalCount", alias, new[] { include, skip });
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -54,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <returns>A reference to the QueryBuilder.</returns>
 		public LicensePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip });
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -77,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicensePagedConnectionQueryBuilder WithEdges(LicensePagedEdgeQueryBuilder licensePagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Paged license edges take LicensePagedEdgeQueryBuilder.
-			return WithObjectField("edges", alias, licensePagedEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, licensePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -101,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Takes the paged page-info builder, which is the same one the paged app-host
 			// connection uses.
-			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -125,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Each item is an ILicense interface selection, so the __typename that its builder
 			// adds appears on every element.
-			return WithObjectField("items", alias, iLicenseQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iLicenseQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

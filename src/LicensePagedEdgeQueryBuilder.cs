@@ -5,7 +5,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions.Utilities;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -33,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicensePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Scalar cursor field.
-			return WithScalarField("cursor", alias, new[] { include, skip });
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicensePagedEdgeQueryBuilder WithNode(ILicenseQueryBuilder iLicenseQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Takes the ILicense builder, which requests __typename on each node.
-			return WithObjectField("node", alias, iLicenseQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iLicenseQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -79,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public LicensePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Full-text hit details come through their own sub-builder.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

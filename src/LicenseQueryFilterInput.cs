@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Http.Websocket;
 using QUAVEREL.GraphQlApiManager;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;

@@ -1,14 +1,9 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System;
-using GraphQL.Client.Http;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using log4net;
 using System.Security.Cryptography.X509Certificates;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Net.WebSockets;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

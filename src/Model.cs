@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Collections.Concurrent;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

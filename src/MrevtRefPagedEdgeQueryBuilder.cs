@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.QueryBuilding;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -35,35 +35,35 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>totalCount</c> for the current object.<br/><i>From GraphQL type: <c>Int!</c></i></summary>
         public MtgIssuePagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("totalCount", alias,  new[] { include, skip });
+            WithScalarField("totalCount", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>totalCount</c></summary>
         public MtgIssuePagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
         /// <summary>Fetch the <c>any</c> for the current object.<br/><i>From GraphQL type: <c>Boolean!</c></i></summary>
         public MtgIssuePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("any", alias,  new[] { include, skip });
+            WithScalarField("any", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>any</c></summary>
         public MtgIssuePagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
         /// <summary>With query builder for <c>edges(<i>MtgIssuePagedEdgeQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[MtgIssuePagedEdge]</c></i></summary>
         public MtgIssuePagedConnectionQueryBuilder WithEdges(MtgIssuePagedEdgeQueryBuilder mtgIssuePagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("edges", alias, mtgIssuePagedEdgeQueryBuilder, new[] { include, skip });
+            WithObjectField("edges", alias, mtgIssuePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>edges</c></summary>
         public MtgIssuePagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
         /// <summary>With query builder for <c>pageInfo(<i>PagedPageInfoQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>PagedPageInfo!</c></i></summary>
         public MtgIssuePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>pageInfo</c></summary>
         public MtgIssuePagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
         /// <summary>With query builder for <c>items(<i>IMtgIssueQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[IMtgIssue]</c></i></summary>
         public MtgIssuePagedConnectionQueryBuilder WithItems(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("items", alias, iMtgIssueQueryBuilder, new[] { include, skip });
+            WithObjectField("items", alias, iMtgIssueQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>items</c></summary>
         public MtgIssuePagedConnectionQueryBuilder ExceptItems() => ExceptField("items");

@@ -33,21 +33,21 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>cursor</c> for the current object.<br/><i>From GraphQL type: <c>String!</c></i></summary>
         public MtgIssuePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("cursor", alias,  new[] { include, skip });
+            WithScalarField("cursor", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>cursor</c></summary>
         public MtgIssuePagedEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
         /// <summary>With query builder for <c>node(<i>IMtgIssueQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>IMtgIssue!</c></i></summary>
         public MtgIssuePagedEdgeQueryBuilder WithNode(IMtgIssueQueryBuilder iMtgIssueQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("node", alias, iMtgIssueQueryBuilder, new[] { include, skip });
+            WithObjectField("node", alias, iMtgIssueQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>node</c></summary>
         public MtgIssuePagedEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
         /// <summary>With query builder for <c>fullTextHit(<i>FullTextHitQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>FullTextHit</c></i></summary>
         public MtgIssuePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>fullTextHit</c></summary>
         public MtgIssuePagedEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The include and skip directives are passed together as one array, and either may be
         /// null.
         /// </summary>
-        public MtgMeetingCursoredEdgeQueryBuilder WithCursor(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public MtgMeetingCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("cursor", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The node is typed by an interface builder, so the nested selection also asks for
         /// __typename and concrete meeting types can be told apart in the response.
         /// </summary>
-        public MtgMeetingCursoredEdgeQueryBuilder WithNode(IMtgMeetingQueryBuilder iMtgMeetingQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public MtgMeetingCursoredEdgeQueryBuilder WithNode(IMtgMeetingQueryBuilder iMtgMeetingQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("node", alias, iMtgMeetingQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region fullTextHit
 
-        public MtgMeetingCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public MtgMeetingCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

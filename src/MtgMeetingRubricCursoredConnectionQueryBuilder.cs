@@ -2,7 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using GraphQL;
 
     #region QueryBuilders
 

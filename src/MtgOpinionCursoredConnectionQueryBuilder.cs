@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -34,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip }, null);
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -64,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionCursoredConnectionQueryBuilder WithEdges(MtgOpinionCursoredEdgeQueryBuilder mtgOpinionCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, mtgOpinionCursoredEdgeQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("edges", alias, mtgOpinionCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -81,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -98,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionCursoredConnectionQueryBuilder WithItems(IMtgOpinionQueryBuilder iMtgOpinionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iMtgOpinionQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("items", alias, iMtgOpinionQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -32,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip }, null);
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -49,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionCursoredEdgeQueryBuilder WithNode(IMtgOpinionQueryBuilder iMtgOpinionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iMtgOpinionQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("node", alias, iMtgOpinionQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -66,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -34,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip }, null);
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -64,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionPagedConnectionQueryBuilder WithEdges(MtgOpinionPagedEdgeQueryBuilder mtgOpinionPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, mtgOpinionPagedEdgeQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("edges", alias, mtgOpinionPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -80,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -97,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionPagedConnectionQueryBuilder WithItems(IMtgOpinionQueryBuilder iMtgOpinionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iMtgOpinionQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("items", alias, iMtgOpinionQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>

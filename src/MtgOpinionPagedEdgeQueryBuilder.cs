@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -31,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public MtgOpinionPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip }, null);
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -48,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionPagedEdgeQueryBuilder WithNode(IMtgOpinionQueryBuilder iMtgOpinionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iMtgOpinionQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("node", alias, iMtgOpinionQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>
@@ -65,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public MtgOpinionPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip }, null);
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip }, null);
         }
 
         /// <summary>

@@ -37,35 +37,35 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>totalCount</c> for the current object.<br/><i>From GraphQL type: <c>Int!</c></i></summary>
         public MtgParticipantCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("totalCount", alias,  new[] { include, skip });
+            WithScalarField("totalCount", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>totalCount</c></summary>
         public MtgParticipantCursoredConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
         /// <summary>Fetch the <c>any</c> for the current object.<br/><i>From GraphQL type: <c>Boolean!</c></i></summary>
         public MtgParticipantCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("any", alias,  new[] { include, skip });
+            WithScalarField("any", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>any</c></summary>
         public MtgParticipantCursoredConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
         /// <summary>With query builder for <c>edges(<i>MtgParticipantCursoredEdgeQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[MtgParticipantCursoredEdge]</c></i></summary>
         public MtgParticipantCursoredConnectionQueryBuilder WithEdges(MtgParticipantCursoredEdgeQueryBuilder mtgParticipantCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("edges", alias, mtgParticipantCursoredEdgeQueryBuilder, new[] { include, skip });
+            WithObjectField("edges", alias, mtgParticipantCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>edges</c></summary>
         public MtgParticipantCursoredConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
         /// <summary>With query builder for <c>pageInfo(<i>CursoredPageInfoQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>CursoredPageInfo!</c></i></summary>
         public MtgParticipantCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>pageInfo</c></summary>
         public MtgParticipantCursoredConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
         /// <summary>With query builder for <c>items(<i>IMtgParticipantQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[IMtgParticipant]</c></i></summary>
         public MtgParticipantCursoredConnectionQueryBuilder WithItems(IMtgParticipantQueryBuilder iMtgParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("items", alias, iMtgParticipantQueryBuilder, new[] { include, skip });
+            WithObjectField("items", alias, iMtgParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>items</c></summary>
         public MtgParticipantCursoredConnectionQueryBuilder ExceptItems() => ExceptField("items");

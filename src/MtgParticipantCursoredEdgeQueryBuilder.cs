@@ -32,21 +32,21 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>cursor</c> for the current object.<br/><i>From GraphQL type: <c>String!</c></i></summary>
         public MtgParticipantCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("cursor", alias,  new[] { include, skip });
+            WithScalarField("cursor", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>cursor</c></summary>
         public MtgParticipantCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
         /// <summary>With query builder for <c>node(<i>IMtgParticipantQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>IMtgParticipant!</c></i></summary>
         public MtgParticipantCursoredEdgeQueryBuilder WithNode(IMtgParticipantQueryBuilder iMtgParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("node", alias, iMtgParticipantQueryBuilder, new[] { include, skip });
+            WithObjectField("node", alias, iMtgParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>node</c></summary>
         public MtgParticipantCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
         /// <summary>With query builder for <c>fullTextHit(<i>FullTextHitQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>FullTextHit</c></i></summary>
         public MtgParticipantCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>fullTextHit</c></summary>
         public MtgParticipantCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");

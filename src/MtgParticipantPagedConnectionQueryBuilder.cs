@@ -38,35 +38,35 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         /// <summary>Fetch the <c>totalCount</c> for the current object.<br/><i>From GraphQL type: <c>Int!</c></i></summary>
         public MtgParticipantPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("totalCount", alias,  new[] { include, skip });
+            WithScalarField("totalCount", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>totalCount</c></summary>
         public MtgParticipantPagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
         /// <summary>Fetch the <c>any</c> for the current object.<br/><i>From GraphQL type: <c>Boolean!</c></i></summary>
         public MtgParticipantPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithScalarField("any", alias,  new[] { include, skip });
+            WithScalarField("any", alias,  new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>any</c></summary>
         public MtgParticipantPagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
         /// <summary>With query builder for <c>edges(<i>MtgParticipantPagedEdgeQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[MtgParticipantPagedEdge]</c></i></summary>
         public MtgParticipantPagedConnectionQueryBuilder WithEdges(MtgParticipantPagedEdgeQueryBuilder mtgParticipantPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("edges", alias, mtgParticipantPagedEdgeQueryBuilder, new[] { include, skip });
+            WithObjectField("edges", alias, mtgParticipantPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>edges</c></summary>
         public MtgParticipantPagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
         /// <summary>With query builder for <c>pageInfo(<i>PagedPageInfoQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>PagedPageInfo!</c></i></summary>
         public MtgParticipantPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>pageInfo</c></summary>
         public MtgParticipantPagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
         /// <summary>With query builder for <c>items(<i>IMtgParticipantQueryBuilder</i>)</c>.<br/><i>From GraphQL type: <c>[IMtgParticipant]</c></i></summary>
         public MtgParticipantPagedConnectionQueryBuilder WithItems(IMtgParticipantQueryBuilder iMtgParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) =>
-            WithObjectField("items", alias, iMtgParticipantQueryBuilder, new[] { include, skip });
+            WithObjectField("items", alias, iMtgParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>Exclude <c>items</c></summary>
         public MtgParticipantPagedConnectionQueryBuilder ExceptItems() => ExceptField("items");

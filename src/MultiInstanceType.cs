@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Threading.Tasks;

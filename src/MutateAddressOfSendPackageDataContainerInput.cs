@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.AbstractSyntaxTree;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

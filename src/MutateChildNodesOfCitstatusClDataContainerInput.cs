@@ -1,8 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    using GraphQL;
-    using GraphQL.Utilities;
-    using GraphQlApiManager.Schema;
     using Newtonsoft.Json;
     using System.Collections;
     using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.QueryBuilder;
 
 #nullable enable
 namespace QUAVEREL.GraphQlApiManager.Schema

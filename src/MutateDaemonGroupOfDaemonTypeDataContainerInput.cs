@@ -1,6 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Serializer;
-using QUAVEREL.GraphQlApiManager.Serializer.Libraries.Json.Newtonsoft.Json.Converters;
-using QUAVEREL.GraphQlApiManager.Serializer.Querying;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

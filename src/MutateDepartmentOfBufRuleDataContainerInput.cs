@@ -1,8 +1,4 @@
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Security.Cryptography.X509Certificates;
 
 #nullable disable

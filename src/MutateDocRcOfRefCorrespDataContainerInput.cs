@@ -1,8 +1,3 @@
-using QUAVEREL.GraphQlApiManager.SchemaEnums;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 using Microsoft.Extensions.DependencyInjection;
 using System.Net.Http;
 using Newtonsoft.Json;

@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    using QUAVEREL.GraphQlApiManager.Schema.Types;
     using Newtonsoft.Json;
     using System.Collections.Generic;
 

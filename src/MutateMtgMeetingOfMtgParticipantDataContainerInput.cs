@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using QUAVEREL.GraphQlApiManager;

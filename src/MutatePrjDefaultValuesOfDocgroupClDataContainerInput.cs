@@ -1,7 +1,6 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	using System.Collections.Generic;
-	using GraphQL;
 
 	
 	/// <summary>

@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 namespace QUAVEREL.GraphQlApiManager.Schema

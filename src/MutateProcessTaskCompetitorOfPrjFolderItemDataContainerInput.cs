@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

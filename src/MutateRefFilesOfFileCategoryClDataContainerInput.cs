@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Extensions;
-using QUAVEREL.GraphQlApiManager.Utils;
 using System.Collections;
 using Newtonsoft.Json;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

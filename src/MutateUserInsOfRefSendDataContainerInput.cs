@@ -1,4 +1,3 @@
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

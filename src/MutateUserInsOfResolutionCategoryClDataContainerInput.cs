@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.GraphQlServerClientAbstraction;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
-using QueryBuilderParameter = QUAVEREL.GraphQlApiManager.GraphQlServerClientAbstraction.QueryBuilderParameter;
-using IGraphQlInputObject = QUAVEREL.GraphQlApiManager.GraphQlServerClientAbstraction.IGraphQlInputObject;
-using InputPropertyInfo = QUAVEREL.GraphQlApiManager.GraphQlServerClientAbstraction.InputPropertyInfo;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

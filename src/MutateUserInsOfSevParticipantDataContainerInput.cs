@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClientGenerator.BaseClasses;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

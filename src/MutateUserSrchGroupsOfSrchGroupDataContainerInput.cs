@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager;
-using QUAVEREL.GraphQlApiManager.Attributes;
-using QUAVEREL.GraphQlApiManager.Common;
-using QUAVEREL.GraphQlApiManager.ComplexQueryBuilder;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;
 

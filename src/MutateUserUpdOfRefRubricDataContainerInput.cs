@@ -1,4 +1,4 @@
-using GraphQL.Client.Serializer.Newtonsoft;using Newtonsoft.Json;using System.Linq;using System.Net.Http;using GraphQL;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
+using Newtonsoft.Json;using System.Linq;using System.Net.Http;using System.Threading.Tasks; namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>
 	/// Same operation set as the other user container, for a different relation; the two types are

@@ -1,8 +1,6 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	using System.Collections.Generic;
-	using QUAVEREL.Extensions.QueryBuilder;
-	using GraphQL;
 	using Newtonsoft.Json;
 
 	/// <summary>

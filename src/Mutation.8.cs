@@ -1,12 +1,9 @@
-using QUAVEREL.GraphQlApiManager.Client;
 using System.Web;
 using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
-using GraphQL;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjEndorseTaskPayloadQueryBuilder ExceptMessage()
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjEndorseTaskPayloadQueryBuilder ExceptMessageCode()
@@ -110,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjEndorseTaskPayloadQueryBuilder ExceptMessageData()
@@ -123,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DeletePrjEndorseTaskPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjEndorseTaskPayloadQueryBuilder ExceptSystemMessage()
@@ -164,7 +164,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptClientMutationId()
@@ -174,7 +174,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptSuccess()
@@ -184,7 +184,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptMessage()
@@ -194,7 +194,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptMessageCode()
@@ -204,7 +204,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptMessageData()
@@ -214,7 +214,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreatePrjSignTaskPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreatePrjSignTaskPayloadQueryBuilder ExceptSystemMessage()
@@ -228,7 +228,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CreatePrjSignTaskPayloadQueryBuilder WithData(IPrjSignTaskQueryBuilder iPrjSignTaskQueryBuilder,String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iPrjSignTaskQueryBuilder, new []{include,skip});
+            return WithObjectField("data", alias, iPrjSignTaskQueryBuilder, new GraphQlDirective[]{include,skip});
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptClientMutationId()
@@ -277,7 +277,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptSuccess()
@@ -287,7 +287,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptMessage()
@@ -297,7 +297,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptMessageCode()
@@ -307,7 +307,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptMessageData()
@@ -317,7 +317,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdatePrjSignTaskPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptSystemMessage()
@@ -330,7 +330,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public UpdatePrjSignTaskPayloadQueryBuilder WithData(IPrjSignTaskQueryBuilder iPrjSignTaskQueryBuilder,String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iPrjSignTaskQueryBuilder, new []{include,skip});
+            return WithObjectField("data", alias, iPrjSignTaskQueryBuilder, new GraphQlDirective[]{include,skip});
         }
 
         public UpdatePrjSignTaskPayloadQueryBuilder ExceptData()
@@ -366,7 +366,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptClientMutationId()
@@ -376,7 +376,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptSuccess()
@@ -386,7 +386,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptMessage()
@@ -396,7 +396,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptMessageCode()
@@ -406,7 +406,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptMessageData()
@@ -416,7 +416,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeletePrjSignTaskPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeletePrjSignTaskPayloadQueryBuilder ExceptSystemMessage()
@@ -455,7 +455,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptClientMutationId()
@@ -465,7 +465,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptSuccess()
@@ -475,7 +475,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptMessage()
@@ -485,7 +485,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptMessageCode()
@@ -495,7 +495,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptMessageData()
@@ -505,7 +505,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptSystemMessage()
@@ -519,7 +519,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public CreateProcessTaskCompetitorPayloadQueryBuilder WithData(IProcessTaskCompetitorQueryBuilder iProcessTaskCompetitorQueryBuilder,String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iProcessTaskCompetitorQueryBuilder, new []{include,skip});
+            return WithObjectField("data", alias, iProcessTaskCompetitorQueryBuilder, new GraphQlDirective[]{include,skip});
         }
 
         public CreateProcessTaskCompetitorPayloadQueryBuilder ExceptData()
@@ -552,7 +552,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptClientMutationId()
@@ -562,7 +562,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptSuccess()
@@ -572,7 +572,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptMessage()
@@ -582,7 +582,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptMessageCode()
@@ -592,7 +592,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptMessageData()
@@ -602,7 +602,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptSystemMessage()
@@ -615,7 +615,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public UpdateProcessTaskCompetitorPayloadQueryBuilder WithData(IProcessTaskCompetitorQueryBuilder iProcessTaskCompetitorQueryBuilder,String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iProcessTaskCompetitorQueryBuilder, new []{include,skip});
+            return WithObjectField("data", alias, iProcessTaskCompetitorQueryBuilder, new GraphQlDirective[]{include,skip});
         }
 
         public UpdateProcessTaskCompetitorPayloadQueryBuilder ExceptData()
@@ -651,7 +651,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithClientMutationId(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new []{include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptClientMutationId()
@@ -661,7 +661,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithSuccess(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new []{include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptSuccess()
@@ -671,7 +671,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new []{include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptMessage()
@@ -681,7 +681,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithMessageCode(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new []{include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptMessageCode()
@@ -691,7 +691,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithMessageData(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new []{include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptMessageData()
@@ -701,7 +701,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder WithSystemMessage(String alias = null,IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new []{include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include,skip});
         }
 
         public DeleteProcessTaskCompetitorPayloadQueryBuilder ExceptSystemMessage()

@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Converters;
-using GraphQL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -657,11 +656,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public string MessageData { get; set; }
         public string SystemMessage { get; set; }
         /// <summary>
-        /// This is the only payload pair in the file that uses ArJsonInterfaceConverter rather than
+        /// This is the only payload pair in the file that uses ArJsonConverter rather than
         /// GraphQlInterfaceJsonConverter, so IIArRcValue data goes through a different interface
         /// mapping. Switching it to the common converter changes how the value is deserialized.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArRcValue Data { get; set; }
     }
 
@@ -675,10 +674,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public string MessageData { get; set; }
         public string SystemMessage { get; set; }
         /// <summary>
-        /// Update uses the same ArJsonInterfaceConverter as create, and the two must stay matched
+        /// Update uses the same ArJsonConverter as create, and the two must stay matched
         /// so both return values deserialize the same way.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArRcValue Data { get; set; }
     }
 

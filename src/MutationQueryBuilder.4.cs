@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Schema.AdvancedTypes;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client;
-using GraphQL.Client.Serializer;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

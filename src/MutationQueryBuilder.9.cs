@@ -1,6 +1,4 @@
-using GraphQL.Client.Abstractions;
 using System.Collections.Generic;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Schema.Types;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
 
 // ReSharper disable CheckNamespace
 // ReSharper disable RedundantUsingDirective

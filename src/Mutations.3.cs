@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System;
 using System.Collections.Generic;
 

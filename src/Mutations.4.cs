@@ -1,6 +1,4 @@
-using QUAVEREL.GraphQlApiManager.Client;
 using QUAVEREL.GraphQlApiManager.Extensions;
-using QUAVEREL.GraphQlApiManager.FieldKinds;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

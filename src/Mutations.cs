@@ -34,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
             // Both directives are passed even when null, so the base class has to ignore null
             // entries; supplying both include and skip puts both directives on the field, and the
             // server keeps the field only when include is true and skip is false.
-            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedConnectionQueryBuilder ExceptTotalCount() {
@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Flag indicating whether the connection contains any items.
         /// </summary>
         public UserSecurPagedConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedConnectionQueryBuilder ExceptAny() {
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public UserSecurPagedConnectionQueryBuilder WithEdges(UserSecurPagedEdgeQueryBuilder userSecurPagedEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // The edge builder passed in supplies the sub-selection for each edge; passing null
             // leaves the object field with no subfields, which a GraphQL server rejects.
-            return WithObjectField("edges", alias: alias, fieldBuilder: userSecurPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("edges", alias: alias, queryBuilder: userSecurPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedConnectionQueryBuilder ExceptEdges() {
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Information to aid in pagination.
         /// </summary>
         public UserSecurPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("pageInfo", alias: alias, fieldBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedConnectionQueryBuilder ExceptPageInfo() {
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public UserSecurPagedConnectionQueryBuilder WithItems(IUserSecurQueryBuilder iUserSecurQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // The items field holds the same nodes as edges but without cursors, so it is enough
             // when cursors and full-text hits are not needed.
-            return WithObjectField("items", alias: alias, fieldBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("items", alias: alias, queryBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedConnectionQueryBuilder ExceptItems() {
@@ -92,10 +92,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         /// <summary>
-        /// Passing a null field builder and null directives makes this a root-level builder, which
+        /// Passing a null operation type and name makes this a nested builder, which
         /// is then handed to a parent's With method as the sub-selection.
         /// </summary>
-        public UserSecurPagedConnectionQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public UserSecurPagedConnectionQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public UserSecurPagedEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // The cursor returned on a paged edge comes from the same edge shape as the cursored
             // one; only the pageInfo type of the parent connection differs.
-            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedEdgeQueryBuilder ExceptCursor() {
@@ -129,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The item at the end of the edge.
         /// </summary>
         public UserSecurPagedEdgeQueryBuilder WithNode(IUserSecurQueryBuilder iUserSecurQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("node", alias: alias, fieldBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("node", alias: alias, queryBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedEdgeQueryBuilder ExceptNode() {
@@ -142,14 +142,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public UserSecurPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // Asking for this field costs nothing when no full-text filter is given, because the
             // server then returns null for it.
-            return WithObjectField("fullTextHit", alias: alias, fieldBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurPagedEdgeQueryBuilder ExceptFullTextHit() {
             return this.ExceptField("fullTextHit");
         }
 
-        public UserSecurPagedEdgeQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public UserSecurPagedEdgeQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -176,7 +176,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Identifies the total count of items in the connection.
         /// </summary>
         public UserSecurCursoredConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredConnectionQueryBuilder ExceptTotalCount() {
@@ -187,7 +187,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Flag indicating whether the connection contains any items.
         /// </summary>
         public UserSecurCursoredConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredConnectionQueryBuilder ExceptAny() {
@@ -198,7 +198,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of edges in the connection.
         /// </summary>
         public UserSecurCursoredConnectionQueryBuilder WithEdges(UserSecurCursoredEdgeQueryBuilder userSecurCursoredEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("edges", alias: alias, fieldBuilder: userSecurCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("edges", alias: alias, queryBuilder: userSecurCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredConnectionQueryBuilder ExceptEdges() {
@@ -211,7 +211,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public UserSecurCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // Cursored page info is needed to get the cursors used as after or before in the next
             // request.
-            return WithObjectField("pageInfo", alias: alias, fieldBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredConnectionQueryBuilder ExceptPageInfo() {
@@ -222,14 +222,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of all of the objects returned in the connection.
         /// </summary>
         public UserSecurCursoredConnectionQueryBuilder WithItems(IUserSecurQueryBuilder iUserSecurQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("items", alias: alias, fieldBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("items", alias: alias, queryBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredConnectionQueryBuilder ExceptItems() {
             return this.ExceptField("items");
         }
 
-        public UserSecurCursoredConnectionQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public UserSecurCursoredConnectionQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -250,7 +250,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A cursor for use in pagination.
         /// </summary>
         public UserSecurCursoredEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredEdgeQueryBuilder ExceptCursor() {
@@ -261,7 +261,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The item at the end of the edge.
         /// </summary>
         public UserSecurCursoredEdgeQueryBuilder WithNode(IUserSecurQueryBuilder iUserSecurQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("node", alias: alias, fieldBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("node", alias: alias, queryBuilder: iUserSecurQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredEdgeQueryBuilder ExceptNode() {
@@ -272,14 +272,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Metadata concerning the item as matched by the full-text filter, if one was present in the query. Null otherwise.
         /// </summary>
         public UserSecurCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("fullTextHit", alias: alias, fieldBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public UserSecurCursoredEdgeQueryBuilder ExceptFullTextHit() {
             return this.ExceptField("fullTextHit");
         }
 
-        public UserSecurCursoredEdgeQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public UserSecurCursoredEdgeQueryBuilder() : base(null, null) { }
     }
 
 
@@ -292,7 +292,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// an interface result can only be told apart from the returned type name; removing this
         /// call breaks resolving fragments such as WithPrjStageClFragment.
         /// </summary>
-        public IPrjStageClQueryBuilder() : base(fieldBuilder: null, directives: null) {
+        public IPrjStageClQueryBuilder() : base(null, null) {
             WithTypeName();
         }
 
@@ -323,7 +323,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         };
 
         public IPrjStageClQueryBuilder WithIsnLclassif(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("isnLclassif", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("isnLclassif", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptIsnLclassif() {
@@ -331,7 +331,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithClassifName(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("classifName", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("classifName", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptClassifName() {
@@ -339,7 +339,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithWeight(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("weight", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("weight", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptWeight() {
@@ -347,7 +347,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithNote(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("note", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("note", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptNote() {
@@ -355,7 +355,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithPrjStage(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("prjStage", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("prjStage", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptPrjStage() {
@@ -363,7 +363,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithUpdDate(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("updDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("updDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptUpdDate() {
@@ -371,7 +371,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         }
 
         public IPrjStageClQueryBuilder WithUpdWho(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("updWho", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("updWho", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptUpdWho() {
@@ -384,7 +384,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public IPrjStageClQueryBuilder WithPrjRcs(IPrjRcQueryBuilder iPrjRcQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
             // The plain list variant takes no paging arguments, so it returns every linked record
             // in one response.
-            return WithObjectField("prjRcs", alias: alias, fieldBuilder: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("prjRcs", alias: alias, queryBuilder: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public IPrjStageClQueryBuilder ExceptPrjRcs() {
@@ -433,7 +433,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
             }
             // A list is passed even when it is empty, whereas the plain fields pass null; both
             // mean that the field is written without arguments.
-            return WithObjectField("prjRcsPg", alias: alias, fieldBuilder: prjRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRcsPg", alias: alias, queryBuilder: prjRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public IPrjStageClQueryBuilder ExceptPrjRcsPg() {
@@ -480,7 +480,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
             // The field name here differs from the paged variant only in its suffix, so copying
             // this method for a new connection needs the name, the builder type and the metadata
             // entry changed together.
-            return WithObjectField("prjRcsCr", alias: alias, fieldBuilder: prjRcCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRcsCr", alias: alias, queryBuilder: prjRcCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public IPrjStageClQueryBuilder ExceptPrjRcsCr() {
@@ -520,7 +520,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Identifies the total count of items in the connection.
         /// </summary>
         public PrjExecPagedConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedConnectionQueryBuilder ExceptTotalCount() {
@@ -531,7 +531,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Flag indicating whether the connection contains any items.
         /// </summary>
         public PrjExecPagedConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedConnectionQueryBuilder ExceptAny() {
@@ -542,7 +542,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of edges in the connection.
         /// </summary>
         public PrjExecPagedConnectionQueryBuilder WithEdges(PrjExecPagedEdgeQueryBuilder prjExecPagedEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("edges", alias: alias, fieldBuilder: prjExecPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("edges", alias: alias, queryBuilder: prjExecPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedConnectionQueryBuilder ExceptEdges() {
@@ -553,7 +553,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Information to aid in pagination.
         /// </summary>
         public PrjExecPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("pageInfo", alias: alias, fieldBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedConnectionQueryBuilder ExceptPageInfo() {
@@ -564,14 +564,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of all of the objects returned in the connection.
         /// </summary>
         public PrjExecPagedConnectionQueryBuilder WithItems(IPrjExecQueryBuilder iPrjExecQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("items", alias: alias, fieldBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("items", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedConnectionQueryBuilder ExceptItems() {
             return this.ExceptField("items");
         }
 
-        public PrjExecPagedConnectionQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public PrjExecPagedConnectionQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -592,7 +592,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A cursor for use in pagination.
         /// </summary>
         public PrjExecPagedEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedEdgeQueryBuilder ExceptCursor() {
@@ -603,7 +603,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The item at the end of the edge.
         /// </summary>
         public PrjExecPagedEdgeQueryBuilder WithNode(IPrjExecQueryBuilder iPrjExecQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("node", alias: alias, fieldBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("node", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedEdgeQueryBuilder ExceptNode() {
@@ -614,14 +614,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Metadata concerning the item as matched by the full-text filter, if one was present in the query. Null otherwise.
         /// </summary>
         public PrjExecPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("fullTextHit", alias: alias, fieldBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecPagedEdgeQueryBuilder ExceptFullTextHit() {
             return this.ExceptField("fullTextHit");
         }
 
-        public PrjExecPagedEdgeQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public PrjExecPagedEdgeQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -644,7 +644,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Identifies the total count of items in the connection.
         /// </summary>
         public PrjExecCursoredConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredConnectionQueryBuilder ExceptTotalCount() {
@@ -655,7 +655,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Flag indicating whether the connection contains any items.
         /// </summary>
         public PrjExecCursoredConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredConnectionQueryBuilder ExceptAny() {
@@ -666,7 +666,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of edges in the connection.
         /// </summary>
         public PrjExecCursoredConnectionQueryBuilder WithEdges(PrjExecCursoredEdgeQueryBuilder prjExecCursoredEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("edges", alias: alias, fieldBuilder: prjExecCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("edges", alias: alias, queryBuilder: prjExecCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredConnectionQueryBuilder ExceptEdges() {
@@ -677,7 +677,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Information to aid in pagination.
         /// </summary>
         public PrjExecCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("pageInfo", alias: alias, fieldBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredConnectionQueryBuilder ExceptPageInfo() {
@@ -688,14 +688,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A list of all of the objects returned in the connection.
         /// </summary>
         public PrjExecCursoredConnectionQueryBuilder WithItems(IPrjExecQueryBuilder iPrjExecQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("items", alias: alias, fieldBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("items", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredConnectionQueryBuilder ExceptItems() {
             return this.ExceptField("items");
         }
 
-        public PrjExecCursoredConnectionQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public PrjExecCursoredConnectionQueryBuilder() : base(null, null) { }
     }
 
     /// <summary>
@@ -716,7 +716,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// A cursor for use in pagination.
         /// </summary>
         public PrjExecCursoredEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredEdgeQueryBuilder ExceptCursor() {
@@ -727,7 +727,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The item at the end of the edge.
         /// </summary>
         public PrjExecCursoredEdgeQueryBuilder WithNode(IPrjExecQueryBuilder iPrjExecQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("node", alias: alias, fieldBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("node", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredEdgeQueryBuilder ExceptNode() {
@@ -738,14 +738,14 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Metadata concerning the item as matched by the full-text filter, if one was present in the query. Null otherwise.
         /// </summary>
         public PrjExecCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null) {
-            return WithObjectField("fullTextHit", alias: alias, fieldBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
         }
 
         public PrjExecCursoredEdgeQueryBuilder ExceptFullTextHit() {
             return this.ExceptField("fullTextHit");
         }
 
-        public PrjExecCursoredEdgeQueryBuilder() : base(fieldBuilder: null, directives: null) { }
+        public PrjExecCursoredEdgeQueryBuilder() : base(null, null) { }
     }
 
 }

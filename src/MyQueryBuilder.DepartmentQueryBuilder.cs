@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager;
-using QUAVEREL.GraphQlApiManager.Abstraction;
 using System.Collections.Generic;
 
 

@@ -130,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Both base arguments are null, so the builder has no parent or field name of its own.
 		/// </summary>
 		public NewRecordCabinetCursoredConnectionQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

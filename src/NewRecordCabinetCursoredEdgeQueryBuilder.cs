@@ -83,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Both base arguments are null, so this builder has no parent until it is attached.
 		/// </summary>
 		public NewRecordCabinetCursoredEdgeQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

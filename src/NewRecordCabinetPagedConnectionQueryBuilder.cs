@@ -130,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// WithObjectField.
 		/// </summary>
 		public NewRecordCabinetPagedConnectionQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Both base arguments are null, which makes this a standalone builder.
 		/// </summary>
 		public NewRecordCabinetPagedEdgeQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public NomenklClCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // A null include or skip is forwarded unchanged in the two-slot array.
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredConnectionQueryBuilder WithEdges(NomenklClCursoredEdgeQueryBuilder nomenklClCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, nomenklClCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, nomenklClCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClCursoredConnectionQueryBuilder ExceptEdges()
         {
@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClCursoredConnectionQueryBuilder ExceptPageInfo()
         {
@@ -91,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredConnectionQueryBuilder WithItems(INomenklClQueryBuilder iNomenklClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iNomenklClQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iNomenklClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClCursoredConnectionQueryBuilder ExceptItems()
         {

@@ -31,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public NomenklClCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Include and skip default to null and are forwarded as a pair.
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredEdgeQueryBuilder WithNode(INomenklClQueryBuilder iNomenklClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iNomenklClQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iNomenklClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClCursoredEdgeQueryBuilder ExceptNode()
         {
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public NomenklClPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // A null include or skip is still placed in the directive array.
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClPagedConnectionQueryBuilder WithEdges(NomenklClPagedEdgeQueryBuilder nomenklClPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, nomenklClPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, nomenklClPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClPagedConnectionQueryBuilder ExceptEdges()
         {
@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClPagedConnectionQueryBuilder ExceptPageInfo()
         {
@@ -91,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public NomenklClPagedConnectionQueryBuilder WithItems(INomenklClQueryBuilder iNomenklClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iNomenklClQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iNomenklClQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public NomenklClPagedConnectionQueryBuilder ExceptItems()
         {

@@ -1,5 +1,4 @@
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

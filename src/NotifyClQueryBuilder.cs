@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using GraphQL.Client;
 using Newtonsoft.Json;
 using System;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 namespace QUAVEREL.GraphQlApiManager.Schema

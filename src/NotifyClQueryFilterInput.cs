@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.QueryCodeGen.QueryArgument;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

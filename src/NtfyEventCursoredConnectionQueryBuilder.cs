@@ -75,9 +75,9 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         
         /// <summary>
-        /// The default fragment and operation mark this as a nested selection.
+        /// No operation type or name, so this builder is only used nested.
         /// </summary>
-        public NtfyEventCursoredConnectionQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public NtfyEventCursoredConnectionQueryBuilder() : base(null, null)
         {
         }
 

@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             return ExceptField("fullTextHit");
         }
         
-        public NtfyEventCursoredEdgeQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public NtfyEventCursoredEdgeQueryBuilder() : base(null, null)
         {
         }
 

@@ -85,9 +85,9 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         
         /// <summary>
-        /// No fragment and no operation, so this builder is used nested inside a parent selection.
+        /// No operation type or name, so this builder is used nested inside a parent selection.
         /// </summary>
-        public NtfyEventPagedConnectionQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public NtfyEventPagedConnectionQueryBuilder() : base(null, null)
         {
         }
 

@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             return ExceptField("fullTextHit");
         }
         
-        public NtfyEventPagedEdgeQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public NtfyEventPagedEdgeQueryBuilder() : base(null, null)
         {
         }
 

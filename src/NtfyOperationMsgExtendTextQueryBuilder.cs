@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using GraphQL.Client;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.QueryCodeGen.QueryArgument;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

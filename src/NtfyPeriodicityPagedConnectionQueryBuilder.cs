@@ -1,5 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 using System.Collections.Generic;
 using System.Net.Http;

@@ -1,6 +1,4 @@
 using System;
-using QUAVEREL.GraphQlApiManager.GraphApi;
-using QUAVEREL.GraphQlApiManager.GraphApi.ExpressionObjects;
 using Newtonsoft.Json;
 
 #nullable enable annotations

@@ -1,4 +1,3 @@
-using GraphQlClientCore;
 using QUAVEREL.GraphQlApiManager.Schema;
 using System;
 

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 
-using GraphQL.Client.Http;
-using GraphQL.Client.Http.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 using Newtonsoft.Json;
 using System.Dynamic;

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using GraphQlApiManager.Configurator.Attributes;
-using GraphQlApiManager.Configurator.Json.Converters;
 using Newtonsoft.Json;
-using GraphQlApiManager.Configurator.Interfaces;
-using GraphQlApiManager.Configurator.Json;
 using QUAVEREL.GraphQlApiManager.Converters;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -157,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Registration attribute values use their own converter rather than the GraphQL interface
         /// converter, so their JSON shape differs from that of ordinary nested objects.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArOrganizValue ArOrganizValue { get; set;}
 
         /// <summary>

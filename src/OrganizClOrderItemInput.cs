@@ -520,7 +520,7 @@ public class OrganizClOrderItemInput : IGraphQlInputObject
     /// calls is ignored. With nothing set, the sequence is empty. Adding a property requires a
     /// field, a setter name and a check here. Without the check, the new field is never sent.
     /// </summary>
-    System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
     {
         // An unset field has a null Name and is skipped. Any setter call, including one with a
         // null value, makes it non-null.

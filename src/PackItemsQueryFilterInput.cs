@@ -1,10 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using QUAVEREL.GraphQlApiManager.CustomScalars;
-using QUAVEREL.GraphQlApiManager.Infrastructure;
-using static QUAVEREL.GraphQlApiManager.GraphQLCorrelate;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -9,36 +9,36 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <summary>
 		/// Value-type fields start with a null Name, which marks them as unset.
 		/// </summary>
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnPassStopList;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _classifName;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _ftScore;
+		private InputPropertyInfo _isnPassStopList;
+		private InputPropertyInfo _classifName;
+		private InputPropertyInfo _ftScore;
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnPassStopList
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnPassStopList
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnPassStopList.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnPassStopList.Value;
 			}
 
 			set
 			{
 				// Assigning null still marks the field as set, so an explicit null is sent.
-				_isnPassStopList = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnPassStopList", Value = value };
+				_isnPassStopList = new InputPropertyInfo { Name = "isnPassStopList", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ClassifName
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ClassifName
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_classifName.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_classifName.Value;
 			}
 
 			set
 			{
-				_classifName = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "classifName", Value = value };
+				_classifName = new InputPropertyInfo { Name = "classifName", Value = value };
 			}
 		}
 		
@@ -46,24 +46,24 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The underscore prefix must be kept explicitly here and in the Name literal below.
 		/// </summary>
 		[Newtonsoft.Json.JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
 			}
 
 			set
 			{
-				_ftScore = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "_ftScore", Value = value };
+				_ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
 			}
 		}
 		
 		/// <summary>
 		/// Yields set fields in declaration order. With nothing set, the sequence is empty.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
 		{
 			if (_isnPassStopList.Name != null)
 				yield return _isnPassStopList;

@@ -9,43 +9,43 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <summary>
 		/// An unset field has a null Name and is left out of the query.
 		/// </summary>
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _and;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _or;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnPassStopList;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _classifName;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _default;
+		private InputPropertyInfo _and;
+		private InputPropertyInfo _or;
+		private InputPropertyInfo _isnPassStopList;
+		private InputPropertyInfo _classifName;
+		private InputPropertyInfo _default;
 		
 		/// <summary>
 		/// Each element of the collection is itself a full filter. Its set fields are emitted
 		/// inside the enclosing and/or entry.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>> And
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>))]
+		public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>> And
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>)_and.Value;
+				return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>)_and.Value;
 			}
 
 			set
 			{
 				// Assigning an empty collection still marks the field as set, so an empty list is
 				// sent rather than omitted.
-				_and = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "and", Value = value };
+				_and = new InputPropertyInfo { Name = "and", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>> Or
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>))]
+		public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>> Or
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>)_or.Value;
+				return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PassStopListQueryFilterInput>>)_or.Value;
 			}
 
 			set
 			{
-				_or = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "or", Value = value };
+				_or = new InputPropertyInfo { Name = "or", Value = value };
 			}
 		}
 		
@@ -53,31 +53,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The identifier is matched through a set of operations on nullable long values, not a
 		/// single value.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnPassStopList
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnPassStopList
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_isnPassStopList.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_isnPassStopList.Value;
 			}
 
 			set
 			{
-				_isnPassStopList = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnPassStopList", Value = value };
+				_isnPassStopList = new InputPropertyInfo { Name = "isnPassStopList", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> ClassifName
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> ClassifName
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>)_classifName.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>)_classifName.Value;
 			}
 
 			set
 			{
-				_classifName = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "classifName", Value = value };
+				_classifName = new InputPropertyInfo { Name = "classifName", Value = value };
 			}
 		}
 		
@@ -85,17 +85,17 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The "default" field takes full-text group operations, unlike the per-column operation
 		/// sets.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet> Default
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet> Default
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>)_default.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>)_default.Value;
 			}
 
 			set
 			{
-				_default = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "default", Value = value };
+				_default = new InputPropertyInfo { Name = "default", Value = value };
 			}
 		}
 		
@@ -103,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Logical groups come first, then the column conditions, following declaration order.
 		/// Adding a property requires a matching check here.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
 		{
 			if (_and.Name != null)
 				yield return _and;

@@ -8,82 +8,82 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <summary>
 		/// The backing fields are value types, so their Name is null until the setter runs.
 		/// </summary>
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseNum;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _schemaNum;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseDesc;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _applyDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _ftScore;
+		private InputPropertyInfo _reliseNum;
+		private InputPropertyInfo _schemaNum;
+		private InputPropertyInfo _reliseDate;
+		private InputPropertyInfo _reliseDesc;
+		private InputPropertyInfo _applyDate;
+		private InputPropertyInfo _ftScore;
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseNum
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseNum
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseNum.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseNum.Value;
 			}
 
 			set
 			{
 				// The literal keeps the API spelling "relise", and that spelling must stay as the
 				// server expects it.
-				_reliseNum = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseNum", Value = value };
+				_reliseNum = new InputPropertyInfo { Name = "reliseNum", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> SchemaNum
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> SchemaNum
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_schemaNum.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_schemaNum.Value;
 			}
 
 			set
 			{
-				_schemaNum = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "schemaNum", Value = value };
+				_schemaNum = new InputPropertyInfo { Name = "schemaNum", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseDate.Value;
 			}
 
 			set
 			{
-				_reliseDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseDate", Value = value };
+				_reliseDate = new InputPropertyInfo { Name = "reliseDate", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseDesc
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReliseDesc
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseDesc.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reliseDesc.Value;
 			}
 
 			set
 			{
-				_reliseDesc = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseDesc", Value = value };
+				_reliseDesc = new InputPropertyInfo { Name = "reliseDesc", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ApplyDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ApplyDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_applyDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_applyDate.Value;
 			}
 
 			set
 			{
-				_applyDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "applyDate", Value = value };
+				_applyDate = new InputPropertyInfo { Name = "applyDate", Value = value };
 			}
 		}
 		
@@ -91,17 +91,17 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The JSON name keeps the leading underscore, matching the Name literal in the setter.
 		/// </summary>
 		[Newtonsoft.Json.JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
 			}
 
 			set
 			{
-				_ftScore = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "_ftScore", Value = value };
+				_ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
 			}
 		}
 		
@@ -109,7 +109,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Returns only the assigned fields, in declaration order. An untouched input yields
 		/// nothing.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
 		{
 			if (_reliseNum.Name != null)
 				yield return _reliseNum;

@@ -9,45 +9,45 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// <summary>
 		/// Never-assigned fields report a null Name and are not sent.
 		/// </summary>
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _and;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _or;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseNum;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _schemaNum;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reliseDesc;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _applyDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _default;
+		private InputPropertyInfo _and;
+		private InputPropertyInfo _or;
+		private InputPropertyInfo _reliseNum;
+		private InputPropertyInfo _schemaNum;
+		private InputPropertyInfo _reliseDate;
+		private InputPropertyInfo _reliseDesc;
+		private InputPropertyInfo _applyDate;
+		private InputPropertyInfo _default;
 		
 		/// <summary>
 		/// Each nested filter contributes only its own set fields.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>> And
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>))]
+		public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>> And
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>)_and.Value;
+				return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>)_and.Value;
 			}
 
 			set
 			{
 				// Setting null or an empty list still counts as set, and the value is sent as
 				// given.
-				_and = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "and", Value = value };
+				_and = new InputPropertyInfo { Name = "and", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>> Or
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>))]
+		public QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>> Or
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>)_or.Value;
+				return (QueryBuilderParameter<System.Collections.Generic.ICollection<global::QUAVEREL.GraphQlApiManager.Schema.PatchHistoryQueryFilterInput>>)_or.Value;
 			}
 
 			set
 			{
-				_or = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "or", Value = value };
+				_or = new InputPropertyInfo { Name = "or", Value = value };
 			}
 		}
 		
@@ -56,31 +56,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// the description takes string operations. Each setter's converter must match its property
 		/// type.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> ReliseNum
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> ReliseNum
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_reliseNum.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_reliseNum.Value;
 			}
 
 			set
 			{
-				_reliseNum = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseNum", Value = value };
+				_reliseNum = new InputPropertyInfo { Name = "reliseNum", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> SchemaNum
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> SchemaNum
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_schemaNum.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>)_schemaNum.Value;
 			}
 
 			set
 			{
-				_schemaNum = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "schemaNum", Value = value };
+				_schemaNum = new InputPropertyInfo { Name = "schemaNum", Value = value };
 			}
 		}
 		
@@ -88,62 +88,62 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Date conditions go through the nullable DateTime operation set, so the value can be
 		/// compared by range or checked for null.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> ReliseDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> ReliseDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>)_reliseDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>)_reliseDate.Value;
 			}
 
 			set
 			{
-				_reliseDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseDate", Value = value };
+				_reliseDate = new InputPropertyInfo { Name = "reliseDate", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> ReliseDesc
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> ReliseDesc
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>)_reliseDesc.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>)_reliseDesc.Value;
 			}
 
 			set
 			{
-				_reliseDesc = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reliseDesc", Value = value };
+				_reliseDesc = new InputPropertyInfo { Name = "reliseDesc", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> ApplyDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> ApplyDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>)_applyDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>)_applyDate.Value;
 			}
 
 			set
 			{
-				_applyDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "applyDate", Value = value };
+				_applyDate = new InputPropertyInfo { Name = "applyDate", Value = value };
 			}
 		}
 		
 		/// <summary>
 		/// Full-text group operations apply across the record, not to one column.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet> Default
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet> Default
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>)_default.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>)_default.Value;
 			}
 
 			set
 			{
-				_default = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "default", Value = value };
+				_default = new InputPropertyInfo { Name = "default", Value = value };
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Fields are emitted in declaration order, with the logical groups first. A property added
 		/// without a check here is silently never sent.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
 		{
 			// A null Name means the property was never assigned, even though its getter would
 			// return null in either case.

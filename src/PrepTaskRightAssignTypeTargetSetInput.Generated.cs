@@ -1,7 +1,5 @@
 using Microsoft.CodeAnalysis;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -3,9 +3,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text.Json;
 using Newtonsoft.Json;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

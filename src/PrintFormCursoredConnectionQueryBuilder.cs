@@ -19,7 +19,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("totalCount",alias, new[] { include, skip });
+			return WithScalarField("totalCount",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredConnectionQueryBuilder ExceptTotalCount()
 		{
@@ -31,7 +31,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("any",alias, new[] { include, skip });
+			return WithScalarField("any",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredConnectionQueryBuilder ExceptAny()
 		{
@@ -43,7 +43,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("edges",alias, printFormCursoredEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges",alias, printFormCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredConnectionQueryBuilder ExceptEdges()
 		{
@@ -59,7 +59,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredConnectionQueryBuilder ExceptPageInfo()
 		{
@@ -71,7 +71,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("items",alias, iPrintFormQueryBuilder, new[] { include, skip });
+			return WithObjectField("items",alias, iPrintFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredConnectionQueryBuilder ExceptItems()
 		{

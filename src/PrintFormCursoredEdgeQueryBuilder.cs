@@ -22,7 +22,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("cursor",alias, new[] { include, skip });
+			return WithScalarField("cursor",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredEdgeQueryBuilder ExceptCursor()
 		{
@@ -34,7 +34,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("node",alias, iPrintFormQueryBuilder, new[] { include, skip });
+			return WithObjectField("node",alias, iPrintFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredEdgeQueryBuilder ExceptNode()
 		{
@@ -46,7 +46,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormCursoredEdgeQueryBuilder ExceptFullTextHit()
 		{

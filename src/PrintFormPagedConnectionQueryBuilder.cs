@@ -22,7 +22,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("totalCount",alias, new[] { include, skip });
+			return WithScalarField("totalCount",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedConnectionQueryBuilder ExceptTotalCount()
 		{
@@ -34,7 +34,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("any",alias, new[] { include, skip });
+			return WithScalarField("any",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedConnectionQueryBuilder ExceptAny()
 		{
@@ -46,7 +46,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("edges",alias, printFormPagedEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges",alias, printFormPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedConnectionQueryBuilder ExceptEdges()
 		{
@@ -58,7 +58,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("pageInfo",alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo",alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedConnectionQueryBuilder ExceptPageInfo()
 		{
@@ -74,7 +74,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("items",alias, iPrintFormQueryBuilder, new[] { include, skip });
+			return WithObjectField("items",alias, iPrintFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedConnectionQueryBuilder ExceptItems()
 		{

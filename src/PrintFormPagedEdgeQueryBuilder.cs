@@ -19,7 +19,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithScalarField("cursor",alias, new[] { include, skip });
+			return WithScalarField("cursor",alias, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedEdgeQueryBuilder ExceptCursor()
 		{
@@ -31,7 +31,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("node",alias, iPrintFormQueryBuilder, new[] { include, skip });
+			return WithObjectField("node",alias, iPrintFormQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedEdgeQueryBuilder ExceptNode()
 		{
@@ -47,7 +47,7 @@ string alias = null,
   SkipDirective skip = null
 		)
 		{
-			return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		public PrintFormPagedEdgeQueryBuilder ExceptFullTextHit()
 		{

@@ -67,7 +67,7 @@ public class PrjDefaultCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'totalCount'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `totalCount @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `totalCount @skip(if: $variableName)`</param>
-    public PrjDefaultCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new[] { include, skip });
+    public PrjDefaultCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithTotalCount"/> but removes the field from the GraphQL query.
     ///
@@ -77,7 +77,7 @@ public class PrjDefaultCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'any'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `any @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `any @skip(if: $variableName)`</param>
-    public PrjDefaultCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new[] { include, skip });
+    public PrjDefaultCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithAny"/> but removes the field from the GraphQL query.
     ///
@@ -90,7 +90,7 @@ public class PrjDefaultCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'edges'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `edges @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `edges @skip(if: $variableName)`</param>
-    public PrjDefaultCursoredConnectionQueryBuilder WithEdges(PrjDefaultCursoredEdgeQueryBuilder prjDefaultCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjDefaultCursoredEdgeQueryBuilder, new[] { include, skip });
+    public PrjDefaultCursoredConnectionQueryBuilder WithEdges(PrjDefaultCursoredEdgeQueryBuilder prjDefaultCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjDefaultCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithEdges"/> but removes the field from the GraphQL query.
     ///
@@ -103,7 +103,7 @@ public class PrjDefaultCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'pageInfo'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `pageInfo @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `pageInfo @skip(if: $variableName)`</param>
-    public PrjDefaultCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+    public PrjDefaultCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithPageInfo"/> but removes the field from the GraphQL query.
     ///
@@ -116,7 +116,7 @@ public class PrjDefaultCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'items'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `items @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `items @skip(if: $variableName)`</param>
-    public PrjDefaultCursoredConnectionQueryBuilder WithItems(IPrjDefaultQueryBuilder iPrjDefaultQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjDefaultQueryBuilder, new[] { include, skip });
+    public PrjDefaultCursoredConnectionQueryBuilder WithItems(IPrjDefaultQueryBuilder iPrjDefaultQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjDefaultQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithItems"/> but removes the field from the GraphQL query.
     ///

@@ -1,7 +1,3 @@
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http.Websocket;
-using GraphQL.Client.Http;
-using GraphQL;
 using System.Collections.Generic;
 using Newtonsoft.Json.Converters;
 using System.Text.Json;

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Query.Builder;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

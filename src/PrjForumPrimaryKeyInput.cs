@@ -1,4 +1,3 @@
-using GraphQL;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;

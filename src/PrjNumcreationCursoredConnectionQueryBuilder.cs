@@ -62,7 +62,7 @@ public class PrjNumcreationCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'totalCount'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `totalCount @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `totalCount @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new[] { include, skip });
+    public PrjNumcreationCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithTotalCount"/> but removes the field from the GraphQL query.
     ///
@@ -72,7 +72,7 @@ public class PrjNumcreationCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'any'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `any @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `any @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new[] { include, skip });
+    public PrjNumcreationCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithAny"/> but removes the field from the GraphQL query.
     ///
@@ -85,7 +85,7 @@ public class PrjNumcreationCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'edges'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `edges @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `edges @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredConnectionQueryBuilder WithEdges(PrjNumcreationCursoredEdgeQueryBuilder prjNumcreationCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjNumcreationCursoredEdgeQueryBuilder, new[] { include, skip });
+    public PrjNumcreationCursoredConnectionQueryBuilder WithEdges(PrjNumcreationCursoredEdgeQueryBuilder prjNumcreationCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjNumcreationCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithEdges"/> but removes the field from the GraphQL query.
     ///
@@ -98,7 +98,7 @@ public class PrjNumcreationCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'pageInfo'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `pageInfo @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `pageInfo @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+    public PrjNumcreationCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithPageInfo"/> but removes the field from the GraphQL query.
     ///
@@ -111,7 +111,7 @@ public class PrjNumcreationCursoredConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'items'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `items @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `items @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredConnectionQueryBuilder WithItems(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjNumcreationQueryBuilder, new[] { include, skip });
+    public PrjNumcreationCursoredConnectionQueryBuilder WithItems(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjNumcreationQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithItems"/> but removes the field from the GraphQL query.
     ///

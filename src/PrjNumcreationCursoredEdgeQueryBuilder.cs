@@ -49,7 +49,7 @@ public class PrjNumcreationCursoredEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'cursor'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `cursor @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `cursor @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, new[] { include, skip });
+    public PrjNumcreationCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithCursor"/> but removes the field from the GraphQL query.
     ///
@@ -62,7 +62,7 @@ public class PrjNumcreationCursoredEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'node'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `node @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `node @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredEdgeQueryBuilder WithNode(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, iPrjNumcreationQueryBuilder, new[] { include, skip });
+    public PrjNumcreationCursoredEdgeQueryBuilder WithNode(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, iPrjNumcreationQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithNode"/> but removes the field from the GraphQL query.
     ///
@@ -75,7 +75,7 @@ public class PrjNumcreationCursoredEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'fullTextHit'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `fullTextHit @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `fullTextHit @skip(if: $variableName)`</param>
-    public PrjNumcreationCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public PrjNumcreationCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithFullTextHit"/> but removes the field from the GraphQL query.
     ///

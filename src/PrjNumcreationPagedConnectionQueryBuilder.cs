@@ -63,7 +63,7 @@ public class PrjNumcreationPagedConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'totalCount'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `totalCount @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `totalCount @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new[] { include, skip });
+    public PrjNumcreationPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("totalCount", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithTotalCount"/> but removes the field from the GraphQL query.
     ///
@@ -73,7 +73,7 @@ public class PrjNumcreationPagedConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'any'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `any @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `any @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new[] { include, skip });
+    public PrjNumcreationPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("any", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithAny"/> but removes the field from the GraphQL query.
     ///
@@ -86,7 +86,7 @@ public class PrjNumcreationPagedConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'edges'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `edges @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `edges @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedConnectionQueryBuilder WithEdges(PrjNumcreationPagedEdgeQueryBuilder prjNumcreationPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjNumcreationPagedEdgeQueryBuilder, new[] { include, skip });
+    public PrjNumcreationPagedConnectionQueryBuilder WithEdges(PrjNumcreationPagedEdgeQueryBuilder prjNumcreationPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("edges", alias: alias, prjNumcreationPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithEdges"/> but removes the field from the GraphQL query.
     ///
@@ -99,7 +99,7 @@ public class PrjNumcreationPagedConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'pageInfo'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `pageInfo @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `pageInfo @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+    public PrjNumcreationPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("pageInfo", alias: alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithPageInfo"/> but removes the field from the GraphQL query.
     ///
@@ -112,7 +112,7 @@ public class PrjNumcreationPagedConnectionQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'items'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `items @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `items @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedConnectionQueryBuilder WithItems(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjNumcreationQueryBuilder, new[] { include, skip });
+    public PrjNumcreationPagedConnectionQueryBuilder WithItems(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("items", alias: alias, iPrjNumcreationQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithItems"/> but removes the field from the GraphQL query.
     ///

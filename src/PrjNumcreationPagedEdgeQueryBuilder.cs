@@ -50,7 +50,7 @@ public class PrjNumcreationPagedEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'cursor'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `cursor @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `cursor @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, new[] { include, skip });
+    public PrjNumcreationPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias: alias, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithCursor"/> but removes the field from the GraphQL query.
     ///
@@ -63,7 +63,7 @@ public class PrjNumcreationPagedEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'node'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `node @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `node @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedEdgeQueryBuilder WithNode(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, iPrjNumcreationQueryBuilder, new[] { include, skip });
+    public PrjNumcreationPagedEdgeQueryBuilder WithNode(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias: alias, iPrjNumcreationQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithNode"/> but removes the field from the GraphQL query.
     ///
@@ -76,7 +76,7 @@ public class PrjNumcreationPagedEdgeQueryBuilder
     /// <param name="alias">Optional GraphQL field alias to use for this field. If specified, the resulting JSON will contain this key instead of 'fullTextHit'.</param>
     /// <param name="include">Optional directive to include the field. E.g. include.@if = "variableName" will result in `fullTextHit @include(if: $variableName)`</param>
     /// <param name="skip">Optional directive to include the skip. E.g. skip.@if = "variableName" will result in `fullTextHit @skip(if: $variableName)`</param>
-    public PrjNumcreationPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, fullTextHitQueryBuilder, new[] { include, skip });
+    public PrjNumcreationPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias: alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
     /// <summary>
     /// The same as <see cref="WithFullTextHit"/> but removes the field from the GraphQL query.
     ///

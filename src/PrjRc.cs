@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Converters;
-using GraphQlClient.Core;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -70,10 +69,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IIUserCl? UserIns { get; set; }
 
         /// <summary>
-        /// This reference uses ArJsonInterfaceConverter rather than GraphQlInterfaceJsonConverter,
+        /// This reference uses ArJsonConverter rather than GraphQlInterfaceJsonConverter,
         /// so changing the attribute changes how the value is parsed.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArPrjValue? ArPrjValue { get; set; }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 
 // ReSharper disable once CheckNamespace
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -42,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         protected override string TypeName => "PrjRcCursoredEdge";
         public override System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
-        public PrjRcCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias, new []{ include, skip });
+        public PrjRcCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("cursor", alias, new GraphQlDirective[]{ include, skip });
 
         public PrjRcCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
@@ -50,11 +48,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The node is typed by its interface builder, so fields of one concrete kind are chosen
         /// through fragments on that builder.
         /// </summary>
-        public PrjRcCursoredEdgeQueryBuilder WithNode(IPrjRcQueryBuilder iPrjRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias, iPrjRcQueryBuilder, new []{ include, skip });
+        public PrjRcCursoredEdgeQueryBuilder WithNode(IPrjRcQueryBuilder iPrjRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("node", alias, iPrjRcQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public PrjRcCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
-        public PrjRcCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{ include, skip });
+        public PrjRcCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{ include, skip });
 
         public PrjRcCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
     }

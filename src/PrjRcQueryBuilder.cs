@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Net.Http.Headers;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -470,7 +465,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // The argument list may be empty when every paging, ordering and filter parameter was
             // left at its default.
-            return WithObjectField("prjExecsPg", alias: alias, queryBuilder: prjExecPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjExecsPg", alias: alias, queryBuilder: prjExecPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjExecsPg()
@@ -493,7 +488,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjExecsCr", alias: alias, queryBuilder: prjExecCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjExecsCr", alias: alias, queryBuilder: prjExecCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjExecsCr()
@@ -525,7 +520,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjFolderItemsPg", alias: alias, queryBuilder: prjFolderItemPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjFolderItemsPg", alias: alias, queryBuilder: prjFolderItemPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjFolderItemsPg()
@@ -543,7 +538,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjFolderItemsCr", alias: alias, queryBuilder: prjFolderItemCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjFolderItemsCr", alias: alias, queryBuilder: prjFolderItemCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjFolderItemsCr()
@@ -571,7 +566,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjForumsPg", alias: alias, queryBuilder: prjForumPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjForumsPg", alias: alias, queryBuilder: prjForumPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjForumsPg()
@@ -589,7 +584,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjForumsCr", alias: alias, queryBuilder: prjForumCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjForumsCr", alias: alias, queryBuilder: prjForumCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjForumsCr()
@@ -617,7 +612,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRefRubricsPg", alias: alias, queryBuilder: prjRefRubricPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRefRubricsPg", alias: alias, queryBuilder: prjRefRubricPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRefRubricsPg()
@@ -635,7 +630,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRefRubricsCr", alias: alias, queryBuilder: prjRefRubricCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRefRubricsCr", alias: alias, queryBuilder: prjRefRubricCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRefRubricsCr()
@@ -663,7 +658,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRefSendsPg", alias: alias, queryBuilder: prjRefSendPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRefSendsPg", alias: alias, queryBuilder: prjRefSendPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRefSendsPg()
@@ -681,7 +676,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRefSendsCr", alias: alias, queryBuilder: prjRefSendCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRefSendsCr", alias: alias, queryBuilder: prjRefSendCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRefSendsCr()
@@ -709,7 +704,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjReturnsPg", alias: alias, queryBuilder: prjReturnPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjReturnsPg", alias: alias, queryBuilder: prjReturnPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjReturnsPg()
@@ -727,7 +722,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjReturnsCr", alias: alias, queryBuilder: prjReturnCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjReturnsCr", alias: alias, queryBuilder: prjReturnCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjReturnsCr()
@@ -755,7 +750,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjVisaSignsPg", alias: alias, queryBuilder: prjVisaSignPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjVisaSignsPg", alias: alias, queryBuilder: prjVisaSignPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjVisaSignsPg()
@@ -773,7 +768,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjVisaSignsCr", alias: alias, queryBuilder: prjVisaSignCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjVisaSignsCr", alias: alias, queryBuilder: prjVisaSignCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjVisaSignsCr()
@@ -801,7 +796,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("refLinksPg", alias: alias, queryBuilder: refLinkPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("refLinksPg", alias: alias, queryBuilder: refLinkPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptRefLinksPg()
@@ -819,7 +814,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("refLinksCr", alias: alias, queryBuilder: refLinkCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("refLinksCr", alias: alias, queryBuilder: refLinkCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptRefLinksCr()
@@ -847,7 +842,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("refFilesPg", alias: alias, queryBuilder: refFilePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("refFilesPg", alias: alias, queryBuilder: refFilePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptRefFilesPg()
@@ -865,7 +860,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("refFilesCr", alias: alias, queryBuilder: refFileCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("refFilesCr", alias: alias, queryBuilder: refFileCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptRefFilesCr()
@@ -893,7 +888,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("processTasksPg", alias: alias, queryBuilder: processTaskPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("processTasksPg", alias: alias, queryBuilder: processTaskPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptProcessTasksPg()
@@ -911,7 +906,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("processTasksCr", alias: alias, queryBuilder: processTaskCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("processTasksCr", alias: alias, queryBuilder: processTaskCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptProcessTasksCr()
@@ -947,7 +942,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRcVersionsPg", alias: alias, queryBuilder: prjRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRcVersionsPg", alias: alias, queryBuilder: prjRcPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRcVersionsPg()
@@ -965,7 +960,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby });
             if (filter != null) arguments.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-            return WithObjectField("prjRcVersionsCr", alias: alias, queryBuilder: prjRcCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: arguments);
+            return WithObjectField("prjRcVersionsCr", alias: alias, queryBuilder: prjRcCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: arguments);
         }
 
         public PrjRcQueryBuilder ExceptPrjRcVersionsCr()

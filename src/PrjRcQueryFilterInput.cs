@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// QueryBuilderParameter argument. If the two drift apart, serialization will use the wrong
         /// converter for this value.
         /// </summary>
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>>))]
         public QueryBuilderParameter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>> And
         {
             // If And was never set, this returns null, because the cast is applied to the default
@@ -46,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// depth, and each element reports its own set properties when it is serialized.
         /// </summary>
         private InputPropertyInfo _or;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>>))]
         public QueryBuilderParameter<global::System.Collections.Generic.ICollection<QUAVEREL.GraphQlApiManager.Schema.PrjRcQueryFilterInput>> Or
         {
             get
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// comparisons. The Long variant used by Securlevel differs from this one in that respect.
         /// </summary>
         private InputPropertyInfo _isnPrj;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnPrj
         {
             get
@@ -89,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _isnPrjBatch;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnPrjBatch
         {
             get
@@ -106,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjVersion;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> PrjVersion
         {
             get
@@ -123,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _currentFlag;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> CurrentFlag
         {
             get
@@ -140,7 +140,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjStage;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> PrjStage
         {
             get
@@ -157,7 +157,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _isnPrjStage;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnPrjStage
         {
             get
@@ -178,7 +178,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// fields, which use the nullable variant.
         /// </summary>
         private InputPropertyInfo _dueDocgroup;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.StringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.StringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.StringOperationSet> DueDocgroup
         {
             get
@@ -199,7 +199,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// numeric fields, so its set of available operations can differ.
         /// </summary>
         private InputPropertyInfo _securlevel;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.LongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.LongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.LongOperationSet> Securlevel
         {
             get
@@ -216,7 +216,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _freeNum;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> FreeNum
         {
             get
@@ -233,7 +233,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _freeNumSearch;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> FreeNumSearch
         {
             get
@@ -254,7 +254,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// nullable one. Do not swap the two types without also changing the converter attribute.
         /// </summary>
         private InputPropertyInfo _prjDate;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DateTimeOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DateTimeOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DateTimeOperationSet> PrjDate
         {
             get
@@ -271,7 +271,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjYear;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> PrjYear
         {
             get
@@ -288,7 +288,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _orderNum;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> OrderNum
         {
             get
@@ -305,7 +305,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _planDate;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> PlanDate
         {
             get
@@ -322,7 +322,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _annotat;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> Annotat
         {
             get
@@ -339,7 +339,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _consists;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> Consists
         {
             get
@@ -356,7 +356,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _specimen;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> Specimen
         {
             get
@@ -373,7 +373,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _note;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> Note
         {
             get
@@ -394,7 +394,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// set.
         /// </summary>
         private InputPropertyInfo _autoReg;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.AutoRegTypeNullableOperationSetInput>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.AutoRegTypeNullableOperationSetInput>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.AutoRegTypeNullableOperationSetInput> AutoReg
         {
             get
@@ -411,7 +411,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _isnNomenkl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnNomenkl
         {
             get
@@ -428,7 +428,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _isnDocvid;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnDocvid
         {
             get
@@ -445,7 +445,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _applySignEds;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> ApplySignEds
         {
             get
@@ -462,7 +462,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _applyVisaEds;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> ApplyVisaEds
         {
             get
@@ -479,7 +479,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _applyExecEds;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> ApplyExecEds
         {
             get
@@ -496,7 +496,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _delAfterReg;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> DelAfterReg
         {
             get
@@ -513,7 +513,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _fileCount;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> FileCount
         {
             get
@@ -530,7 +530,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _fileCountVisible;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> FileCountVisible
         {
             get
@@ -547,7 +547,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _eDocument;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> EDocument
         {
             get
@@ -564,7 +564,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _freeNumSort;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableStringOperationSet> FreeNumSort
         {
             get
@@ -581,7 +581,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _insDate;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableDateTimeOperationSet> InsDate
         {
             get
@@ -598,7 +598,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _insWho;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> InsWho
         {
             get
@@ -619,7 +619,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// must name that same type.
         /// </summary>
         private InputPropertyInfo _businessVersion;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRcBusinessVersionNullableOperationSetInput>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRcBusinessVersionNullableOperationSetInput>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjRcBusinessVersionNullableOperationSetInput> BusinessVersion
         {
             get
@@ -636,7 +636,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _isnDoc;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NullableLongOperationSet> IsnDoc
         {
             get
@@ -657,7 +657,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// applies to fields of the related document group rather than to this card.
         /// </summary>
         private InputPropertyInfo _docgroupCl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DocgroupClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DocgroupClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DocgroupClXToOneOperationSet> DocgroupCl
         {
             get
@@ -674,7 +674,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _nomenklCl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NomenklClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.NomenklClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.NomenklClXToOneOperationSet> NomenklCl
         {
             get
@@ -691,7 +691,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _securityCl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.SecurityClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.SecurityClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.SecurityClXToOneOperationSet> SecurityCl
         {
             get
@@ -708,7 +708,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjStageCl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjStageClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjStageClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjStageClXToOneOperationSet> PrjStageCl
         {
             get
@@ -725,7 +725,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _docvidCl;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DocvidClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.DocvidClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.DocvidClXToOneOperationSet> DocvidCl
         {
             get
@@ -742,7 +742,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _userIns;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.UserClXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.UserClXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.UserClXToOneOperationSet> UserIns
         {
             get
@@ -759,7 +759,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _arPrjValue;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.ArPrjValueXToOneOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.ArPrjValueXToOneOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.ArPrjValueXToOneOperationSet> ArPrjValue
         {
             get
@@ -780,7 +780,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// the collection is decided belongs to the operation set type itself, not to this class.
         /// </summary>
         private InputPropertyInfo _prjExecs;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjExecCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjExecCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjExecCollectionOperationSet> PrjExecs
         {
             get
@@ -797,7 +797,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjFolderItems;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjFolderItemCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjFolderItemCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjFolderItemCollectionOperationSet> PrjFolderItems
         {
             get
@@ -814,7 +814,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjForums;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjForumCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjForumCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjForumCollectionOperationSet> PrjForums
         {
             get
@@ -831,7 +831,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjRefRubrics;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRefRubricCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRefRubricCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjRefRubricCollectionOperationSet> PrjRefRubrics
         {
             get
@@ -848,7 +848,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjRefSends;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRefSendCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRefSendCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjRefSendCollectionOperationSet> PrjRefSends
         {
             get
@@ -865,7 +865,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjReturns;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjReturnCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjReturnCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjReturnCollectionOperationSet> PrjReturns
         {
             get
@@ -882,7 +882,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _prjVisaSigns;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjVisaSignCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjVisaSignCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjVisaSignCollectionOperationSet> PrjVisaSigns
         {
             get
@@ -899,7 +899,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _refLinks;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.RefLinkCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.RefLinkCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.RefLinkCollectionOperationSet> RefLinks
         {
             get
@@ -916,7 +916,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _refFiles;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.RefFileCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.RefFileCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.RefFileCollectionOperationSet> RefFiles
         {
             get
@@ -933,7 +933,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
         }
         private InputPropertyInfo _processTasks;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.ProcessTaskCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.ProcessTaskCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.ProcessTaskCollectionOperationSet> ProcessTasks
         {
             get
@@ -954,7 +954,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// conditions on related versions.
         /// </summary>
         private InputPropertyInfo _prjRcVersions;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRcCollectionOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.PrjRcCollectionOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.PrjRcCollectionOperationSet> PrjRcVersions
         {
             get
@@ -975,7 +975,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// "default".
         /// </summary>
         private InputPropertyInfo _default;
-        [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet>))]
         public QueryBuilderParameter<QUAVEREL.GraphQlApiManager.Schema.FtGroupOperationSet> Default
         {
             get

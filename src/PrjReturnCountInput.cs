@@ -1,14 +1,8 @@
-using GraphQL;
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Net.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 using System.Net.Http.Json;
-using static QUAVEREL.GraphQlApiManager.Schema.GraphColumn;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
-using GraphQL;
 using QUAVEREL.GraphQlApiManager;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -34,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             }
             public ProtFileSscanCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithScalarField("totalCount", alias: alias, directives:new[] { include, skip });
+                return WithScalarField("totalCount", alias: alias, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithScalarField("any", alias: alias, directives:new[] { include, skip });
+                return WithScalarField("any", alias: alias, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanCursoredConnectionQueryBuilder ExceptAny()
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanCursoredConnectionQueryBuilder WithEdges(ProtFileSscanCursoredEdgeQueryBuilder protFileSscanCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("edges", alias: alias, subBuilder: protFileSscanCursoredEdgeQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("edges", alias: alias, queryBuilder: protFileSscanCursoredEdgeQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanCursoredConnectionQueryBuilder ExceptEdges()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// </summary>
             public ProtFileSscanCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("pageInfo", alias: alias, subBuilder: cursoredPageInfoQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanCursoredConnectionQueryBuilder WithItems(IProtFileSscanQueryBuilder iProtFileSscanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("items", alias: alias, subBuilder: iProtFileSscanQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("items", alias: alias, queryBuilder: iProtFileSscanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanCursoredConnectionQueryBuilder ExceptItems()

@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// </summary>
             public ProtFileSscanPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithScalarField("totalCount", alias: alias, directives:new[] { include, skip });
+                return WithScalarField("totalCount", alias: alias, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedConnectionQueryBuilder ExceptTotalCount()
@@ -46,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithScalarField("any", alias: alias, directives:new[] { include, skip });
+                return WithScalarField("any", alias: alias, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedConnectionQueryBuilder ExceptAny()
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanPagedConnectionQueryBuilder WithEdges(ProtFileSscanPagedEdgeQueryBuilder protFileSscanPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("edges", alias: alias, subBuilder: protFileSscanPagedEdgeQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("edges", alias: alias, queryBuilder: protFileSscanPagedEdgeQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedConnectionQueryBuilder ExceptEdges()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// </summary>
             public ProtFileSscanPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("pageInfo", alias: alias, subBuilder: pagedPageInfoQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedConnectionQueryBuilder ExceptPageInfo()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanPagedConnectionQueryBuilder WithItems(IProtFileSscanQueryBuilder iProtFileSscanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("items", alias: alias, subBuilder: iProtFileSscanQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("items", alias: alias, queryBuilder: iProtFileSscanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedConnectionQueryBuilder ExceptItems()

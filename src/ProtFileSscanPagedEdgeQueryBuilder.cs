@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// </summary>
             public ProtFileSscanPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithScalarField("cursor", alias: alias, directives:new[] { include, skip });
+                return WithScalarField("cursor", alias: alias, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedEdgeQueryBuilder ExceptCursor()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             public ProtFileSscanPagedEdgeQueryBuilder WithNode(IProtFileSscanQueryBuilder iProtFileSscanQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("node", alias: alias, subBuilder: iProtFileSscanQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("node", alias: alias, queryBuilder: iProtFileSscanQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedEdgeQueryBuilder ExceptNode()
@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// </summary>
             public ProtFileSscanPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
             {
-                return WithObjectField("fullTextHit", alias: alias, subBuilder: fullTextHitQueryBuilder, directives:new[] { include, skip });
+                return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives:new GraphQlDirective[] { include, skip });
             }
 
             public ProtFileSscanPagedEdgeQueryBuilder ExceptFullTextHit()

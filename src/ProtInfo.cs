@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.GraphApi;
-using QUAVEREL.GraphQlApiManager.GraphApi.ExpressionObjects;
 using Newtonsoft.Json;
 
 #nullable enable annotations

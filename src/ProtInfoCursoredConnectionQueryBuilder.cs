@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ProtInfoCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtInfoCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Takes ProtInfoCursoredEdgeQueryBuilder. A paged edge builder is a different type and
             // will not compile here.
-            return WithObjectField("edges", alias, protInfoCursoredEdgeQueryBuilder,new []{include, skip});
+            return WithObjectField("edges", alias, protInfoCursoredEdgeQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Cursor-based paging takes CursoredPageInfoQueryBuilder, not the paged page-info
             // builder.
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtInfoCursoredConnectionQueryBuilder WithItems(IProtInfoQueryBuilder iProtInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Items bypass the edges and select IProtInfo records directly.
-            return WithObjectField("items", alias, iProtInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("items", alias, iProtInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ProtInfoPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtInfoPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The passed builder supplies the nested selection under edges. The alias and
             // directives go with the edges field name.
-            return WithObjectField("edges", alias, protInfoPagedEdgeQueryBuilder,new []{include, skip});
+            return WithObjectField("edges", alias, protInfoPagedEdgeQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The paged variant takes PagedPageInfoQueryBuilder. The cursored connection takes
             // CursoredPageInfoQueryBuilder instead.
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Uses the same IProtInfoQueryBuilder as the edge node, so one selection shape serves
             // both paths.
-            return WithObjectField("items", alias, iProtInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("items", alias, iProtInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

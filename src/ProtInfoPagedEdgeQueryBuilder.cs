@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtInfoPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new []{include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The node builder type must stay IProtInfoQueryBuilder to agree with the
             // QueryBuilderType recorded above.
-            return WithObjectField("node", alias, iProtInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("node", alias, iProtInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtInfoPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The metadata entry names FullTextHitQueryBuilder to match this parameter.
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new []{include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

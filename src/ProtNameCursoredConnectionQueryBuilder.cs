@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ProtNameCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtNameCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Takes ProtNameCursoredEdgeQueryBuilder. The paged edge builder is a separate type
             // and is not accepted here.
-            return WithObjectField("edges", alias, protNameCursoredEdgeQueryBuilder,new []{include, skip});
+            return WithObjectField("edges", alias, protNameCursoredEdgeQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Cursor-based paging takes CursoredPageInfoQueryBuilder, not the paged page-info
             // builder.
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtNameCursoredConnectionQueryBuilder WithItems(IProtNameQueryBuilder iProtNameQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Items bypass the edges and select IProtName records directly.
-            return WithObjectField("items", alias, iProtNameQueryBuilder,new []{include, skip});
+            return WithObjectField("items", alias, iProtNameQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtNameCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new []{include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // node uses the same IProtNameQueryBuilder as the connection's items, so one selection
             // can be reused for both.
-            return WithObjectField("node", alias, iProtNameQueryBuilder,new []{include, skip});
+            return WithObjectField("node", alias, iProtNameQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtNameCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The metadata entry names FullTextHitQueryBuilder to match this parameter.
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new []{include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

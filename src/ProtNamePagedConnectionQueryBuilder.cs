@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ProtNamePagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtNamePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The passed builder supplies the selection nested under edges; the alias and
             // directives go with the edges field name.
-            return WithObjectField("edges", alias, protNamePagedEdgeQueryBuilder,new []{include, skip});
+            return WithObjectField("edges", alias, protNamePagedEdgeQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The paged variant takes PagedPageInfoQueryBuilder; the cursored one takes
             // CursoredPageInfoQueryBuilder.
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Selects IProtName records directly, with the same builder type used by the edge
             // node.
-            return WithObjectField("items", alias, iProtNameQueryBuilder,new []{include, skip});
+            return WithObjectField("items", alias, iProtNameQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

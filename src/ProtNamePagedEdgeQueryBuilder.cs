@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtNamePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new []{include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtNamePagedEdgeQueryBuilder WithNode(IProtNameQueryBuilder iProtNameQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Must stay IProtNameQueryBuilder to agree with the QueryBuilderType recorded above.
-            return WithObjectField("node", alias, iProtNameQueryBuilder,new []{include, skip});
+            return WithObjectField("node", alias, iProtNameQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtNamePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The metadata entry names FullTextHitQueryBuilder to match this parameter.
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new []{include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public ProtPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new []{include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public ProtPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new []{include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtPagedConnectionQueryBuilder WithEdges(ProtPagedEdgeQueryBuilder protPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Takes ProtPagedEdgeQueryBuilder, matching the QueryBuilderType recorded for edges.
-            return WithObjectField("edges", alias, protPagedEdgeQueryBuilder,new []{include, skip});
+            return WithObjectField("edges", alias, protPagedEdgeQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Paged connections take PagedPageInfoQueryBuilder for pageInfo.
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new []{include, skip});
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public ProtPagedConnectionQueryBuilder WithItems(IProtQueryBuilder iProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Selects the records directly through IProtQueryBuilder, bypassing edges.
-            return WithObjectField("items", alias, iProtQueryBuilder,new []{include, skip});
+            return WithObjectField("items", alias, iProtQueryBuilder,new GraphQlDirective[]{include, skip});
         }
         
         /// <summary>

@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL.Types;
 
 /// <summary>
 /// Maps the "ProtReadView" type. TableId is a string that qualifies RefIsn.

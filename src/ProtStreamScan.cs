@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.GraphApi;
-using QUAVEREL.GraphQlApiManager.GraphApi.ExpressionObjects;
 using Newtonsoft.Json;
 
 #nullable enable annotations

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 using QUAVEREL.GraphQlApiManager.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema{

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager.Schema;

@@ -1,8 +1,5 @@
 using System.Net.Http;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using System.Net.Http.Json;
-using GraphQL.Client.Http;
 using System.Collections.Generic;
 using System.Collections;
 using System.Web;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Serializer;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

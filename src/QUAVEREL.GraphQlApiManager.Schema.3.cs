@@ -7,55 +7,55 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// sent with a null value. Those two cases mean different things to the server, so do not treat
     /// them as the same.
     /// </summary>
-    public class CreatePrjVisaSignDataInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePrjVisaSignDataInput : IGraphQlInputObject
     {
         /// <summary>
         /// Each field starts at its default and gets a Name only inside its property's setter. A
         /// non-null Name is therefore the only record that the property was assigned. Nothing else
         /// in this class tracks which fields were set.
         /// </summary>
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _isnPrjVisaSign;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _isnPrj;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _kind;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _duePerson;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _duePersonParent;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _waitFlag;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _weightSnd;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _term;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _termFlag;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _receiveDate;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _termDate;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _repDate;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _signType;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _isnVisaType;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _repText;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _reserveFolderFlag;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _note;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _weight;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _protComment;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _insDate;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _insWho;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _updDate;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _updWho;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _allowFileChange;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _prjEndorseTask;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _prjSignTask;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _personDepartment;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _personParentDepartment;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _prjRc;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _visaTypeCl;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _userIns;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _userUpd;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _refFiles;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _prjFolderItems;
+        private InputPropertyInfo _isnPrjVisaSign;
+        private InputPropertyInfo _isnPrj;
+        private InputPropertyInfo _kind;
+        private InputPropertyInfo _duePerson;
+        private InputPropertyInfo _duePersonParent;
+        private InputPropertyInfo _waitFlag;
+        private InputPropertyInfo _weightSnd;
+        private InputPropertyInfo _term;
+        private InputPropertyInfo _termFlag;
+        private InputPropertyInfo _receiveDate;
+        private InputPropertyInfo _termDate;
+        private InputPropertyInfo _repDate;
+        private InputPropertyInfo _signType;
+        private InputPropertyInfo _isnVisaType;
+        private InputPropertyInfo _repText;
+        private InputPropertyInfo _reserveFolderFlag;
+        private InputPropertyInfo _note;
+        private InputPropertyInfo _weight;
+        private InputPropertyInfo _protComment;
+        private InputPropertyInfo _insDate;
+        private InputPropertyInfo _insWho;
+        private InputPropertyInfo _updDate;
+        private InputPropertyInfo _updWho;
+        private InputPropertyInfo _allowFileChange;
+        private InputPropertyInfo _prjEndorseTask;
+        private InputPropertyInfo _prjSignTask;
+        private InputPropertyInfo _personDepartment;
+        private InputPropertyInfo _personParentDepartment;
+        private InputPropertyInfo _prjRc;
+        private InputPropertyInfo _visaTypeCl;
+        private InputPropertyInfo _userIns;
+        private InputPropertyInfo _userUpd;
+        private InputPropertyInfo _refFiles;
+        private InputPropertyInfo _prjFolderItems;
         
         /// <summary>
         /// The converter takes over JSON writing for this parameter wrapper. Keep it when the
         /// property type changes: the type argument must match the property's own type argument, or
         /// the value is written with the wrong converter.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> IsnPrjVisaSign
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnPrjVisaSign
         {
             // Reading a property that was never set returns whatever Value holds by default. It
             // does not return an empty parameter. Callers that need to know whether a value was
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             {
                 // The cast must name the same type the setter stores. The setter takes only that
                 // type, so the cast holds for every value written through it.
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_isnPrjVisaSign.Value));
+                return ((QueryBuilderParameter<object>)(_isnPrjVisaSign.Value));
             }
             set
             {
@@ -72,22 +72,22 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 // last value, and the field appears once in the request. The string is the field
                 // name on the wire and must match the server schema exactly, including case.
                 // Renaming the C# property does not change it, but editing the string does.
-                _isnPrjVisaSign = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "isnPrjVisaSign", Value = value};
+                _isnPrjVisaSign = new InputPropertyInfo() {Name = "isnPrjVisaSign", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> IsnPrj
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnPrj
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_isnPrj.Value));
+                return ((QueryBuilderParameter<object>)(_isnPrj.Value));
             }
             set
             {
                 // Same pattern as above: the literal is the schema field name, and a later
                 // assignment overwrites an earlier one.
-                _isnPrj = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "isnPrj", Value = value};
+                _isnPrj = new InputPropertyInfo() {Name = "isnPrj", Value = value};
             }
         }
         
@@ -95,18 +95,18 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The type argument is a nullable enum. Assigning a parameter that carries null still
         /// marks the field as set, so it is sent as an explicit null rather than left out.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<VisaSignKind?>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<VisaSignKind?> Kind
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<VisaSignKind?>))]
+        public QueryBuilderParameter<VisaSignKind?> Kind
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<VisaSignKind?>)(_kind.Value));
+                return ((QueryBuilderParameter<VisaSignKind?>)(_kind.Value));
             }
             set
             {
                 // Wire name for this field. If it differs from the server schema, the server sees
                 // an unknown field instead of the value.
-                _kind = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "kind", Value = value};
+                _kind = new InputPropertyInfo() {Name = "kind", Value = value};
             }
         }
         
@@ -114,31 +114,31 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// String-valued parameter. An empty string and a null are different values here, and the
         /// converter writes each of them as given.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<string>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string> DuePerson
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> DuePerson
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string>)(_duePerson.Value));
+                return ((QueryBuilderParameter<string>)(_duePerson.Value));
             }
             set
             {
                 // Assigning null here still gives the entry a Name, so the field is sent with a
                 // null value instead of being left out.
-                _duePerson = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "duePerson", Value = value};
+                _duePerson = new InputPropertyInfo() {Name = "duePerson", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<string>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string> DuePersonParent
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> DuePersonParent
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string>)(_duePersonParent.Value));
+                return ((QueryBuilderParameter<string>)(_duePersonParent.Value));
             }
             set
             {
-                _duePersonParent = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "duePersonParent", Value = value};
+                _duePersonParent = new InputPropertyInfo() {Name = "duePersonParent", Value = value};
             }
         }
         
@@ -147,29 +147,29 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// therefore checks nothing about their contents, and whatever the converter writes is what
         /// the server receives.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> WaitFlag
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> WaitFlag
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_waitFlag.Value));
+                return ((QueryBuilderParameter<object>)(_waitFlag.Value));
             }
             set
             {
-                _waitFlag = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "waitFlag", Value = value};
+                _waitFlag = new InputPropertyInfo() {Name = "waitFlag", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> WeightSnd
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> WeightSnd
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_weightSnd.Value));
+                return ((QueryBuilderParameter<object>)(_weightSnd.Value));
             }
             set
             {
-                _weightSnd = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "weightSnd", Value = value};
+                _weightSnd = new InputPropertyInfo() {Name = "weightSnd", Value = value};
             }
         }
         
@@ -177,29 +177,29 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Term and TermFlag are separate fields. Setting one does not set or clear the other, and
         /// each is sent only if it was assigned itself.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> Term
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> Term
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_term.Value));
+                return ((QueryBuilderParameter<object>)(_term.Value));
             }
             set
             {
-                _term = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "term", Value = value};
+                _term = new InputPropertyInfo() {Name = "term", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> TermFlag
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> TermFlag
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_termFlag.Value));
+                return ((QueryBuilderParameter<object>)(_termFlag.Value));
             }
             set
             {
-                _termFlag = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "termFlag", Value = value};
+                _termFlag = new InputPropertyInfo() {Name = "termFlag", Value = value};
             }
         }
         
@@ -208,136 +208,136 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// converter gives for the object that was stored. Nothing in this class formats or checks
         /// dates.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> ReceiveDate
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> ReceiveDate
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_receiveDate.Value));
+                return ((QueryBuilderParameter<object>)(_receiveDate.Value));
             }
             set
             {
-                _receiveDate = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "receiveDate", Value = value};
+                _receiveDate = new InputPropertyInfo() {Name = "receiveDate", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> TermDate
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> TermDate
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_termDate.Value));
+                return ((QueryBuilderParameter<object>)(_termDate.Value));
             }
             set
             {
-                _termDate = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "termDate", Value = value};
+                _termDate = new InputPropertyInfo() {Name = "termDate", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> RepDate
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> RepDate
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_repDate.Value));
+                return ((QueryBuilderParameter<object>)(_repDate.Value));
             }
             set
             {
-                _repDate = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "repDate", Value = value};
+                _repDate = new InputPropertyInfo() {Name = "repDate", Value = value};
             }
         }
         
         /// <summary>
         /// Nullable enum field, like Kind: an assigned null is sent explicitly.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<VisaSignSignType?>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<VisaSignSignType?> SignType
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<VisaSignSignType?>))]
+        public QueryBuilderParameter<VisaSignSignType?> SignType
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<VisaSignSignType?>)(_signType.Value));
+                return ((QueryBuilderParameter<VisaSignSignType?>)(_signType.Value));
             }
             set
             {
-                _signType = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "signType", Value = value};
+                _signType = new InputPropertyInfo() {Name = "signType", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> IsnVisaType
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> IsnVisaType
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_isnVisaType.Value));
+                return ((QueryBuilderParameter<object>)(_isnVisaType.Value));
             }
             set
             {
-                _isnVisaType = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "isnVisaType", Value = value};
+                _isnVisaType = new InputPropertyInfo() {Name = "isnVisaType", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<string>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string> RepText
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> RepText
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string>)(_repText.Value));
+                return ((QueryBuilderParameter<string>)(_repText.Value));
             }
             set
             {
-                _repText = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "repText", Value = value};
+                _repText = new InputPropertyInfo() {Name = "repText", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> ReserveFolderFlag
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> ReserveFolderFlag
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_reserveFolderFlag.Value));
+                return ((QueryBuilderParameter<object>)(_reserveFolderFlag.Value));
             }
             set
             {
-                _reserveFolderFlag = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "reserveFolderFlag", Value = value};
+                _reserveFolderFlag = new InputPropertyInfo() {Name = "reserveFolderFlag", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<string>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string> Note
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> Note
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string>)(_note.Value));
+                return ((QueryBuilderParameter<string>)(_note.Value));
             }
             set
             {
-                _note = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "note", Value = value};
+                _note = new InputPropertyInfo() {Name = "note", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> Weight
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> Weight
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_weight.Value));
+                return ((QueryBuilderParameter<object>)(_weight.Value));
             }
             set
             {
-                _weight = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "weight", Value = value};
+                _weight = new InputPropertyInfo() {Name = "weight", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<string>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string> ProtComment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ProtComment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<string>)(_protComment.Value));
+                return ((QueryBuilderParameter<string>)(_protComment.Value));
             }
             set
             {
-                _protComment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "protComment", Value = value};
+                _protComment = new InputPropertyInfo() {Name = "protComment", Value = value};
             }
         }
         
@@ -345,68 +345,68 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Insert and update audit fields behave like every other field here. They are sent only
         /// when assigned, and nothing in this class fills them in automatically.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> InsDate
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> InsDate
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_insDate.Value));
+                return ((QueryBuilderParameter<object>)(_insDate.Value));
             }
             set
             {
-                _insDate = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "insDate", Value = value};
+                _insDate = new InputPropertyInfo() {Name = "insDate", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> InsWho
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> InsWho
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_insWho.Value));
+                return ((QueryBuilderParameter<object>)(_insWho.Value));
             }
             set
             {
-                _insWho = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "insWho", Value = value};
+                _insWho = new InputPropertyInfo() {Name = "insWho", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> UpdDate
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> UpdDate
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_updDate.Value));
+                return ((QueryBuilderParameter<object>)(_updDate.Value));
             }
             set
             {
-                _updDate = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "updDate", Value = value};
+                _updDate = new InputPropertyInfo() {Name = "updDate", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> UpdWho
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> UpdWho
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_updWho.Value));
+                return ((QueryBuilderParameter<object>)(_updWho.Value));
             }
             set
             {
-                _updWho = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "updWho", Value = value};
+                _updWho = new InputPropertyInfo() {Name = "updWho", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<object>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object> AllowFileChange
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<object>))]
+        public QueryBuilderParameter<object> AllowFileChange
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<object>)(_allowFileChange.Value));
+                return ((QueryBuilderParameter<object>)(_allowFileChange.Value));
             }
             set
             {
-                _allowFileChange = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "allowFileChange", Value = value};
+                _allowFileChange = new InputPropertyInfo() {Name = "allowFileChange", Value = value};
             }
         }
         
@@ -415,29 +415,29 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// decides which of its fields are sent. Assigning an empty container marks this field as
         /// set even if nothing inside it is set.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput> PrjEndorseTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput> PrjEndorseTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput>)(_prjEndorseTask.Value));
+                return ((QueryBuilderParameter<CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput>)(_prjEndorseTask.Value));
             }
             set
             {
-                _prjEndorseTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "prjEndorseTask", Value = value};
+                _prjEndorseTask = new InputPropertyInfo() {Name = "prjEndorseTask", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput> PrjSignTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput> PrjSignTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput>)(_prjSignTask.Value));
+                return ((QueryBuilderParameter<CreatePrjSignTaskOfPrjVisaSignDataContainerInput>)(_prjSignTask.Value));
             }
             set
             {
-                _prjSignTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "prjSignTask", Value = value};
+                _prjSignTask = new InputPropertyInfo() {Name = "prjSignTask", Value = value};
             }
         }
         
@@ -445,81 +445,81 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// PersonDepartment and PersonParentDepartment use separate container types that have
         /// identical members. Their wire names differ, so each must keep its own literal.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput> PersonDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput> PersonDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput>)(_personDepartment.Value));
+                return ((QueryBuilderParameter<CreatePersonDepartmentOfPrjVisaSignDataContainerInput>)(_personDepartment.Value));
             }
             set
             {
-                _personDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "personDepartment", Value = value};
+                _personDepartment = new InputPropertyInfo() {Name = "personDepartment", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput> PersonParentDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput> PersonParentDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput>)(_personParentDepartment.Value));
+                return ((QueryBuilderParameter<CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput>)(_personParentDepartment.Value));
             }
             set
             {
-                _personParentDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "personParentDepartment", Value = value};
+                _personParentDepartment = new InputPropertyInfo() {Name = "personParentDepartment", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjRcOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjRcOfPrjVisaSignDataContainerInput> PrjRc
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjRcOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreatePrjRcOfPrjVisaSignDataContainerInput> PrjRc
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjRcOfPrjVisaSignDataContainerInput>)(_prjRc.Value));
+                return ((QueryBuilderParameter<CreatePrjRcOfPrjVisaSignDataContainerInput>)(_prjRc.Value));
             }
             set
             {
-                _prjRc = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "prjRc", Value = value};
+                _prjRc = new InputPropertyInfo() {Name = "prjRc", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateVisaTypeClOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateVisaTypeClOfPrjVisaSignDataContainerInput> VisaTypeCl
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateVisaTypeClOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreateVisaTypeClOfPrjVisaSignDataContainerInput> VisaTypeCl
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateVisaTypeClOfPrjVisaSignDataContainerInput>)(_visaTypeCl.Value));
+                return ((QueryBuilderParameter<CreateVisaTypeClOfPrjVisaSignDataContainerInput>)(_visaTypeCl.Value));
             }
             set
             {
-                _visaTypeCl = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "visaTypeCl", Value = value};
+                _visaTypeCl = new InputPropertyInfo() {Name = "visaTypeCl", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateUserInsOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateUserInsOfPrjVisaSignDataContainerInput> UserIns
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateUserInsOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreateUserInsOfPrjVisaSignDataContainerInput> UserIns
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateUserInsOfPrjVisaSignDataContainerInput>)(_userIns.Value));
+                return ((QueryBuilderParameter<CreateUserInsOfPrjVisaSignDataContainerInput>)(_userIns.Value));
             }
             set
             {
-                _userIns = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "userIns", Value = value};
+                _userIns = new InputPropertyInfo() {Name = "userIns", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateUserUpdOfPrjVisaSignDataContainerInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateUserUpdOfPrjVisaSignDataContainerInput> UserUpd
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateUserUpdOfPrjVisaSignDataContainerInput>))]
+        public QueryBuilderParameter<CreateUserUpdOfPrjVisaSignDataContainerInput> UserUpd
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateUserUpdOfPrjVisaSignDataContainerInput>)(_userUpd.Value));
+                return ((QueryBuilderParameter<CreateUserUpdOfPrjVisaSignDataContainerInput>)(_userUpd.Value));
             }
             set
             {
-                _userUpd = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "userUpd", Value = value};
+                _userUpd = new InputPropertyInfo() {Name = "userUpd", Value = value};
             }
         }
         
@@ -528,16 +528,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// it with no items. Leaving it unassigned omits it entirely. The collection is held by
         /// reference, so later changes to it by the caller are seen when the request is built.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>> RefFiles
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>> RefFiles
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>>)(_refFiles.Value));
+                return ((QueryBuilderParameter<System.Collections.Generic.ICollection<CreateRefFilesOfPrjVisaSignDataContainerInput>>)(_refFiles.Value));
             }
             set
             {
-                _refFiles = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "refFiles", Value = value};
+                _refFiles = new InputPropertyInfo() {Name = "refFiles", Value = value};
             }
         }
         
@@ -545,16 +545,16 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Same collection rule as RefFiles: empty means sent with no items, and unassigned means
         /// not sent at all.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>> PrjFolderItems
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>>))]
+        public QueryBuilderParameter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>> PrjFolderItems
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>>)(_prjFolderItems.Value));
+                return ((QueryBuilderParameter<System.Collections.Generic.ICollection<CreatePrjFolderItemsOfPrjVisaSignDataContainerInput>>)(_prjFolderItems.Value));
             }
             set
             {
-                _prjFolderItems = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "prjFolderItems", Value = value};
+                _prjFolderItems = new InputPropertyInfo() {Name = "prjFolderItems", Value = value};
             }
         }
         
@@ -564,7 +564,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// which fixes the order of fields in the output. Keep a new field's check in the same
         /// position as its declaration if that order matters to readers of the request.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             // The Name check is what separates "never assigned" from "assigned", including
             // "assigned null". Testing Value instead would drop explicit nulls from the request.
@@ -718,40 +718,40 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// can be assigned at the same time, because nothing here prevents it, and both are then sent.
     /// The server decides how to handle that.
     /// </summary>
-    public class CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePrjEndorseTaskOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createPrjEndorseTask;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachPrjEndorseTask;
+        private InputPropertyInfo _createPrjEndorseTask;
+        private InputPropertyInfo _attachPrjEndorseTask;
         
         /// <summary>
         /// Create side: carries the data for a new task.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjEndorseTaskDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjEndorseTaskDataInput> CreatePrjEndorseTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjEndorseTaskDataInput>))]
+        public QueryBuilderParameter<CreatePrjEndorseTaskDataInput> CreatePrjEndorseTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjEndorseTaskDataInput>)(_createPrjEndorseTask.Value));
+                return ((QueryBuilderParameter<CreatePrjEndorseTaskDataInput>)(_createPrjEndorseTask.Value));
             }
             set
             {
-                _createPrjEndorseTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createPrjEndorseTask", Value = value};
+                _createPrjEndorseTask = new InputPropertyInfo() {Name = "createPrjEndorseTask", Value = value};
             }
         }
         
         /// <summary>
         /// Attach side: uses the update input type to refer to an existing task.
         /// </summary>
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdatePrjEndorseTaskDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjEndorseTaskDataInput> AttachPrjEndorseTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdatePrjEndorseTaskDataInput>))]
+        public QueryBuilderParameter<UpdatePrjEndorseTaskDataInput> AttachPrjEndorseTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjEndorseTaskDataInput>)(_attachPrjEndorseTask.Value));
+                return ((QueryBuilderParameter<UpdatePrjEndorseTaskDataInput>)(_attachPrjEndorseTask.Value));
             }
             set
             {
-                _attachPrjEndorseTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachPrjEndorseTask", Value = value};
+                _attachPrjEndorseTask = new InputPropertyInfo() {Name = "attachPrjEndorseTask", Value = value};
             }
         }
         
@@ -759,7 +759,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Yields create before attach. Like the outer class, it includes only members whose setter
         /// has run.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createPrjEndorseTask.Name != null))
             {
@@ -776,34 +776,34 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// Same create-or-attach shape as the endorse-task container, but for a sign task. Both members
     /// may be set and sent together.
     /// </summary>
-    public class CreatePrjSignTaskOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePrjSignTaskOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createPrjSignTask;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachPrjSignTask;
+        private InputPropertyInfo _createPrjSignTask;
+        private InputPropertyInfo _attachPrjSignTask;
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjSignTaskDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjSignTaskDataInput> CreatePrjSignTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjSignTaskDataInput>))]
+        public QueryBuilderParameter<CreatePrjSignTaskDataInput> CreatePrjSignTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjSignTaskDataInput>)(_createPrjSignTask.Value));
+                return ((QueryBuilderParameter<CreatePrjSignTaskDataInput>)(_createPrjSignTask.Value));
             }
             set
             {
-                _createPrjSignTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createPrjSignTask", Value = value};
+                _createPrjSignTask = new InputPropertyInfo() {Name = "createPrjSignTask", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdatePrjSignTaskDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjSignTaskDataInput> AttachPrjSignTask
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdatePrjSignTaskDataInput>))]
+        public QueryBuilderParameter<UpdatePrjSignTaskDataInput> AttachPrjSignTask
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjSignTaskDataInput>)(_attachPrjSignTask.Value));
+                return ((QueryBuilderParameter<UpdatePrjSignTaskDataInput>)(_attachPrjSignTask.Value));
             }
             set
             {
-                _attachPrjSignTask = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachPrjSignTask", Value = value};
+                _attachPrjSignTask = new InputPropertyInfo() {Name = "attachPrjSignTask", Value = value};
             }
         }
         
@@ -811,7 +811,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Order is create, then attach. An unassigned member is left out and an assigned null is
         /// sent.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createPrjSignTask.Name != null))
             {
@@ -829,36 +829,36 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// container but is a distinct type, so the two cannot be substituted for each other in the
     /// outer input.
     /// </summary>
-    public class CreatePersonDepartmentOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePersonDepartmentOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createDepartment;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachDepartment;
+        private InputPropertyInfo _createDepartment;
+        private InputPropertyInfo _attachDepartment;
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateDepartmentDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateDepartmentDataInput> CreateDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateDepartmentDataInput>))]
+        public QueryBuilderParameter<CreateDepartmentDataInput> CreateDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateDepartmentDataInput>)(_createDepartment.Value));
+                return ((QueryBuilderParameter<CreateDepartmentDataInput>)(_createDepartment.Value));
             }
             set
             {
                 // The wire name is createDepartment in both department containers. The outer field
                 // name, not this one, tells the server which department is meant.
-                _createDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createDepartment", Value = value};
+                _createDepartment = new InputPropertyInfo() {Name = "createDepartment", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdateDepartmentDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateDepartmentDataInput> AttachDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdateDepartmentDataInput>))]
+        public QueryBuilderParameter<UpdateDepartmentDataInput> AttachDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateDepartmentDataInput>)(_attachDepartment.Value));
+                return ((QueryBuilderParameter<UpdateDepartmentDataInput>)(_attachDepartment.Value));
             }
             set
             {
-                _attachDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachDepartment", Value = value};
+                _attachDepartment = new InputPropertyInfo() {Name = "attachDepartment", Value = value};
             }
         }
         
@@ -866,7 +866,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Same rule as the other containers: the Name check marks assignment, and create is
         /// yielded before attach.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createDepartment.Name != null))
             {
@@ -882,38 +882,38 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// <summary>
     /// Parent-department counterpart of the container above, with the same members and wire names.
     /// </summary>
-    public class CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePersonParentDepartmentOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createDepartment;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachDepartment;
+        private InputPropertyInfo _createDepartment;
+        private InputPropertyInfo _attachDepartment;
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateDepartmentDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateDepartmentDataInput> CreateDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateDepartmentDataInput>))]
+        public QueryBuilderParameter<CreateDepartmentDataInput> CreateDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateDepartmentDataInput>)(_createDepartment.Value));
+                return ((QueryBuilderParameter<CreateDepartmentDataInput>)(_createDepartment.Value));
             }
             set
             {
-                _createDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createDepartment", Value = value};
+                _createDepartment = new InputPropertyInfo() {Name = "createDepartment", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdateDepartmentDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateDepartmentDataInput> AttachDepartment
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdateDepartmentDataInput>))]
+        public QueryBuilderParameter<UpdateDepartmentDataInput> AttachDepartment
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateDepartmentDataInput>)(_attachDepartment.Value));
+                return ((QueryBuilderParameter<UpdateDepartmentDataInput>)(_attachDepartment.Value));
             }
             set
             {
-                _attachDepartment = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachDepartment", Value = value};
+                _attachDepartment = new InputPropertyInfo() {Name = "attachDepartment", Value = value};
             }
         }
         
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createDepartment.Name != null))
             {
@@ -930,41 +930,41 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// Create-or-attach container for the project record. Both members are sent if both are
     /// assigned.
     /// </summary>
-    public class CreatePrjRcOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreatePrjRcOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createPrjRc;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachPrjRc;
+        private InputPropertyInfo _createPrjRc;
+        private InputPropertyInfo _attachPrjRc;
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreatePrjRcDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjRcDataInput> CreatePrjRc
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreatePrjRcDataInput>))]
+        public QueryBuilderParameter<CreatePrjRcDataInput> CreatePrjRc
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreatePrjRcDataInput>)(_createPrjRc.Value));
+                return ((QueryBuilderParameter<CreatePrjRcDataInput>)(_createPrjRc.Value));
             }
             set
             {
-                _createPrjRc = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createPrjRc", Value = value};
+                _createPrjRc = new InputPropertyInfo() {Name = "createPrjRc", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjRcDataInput> AttachPrjRc
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
+        public QueryBuilderParameter<UpdatePrjRcDataInput> AttachPrjRc
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdatePrjRcDataInput>)(_attachPrjRc.Value));
+                return ((QueryBuilderParameter<UpdatePrjRcDataInput>)(_attachPrjRc.Value));
             }
             set
             {
-                _attachPrjRc = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachPrjRc", Value = value};
+                _attachPrjRc = new InputPropertyInfo() {Name = "attachPrjRc", Value = value};
             }
         }
         
         /// <summary>
         /// Yields only members whose setter has run, create first.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createPrjRc.Name != null))
             {
@@ -981,41 +981,41 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// Create-or-attach container for the visa type. It follows the same rules as the other
     /// containers: an unassigned member is omitted, and an assigned null is sent.
     /// </summary>
-    public class CreateVisaTypeClOfPrjVisaSignDataContainerInput : GraphQlClient.InputTypes.IGraphQlInputObject
+    public class CreateVisaTypeClOfPrjVisaSignDataContainerInput : IGraphQlInputObject
     {
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _createVisaTypeCl;
-        private GraphQlClient.InputTypes.Internal.InputPropertyInfo _attachVisaTypeCl;
+        private InputPropertyInfo _createVisaTypeCl;
+        private InputPropertyInfo _attachVisaTypeCl;
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<CreateVisaTypeClDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateVisaTypeClDataInput> CreateVisaTypeCl
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<CreateVisaTypeClDataInput>))]
+        public QueryBuilderParameter<CreateVisaTypeClDataInput> CreateVisaTypeCl
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<CreateVisaTypeClDataInput>)(_createVisaTypeCl.Value));
+                return ((QueryBuilderParameter<CreateVisaTypeClDataInput>)(_createVisaTypeCl.Value));
             }
             set
             {
-                _createVisaTypeCl = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "createVisaTypeCl", Value = value};
+                _createVisaTypeCl = new InputPropertyInfo() {Name = "createVisaTypeCl", Value = value};
             }
         }
         
-        [Newtonsoft.Json.JsonConverterAttribute(typeof(Converters.QueryBuilderParameterConverter<UpdateVisaTypeClDataInput>))]
-        public QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateVisaTypeClDataInput> AttachVisaTypeCl
+        [Newtonsoft.Json.JsonConverterAttribute(typeof(QueryBuilderParameterConverter<UpdateVisaTypeClDataInput>))]
+        public QueryBuilderParameter<UpdateVisaTypeClDataInput> AttachVisaTypeCl
         {
             get
             {
-                return ((QUAVEREL.GraphQlApiManager.Schema.Types.Builders.QueryBuilderParameter<UpdateVisaTypeClDataInput>)(_attachVisaTypeCl.Value));
+                return ((QueryBuilderParameter<UpdateVisaTypeClDataInput>)(_attachVisaTypeCl.Value));
             }
             set
             {
-                _attachVisaTypeCl = new GraphQlClient.InputTypes.Internal.InputPropertyInfo() {Name = "attachVisaTypeCl", Value = value};
+                _attachVisaTypeCl = new InputPropertyInfo() {Name = "attachVisaTypeCl", Value = value};
             }
         }
         
         /// <summary>
         /// Create is yielded before attach. Nothing checks that exactly one of them is present.
         /// </summary>
-        System.Collections.Generic.IEnumerable<GraphQlClient.InputTypes.Internal.InputPropertyInfo> GraphQlClient.InputTypes.IGraphQlInputObject.GetPropertyValues()
+        System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {
             if ((_createVisaTypeCl.Name != null))
             {

@@ -110,10 +110,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 		
 		/// <summary>
-		/// No field aliases or decorators are set, so every selection comes from the With and
+		/// No operation type or name is set, so this is a nested selection built from the With and
 		/// Except calls.
 		/// </summary>
-		public CreateDicBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public CreateDicBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -207,7 +207,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("data");
 		}
 		
-		public UpdateDicBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public UpdateDicBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -292,10 +292,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 		
 		/// <summary>
-		/// No field aliases or decorators are set, so every selection comes from the With and
+		/// No operation type or name is set, so this is a nested selection built from the With and
 		/// Except calls.
 		/// </summary>
-		public DeleteDicBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public DeleteDicBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -390,7 +390,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("data");
 		}
 		
-		public CreateDicObjBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public CreateDicObjBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -484,7 +484,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("data");
 		}
 		
-		public UpdateDicObjBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public UpdateDicObjBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -567,7 +567,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("systemMessage");
 		}
 		
-		public DeleteDicObjBufPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public DeleteDicObjBufPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -661,7 +661,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("data");
 		}
 		
-		public CreateDicObjectPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public CreateDicObjectPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -754,7 +754,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			return ExceptField("data");
 		}
 		
-		public UpdateDicObjectPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public UpdateDicObjectPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 
@@ -838,10 +838,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 		
 		/// <summary>
-		/// No field aliases or decorators are set, so every selection comes from the With and
+		/// No operation type or name is set, so this is a nested selection built from the With and
 		/// Except calls.
 		/// </summary>
-		public DeleteDicObjectPayloadQueryBuilder() : base(fieldAliases: null, decorators: null)
+		public DeleteDicObjectPayloadQueryBuilder() : base(null, null)
 		{}
 	}
 }

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -83,10 +84,9 @@ public interface IIDocRc
   AcquaintancePagedConnection AcquaintancesPg { get; set; }
   AcquaintanceCursoredConnection AcquaintancesCr { get; set; }
   /// <summary>
-  /// This link uses its own converter and names its GraphQL type; swapping in the generic converter
-  /// would change how it is read.
+  /// This link uses its own converter; swapping in the generic converter would change how it is
+  /// read.
   /// </summary>
-  [GraphQlObjectType("ArRcValue")]
   [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
   IIArRcValue ArRcValue { get; set; }
   /// <summary>

@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

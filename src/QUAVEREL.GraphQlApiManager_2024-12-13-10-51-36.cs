@@ -1,7 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -47,7 +43,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -65,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredConnectionQueryBuilder ExceptAny()
@@ -79,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredConnectionQueryBuilder WithEdges(PrjRcReadViewCursoredEdgeQueryBuilder prjRcReadViewCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, prjRcReadViewCursoredEdgeQueryBuilder, new [] { include, skip });
+            return WithObjectField("edges", alias, prjRcReadViewCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredConnectionQueryBuilder ExceptEdges()
@@ -89,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public PrjRcReadViewCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new [] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -103,7 +99,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredConnectionQueryBuilder WithItems(IPrjRcReadViewQueryBuilder iPrjRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iPrjRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("items", alias, iPrjRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredConnectionQueryBuilder ExceptItems()
@@ -135,7 +131,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public PrjRcReadViewCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredEdgeQueryBuilder ExceptCursor()
@@ -149,7 +145,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredEdgeQueryBuilder WithNode(IPrjRcReadViewQueryBuilder iPrjRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iPrjRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("node", alias, iPrjRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredEdgeQueryBuilder ExceptNode()
@@ -163,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public PrjRcReadViewCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public PrjRcReadViewCursoredEdgeQueryBuilder ExceptFullTextHit()
@@ -200,7 +196,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public IDocRcReadViewQueryBuilder WithIsnDoc(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnDoc", alias, new [] { include, skip });
+            return WithScalarField("isnDoc", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IDocRcReadViewQueryBuilder ExceptIsnDoc()
@@ -210,7 +206,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDocRcReadViewQueryBuilder WithIsnLclassif(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnLclassif", alias, new [] { include, skip });
+            return WithScalarField("isnLclassif", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IDocRcReadViewQueryBuilder ExceptIsnLclassif()
@@ -224,7 +220,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IDocRcReadViewQueryBuilder WithDocRcReadViewFragment(DocRcReadViewQueryBuilder docRcReadViewQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(docRcReadViewQueryBuilder, new [] { include, skip });
+            return WithFragment(docRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 
@@ -250,7 +246,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcReadViewPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedConnectionQueryBuilder ExceptTotalCount()
@@ -260,7 +256,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedConnectionQueryBuilder ExceptAny()
@@ -275,7 +271,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcReadViewPagedConnectionQueryBuilder WithEdges(DocRcReadViewPagedEdgeQueryBuilder docRcReadViewPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, docRcReadViewPagedEdgeQueryBuilder, new [] { include, skip });
+            return WithObjectField("edges", alias, docRcReadViewPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedConnectionQueryBuilder ExceptEdges()
@@ -288,7 +284,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcReadViewPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new [] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedConnectionQueryBuilder ExceptPageInfo()
@@ -302,7 +298,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcReadViewPagedConnectionQueryBuilder WithItems(IDocRcReadViewQueryBuilder iDocRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iDocRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("items", alias, iDocRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedConnectionQueryBuilder ExceptItems()
@@ -333,7 +329,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcReadViewPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedEdgeQueryBuilder ExceptCursor()
@@ -343,7 +339,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewPagedEdgeQueryBuilder WithNode(IDocRcReadViewQueryBuilder iDocRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iDocRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("node", alias, iDocRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedEdgeQueryBuilder ExceptNode()
@@ -353,7 +349,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewPagedEdgeQueryBuilder ExceptFullTextHit()
@@ -383,7 +379,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcReadViewCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -393,7 +389,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredConnectionQueryBuilder ExceptAny()
@@ -407,7 +403,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcReadViewCursoredConnectionQueryBuilder WithEdges(DocRcReadViewCursoredEdgeQueryBuilder docRcReadViewCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, docRcReadViewCursoredEdgeQueryBuilder, new [] { include, skip });
+            return WithObjectField("edges", alias, docRcReadViewCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredConnectionQueryBuilder ExceptEdges()
@@ -421,7 +417,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcReadViewCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new [] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -431,7 +427,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewCursoredConnectionQueryBuilder WithItems(IDocRcReadViewQueryBuilder iDocRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iDocRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("items", alias, iDocRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredConnectionQueryBuilder ExceptItems()
@@ -458,7 +454,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcReadViewCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredEdgeQueryBuilder ExceptCursor()
@@ -468,7 +464,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewCursoredEdgeQueryBuilder WithNode(IDocRcReadViewQueryBuilder iDocRcReadViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iDocRcReadViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("node", alias, iDocRcReadViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredEdgeQueryBuilder ExceptNode()
@@ -478,7 +474,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcReadViewCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcReadViewCursoredEdgeQueryBuilder ExceptFullTextHit()
@@ -510,7 +506,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public IDocRcRfFigurantViewQueryBuilder WithIsnDoc(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnDoc", alias, new [] { include, skip });
+            return WithScalarField("isnDoc", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IDocRcRfFigurantViewQueryBuilder ExceptIsnDoc()
@@ -520,7 +516,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public IDocRcRfFigurantViewQueryBuilder WithIsnLclassif(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("isnLclassif", alias, new [] { include, skip });
+            return WithScalarField("isnLclassif", alias, new GraphQlDirective[] { include, skip });
         }
 
         public IDocRcRfFigurantViewQueryBuilder ExceptIsnLclassif()
@@ -534,7 +530,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public IDocRcRfFigurantViewQueryBuilder WithDocRcRfFigurantViewFragment(DocRcRfFigurantViewQueryBuilder docRcRfFigurantViewQueryBuilder, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithFragment(docRcRfFigurantViewQueryBuilder, new [] { include, skip });
+            return WithFragment(docRcRfFigurantViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
     }
 
@@ -559,7 +555,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcRfFigurantViewPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder ExceptTotalCount()
@@ -569,7 +565,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder ExceptAny()
@@ -583,7 +579,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcRfFigurantViewPagedConnectionQueryBuilder WithEdges(DocRcRfFigurantViewPagedEdgeQueryBuilder docRcRfFigurantViewPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, docRcRfFigurantViewPagedEdgeQueryBuilder, new [] { include, skip });
+            return WithObjectField("edges", alias, docRcRfFigurantViewPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder ExceptEdges()
@@ -593,7 +589,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new [] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder ExceptPageInfo()
@@ -607,7 +603,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcRfFigurantViewPagedConnectionQueryBuilder WithItems(IDocRcRfFigurantViewQueryBuilder iDocRcRfFigurantViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iDocRcRfFigurantViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("items", alias, iDocRcRfFigurantViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedConnectionQueryBuilder ExceptItems()
@@ -634,7 +630,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcRfFigurantViewPagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedEdgeQueryBuilder ExceptCursor()
@@ -644,7 +640,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewPagedEdgeQueryBuilder WithNode(IDocRcRfFigurantViewQueryBuilder iDocRcRfFigurantViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias, iDocRcRfFigurantViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("node", alias, iDocRcRfFigurantViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedEdgeQueryBuilder ExceptNode()
@@ -654,7 +650,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewPagedEdgeQueryBuilder ExceptFullTextHit()
@@ -684,7 +680,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -694,7 +690,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder ExceptAny()
@@ -708,7 +704,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder WithEdges(DocRcRfFigurantViewCursoredEdgeQueryBuilder docRcRfFigurantViewCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias, docRcRfFigurantViewCursoredEdgeQueryBuilder, new [] { include, skip });
+            return WithObjectField("edges", alias, docRcRfFigurantViewCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder ExceptEdges()
@@ -718,7 +714,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new [] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -728,7 +724,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder WithItems(IDocRcRfFigurantViewQueryBuilder iDocRcRfFigurantViewQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias, iDocRcRfFigurantViewQueryBuilder, new [] { include, skip });
+            return WithObjectField("items", alias, iDocRcRfFigurantViewQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public DocRcRfFigurantViewCursoredConnectionQueryBuilder ExceptItems()

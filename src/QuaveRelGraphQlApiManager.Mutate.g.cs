@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 
 using QUAVEREL.GraphQlApiManager.Schema;
 

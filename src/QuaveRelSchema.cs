@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
 using QUAVEREL.GraphQlApiManager.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQL;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	/// <summary>

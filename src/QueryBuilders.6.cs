@@ -4,9 +4,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

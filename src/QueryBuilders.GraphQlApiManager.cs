@@ -1,7 +1,5 @@
 using System.Text.Json;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

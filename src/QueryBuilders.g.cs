@@ -7,7 +7,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptClientMutationId()
@@ -17,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptSuccess()
@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iFileContents2QueryBuilder">Build a subquery for this element</param>
 		public UpdateFileContents2PayloadQueryBuilder WithData(IFileContents2QueryBuilder iFileContents2QueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iFileContents2QueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iFileContents2QueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptData()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptMessage()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptMessageData()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFileContents2PayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFileContents2PayloadQueryBuilder ExceptSystemMessage()
@@ -99,7 +99,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptClientMutationId()
@@ -109,7 +109,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptSuccess()
@@ -119,7 +119,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptMessage()
@@ -129,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptMessageCode()
@@ -139,7 +139,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptMessageData()
@@ -149,7 +149,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFileContents2PayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFileContents2PayloadQueryBuilder ExceptSystemMessage()
@@ -179,7 +179,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptClientMutationId()
@@ -189,7 +189,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptSuccess()
@@ -200,7 +200,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iFolderQueryBuilder">Build a subquery for this element</param>
 		public CreateFolderPayloadQueryBuilder WithData(IFolderQueryBuilder iFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iFolderQueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iFolderQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptData()
@@ -210,7 +210,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptMessage()
@@ -220,7 +220,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptMessageCode()
@@ -230,7 +230,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptMessageData()
@@ -240,7 +240,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFolderPayloadQueryBuilder ExceptSystemMessage()
@@ -271,7 +271,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptClientMutationId()
@@ -281,7 +281,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptSuccess()
@@ -292,7 +292,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iFolderQueryBuilder">Build a subquery for this element</param>
 		public UpdateFolderPayloadQueryBuilder WithData(IFolderQueryBuilder iFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iFolderQueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iFolderQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptData()
@@ -302,7 +302,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptMessage()
@@ -312,7 +312,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptMessageCode()
@@ -322,7 +322,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptMessageData()
@@ -332,7 +332,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFolderPayloadQueryBuilder ExceptSystemMessage()
@@ -363,7 +363,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptClientMutationId()
@@ -373,7 +373,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptSuccess()
@@ -383,7 +383,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptMessage()
@@ -393,7 +393,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptMessageCode()
@@ -403,7 +403,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptMessageData()
@@ -413,7 +413,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFolderPayloadQueryBuilder ExceptSystemMessage()
@@ -443,7 +443,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptClientMutationId()
@@ -453,7 +453,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptSuccess()
@@ -464,7 +464,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iFormatClQueryBuilder">Build a subquery for this element</param>
 		public CreateFormatClPayloadQueryBuilder WithData(IFormatClQueryBuilder iFormatClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iFormatClQueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iFormatClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptData()
@@ -474,7 +474,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptMessage()
@@ -484,7 +484,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptMessageCode()
@@ -494,7 +494,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptMessageData()
@@ -504,7 +504,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateFormatClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateFormatClPayloadQueryBuilder ExceptSystemMessage()
@@ -535,7 +535,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptClientMutationId()
@@ -545,7 +545,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptSuccess()
@@ -556,7 +556,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iFormatClQueryBuilder">Build a subquery for this element</param>
 		public UpdateFormatClPayloadQueryBuilder WithData(IFormatClQueryBuilder iFormatClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iFormatClQueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iFormatClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptData()
@@ -566,7 +566,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptMessage()
@@ -576,7 +576,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptMessageCode()
@@ -586,7 +586,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptMessageData()
@@ -596,7 +596,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public UpdateFormatClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public UpdateFormatClPayloadQueryBuilder ExceptSystemMessage()
@@ -627,7 +627,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptClientMutationId()
@@ -637,7 +637,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptSuccess()
@@ -647,7 +647,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptMessage()
@@ -657,7 +657,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptMessageCode()
@@ -667,7 +667,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptMessageData()
@@ -677,7 +677,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public DeleteFormatClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public DeleteFormatClPayloadQueryBuilder ExceptSystemMessage()
@@ -707,7 +707,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptClientMutationId()
@@ -717,7 +717,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptSuccess()
@@ -728,7 +728,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 		/// <param name="iForumMsgQueryBuilder">Build a subquery for this element</param>
 		public CreateForumMsgPayloadQueryBuilder WithData(IForumMsgQueryBuilder iForumMsgQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iForumMsgQueryBuilder, new [] { include, skip });
+			return WithObjectField("data", alias, iForumMsgQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptData()
@@ -738,7 +738,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptMessage()
@@ -748,7 +748,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptMessageCode()
@@ -758,7 +758,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptMessageData()
@@ -768,7 +768,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	
 		public CreateForumMsgPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 	
 		public CreateForumMsgPayloadQueryBuilder ExceptSystemMessage()

@@ -261,7 +261,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 			// Arguments are added in a fixed order: after, first, before, last, orderby, filter.
 			// Keep that order if you add more arguments, so that the generated query text stays
 			// stable.
-			return WithObjectField("refUfoldersPg", alias, refUfolderPagedConnectionQueryBuilder, arguments: args, directives: new GraphQlDirective[] { include, skip });
+			return WithObjectField("refUfoldersPg", alias, refUfolderPagedConnectionQueryBuilder, args: args, directives: new GraphQlDirective[] { include, skip });
 		}
 
 		public IUfolderQueryBuilder ExceptRefUfoldersPg()
@@ -294,7 +294,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 			if (filter != null)
 				args.Add(new() { ArgumentName = "filter", ArgumentValue = filter });
 				
-			return WithObjectField("refUfoldersCr", alias, refUfolderCursoredConnectionQueryBuilder, arguments: args, directives: new GraphQlDirective[] { include, skip });
+			return WithObjectField("refUfoldersCr", alias, refUfolderCursoredConnectionQueryBuilder, args: args, directives: new GraphQlDirective[] { include, skip });
 		}
 
 		public IUfolderQueryBuilder ExceptRefUfoldersCr()
@@ -337,7 +337,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 			if (filter != null)
 				args.Add(new() { ArgumentName = "filter", ArgumentValue = filter });
 				
-			return WithObjectField("ufolderAccessesPg", alias, ufolderAccessPagedConnectionQueryBuilder, arguments: args, directives: new GraphQlDirective[] { include, skip });
+			return WithObjectField("ufolderAccessesPg", alias, ufolderAccessPagedConnectionQueryBuilder, args: args, directives: new GraphQlDirective[] { include, skip });
 		}
 
 		public IUfolderQueryBuilder ExceptUfolderAccessesPg()
@@ -370,7 +370,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 			if (filter != null)
 				args.Add(new() { ArgumentName = "filter", ArgumentValue = filter });
 				
-			return WithObjectField("ufolderAccessesCr", alias, ufolderAccessCursoredConnectionQueryBuilder, arguments: args, directives: new GraphQlDirective[] { include, skip });
+			return WithObjectField("ufolderAccessesCr", alias, ufolderAccessCursoredConnectionQueryBuilder, args: args, directives: new GraphQlDirective[] { include, skip });
 		}
 
 		public IUfolderQueryBuilder ExceptUfolderAccessesCr()

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Dynamic;
-using GraphQL;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using QUAVEREL.GraphQlApiManager.Client;
-using QUAVEREL.GraphQlApiManager.QueryBuilder;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

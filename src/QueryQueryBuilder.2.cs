@@ -1,6 +1,3 @@
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -3,11 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics.CodeAnalysis;
 using System.Web;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -59,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			// fields selected on one builder both come back under that name unless each call
 			// passes its own alias. Under GraphQL rules, two fields that share an alias but differ
 			// in field or arguments cannot sit in the same selection.
-			return WithObjectField(field: "prjDefaultsPg", alias: alias, queryBuilder: prjDefaultPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjDefaultsPg", alias: alias, queryBuilder: prjDefaultPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -96,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			// Same alias and directive rules as the paged variant. The nested builder decides
 			// which connection fields are requested.
-			return WithObjectField(field: "prjDefaultsCr", alias: alias, queryBuilder: prjDefaultCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjDefaultsCr", alias: alias, queryBuilder: prjDefaultCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -115,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "defaultId", ArgumentValue = defaultId });
 
-			return WithObjectField(field: "getPrjDefault", alias: alias, queryBuilder: iPrjDefaultQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjDefault", alias: alias, queryBuilder: iPrjDefaultQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -130,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Plain list fields take no arguments, so there is no paging, ordering or filtering
 			// here, and arguments is passed as null rather than as an empty list.
-			return WithObjectField(field: "prjDefaultValues", alias: alias, queryBuilder: iPrjDefaultValueQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjDefaultValues", alias: alias, queryBuilder: iPrjDefaultValueQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>
@@ -163,7 +158,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjDefaultValuesPg", alias: alias, queryBuilder: prjDefaultValuePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjDefaultValuesPg", alias: alias, queryBuilder: prjDefaultValuePagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -196,7 +191,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjDefaultValuesCr", alias: alias, queryBuilder: prjDefaultValueCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjDefaultValuesCr", alias: alias, queryBuilder: prjDefaultValueCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -219,7 +214,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "defaultId", ArgumentValue = defaultId });
 
-			return WithObjectField(field: "getPrjDefaultValue", alias: alias, queryBuilder: iPrjDefaultValueQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjDefaultValue", alias: alias, queryBuilder: iPrjDefaultValueQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -233,7 +228,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public QueryQueryBuilder WithPrjExecs(IPrjExecQueryBuilder iPrjExecQueryBuilder, string alias = "result", IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// No arguments, as with the other plain list fields.
-			return WithObjectField(field: "prjExecs", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjExecs", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>
@@ -266,7 +261,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjExecsPg", alias: alias, queryBuilder: prjExecPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjExecsPg", alias: alias, queryBuilder: prjExecPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -299,7 +294,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjExecsCr", alias: alias, queryBuilder: prjExecCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjExecsCr", alias: alias, queryBuilder: prjExecCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -317,7 +312,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "isnPrjExec", ArgumentValue = isnPrjExec });
 
-			return WithObjectField(field: "getPrjExec", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjExec", alias: alias, queryBuilder: iPrjExecQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -331,7 +326,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public QueryQueryBuilder WithPrjFolderItems(IPrjFolderItemQueryBuilder iPrjFolderItemQueryBuilder, string alias = "result", IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// No arguments, as with the other plain list fields.
-			return WithObjectField(field: "prjFolderItems", alias: alias, queryBuilder: iPrjFolderItemQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjFolderItems", alias: alias, queryBuilder: iPrjFolderItemQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>
@@ -364,7 +359,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjFolderItemsPg", alias: alias, queryBuilder: prjFolderItemPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjFolderItemsPg", alias: alias, queryBuilder: prjFolderItemPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -397,7 +392,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjFolderItemsCr", alias: alias, queryBuilder: prjFolderItemCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjFolderItemsCr", alias: alias, queryBuilder: prjFolderItemCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -415,7 +410,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "isnFolderItem", ArgumentValue = isnFolderItem });
 
-			return WithObjectField(field: "getPrjFolderItem", alias: alias, queryBuilder: iPrjFolderItemQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjFolderItem", alias: alias, queryBuilder: iPrjFolderItemQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -429,7 +424,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public QueryQueryBuilder WithPrjForums(IPrjForumQueryBuilder iPrjForumQueryBuilder, string alias = "result", IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// No arguments, as with the other plain list fields.
-			return WithObjectField(field: "prjForums", alias: alias, queryBuilder: iPrjForumQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjForums", alias: alias, queryBuilder: iPrjForumQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>
@@ -462,7 +457,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjForumsPg", alias: alias, queryBuilder: prjForumPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjForumsPg", alias: alias, queryBuilder: prjForumPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -495,7 +490,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjForumsCr", alias: alias, queryBuilder: prjForumCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjForumsCr", alias: alias, queryBuilder: prjForumCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -513,7 +508,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "isnPrjForum", ArgumentValue = isnPrjForum });
 
-			return WithObjectField(field: "getPrjForum", alias: alias, queryBuilder: iPrjForumQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjForum", alias: alias, queryBuilder: iPrjForumQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -527,7 +522,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public QueryQueryBuilder WithPrjNumcreations(IPrjNumcreationQueryBuilder iPrjNumcreationQueryBuilder, string alias = "result", IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// No arguments, as with the other plain list fields.
-			return WithObjectField(field: "prjNumcreations", alias: alias, queryBuilder: iPrjNumcreationQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjNumcreations", alias: alias, queryBuilder: iPrjNumcreationQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>
@@ -560,7 +555,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjNumcreationsPg", alias: alias, queryBuilder: prjNumcreationPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjNumcreationsPg", alias: alias, queryBuilder: prjNumcreationPagedConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -593,7 +588,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			if (filter != null)
 				queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter });
 
-			return WithObjectField(field: "prjNumcreationsCr", alias: alias, queryBuilder: prjNumcreationCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "prjNumcreationsCr", alias: alias, queryBuilder: prjNumcreationCursoredConnectionQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -620,7 +615,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 			queryBuilderArgumentInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "isnNumBase", ArgumentValue = isnNumBase });
 
-			return WithObjectField(field: "getPrjNumcreation", alias: alias, queryBuilder: iPrjNumcreationQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: queryBuilderArgumentInfos);
+			return WithObjectField(fieldName: "getPrjNumcreation", alias: alias, queryBuilder: iPrjNumcreationQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: queryBuilderArgumentInfos);
 		}
 
 		/// <summary>
@@ -634,7 +629,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public QueryQueryBuilder WithPrjRcs(IPrjRcQueryBuilder iPrjRcQueryBuilder, string alias = "result", IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// No arguments, as with the other plain list fields.
-			return WithObjectField(field: "prjRcs", alias: alias, queryBuilder: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, arguments: null);
+			return WithObjectField(fieldName: "prjRcs", alias: alias, queryBuilder: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, args: null);
 		}
 
 		/// <summary>

@@ -1,4 +1,3 @@
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema {
     public partial class QueryQueryBuilder : GraphQlQueryBuilder<QueryQueryBuilder> {

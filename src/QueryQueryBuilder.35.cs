@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema {

@@ -6,7 +6,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
 	/// Fluent builder for the root query. Each With* method adds one schema field and returns the
 	/// builder for chaining. Each Except* method removes a field by its schema name.
 	/// </summary>
-	public class QueryQueryBuilder : GraphQlQueryBuilder<QueryQueryBuilder> {
+	public partial class QueryQueryBuilder : GraphQlQueryBuilder<QueryQueryBuilder> {
 		/// 	<param name="notifyMessageCursoredConnectionQueryBuilder">Query builder for <see cref="NotifyMessageCursoredConnection"/></param>
 		/// 	<param name="after">(optional, default to null)</param>
 		/// 	<param name="first">(optional, default to null)</param>

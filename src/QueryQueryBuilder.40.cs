@@ -1,9 +1,3 @@
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -13,7 +7,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// generic base and passes itself as the type argument, so chained calls keep returning this
 	/// builder.
 	/// </summary>
-	public class QueryQueryBuilder : GraphQlQueryBuilder<QueryQueryBuilder>
+	public partial class QueryQueryBuilder : GraphQlQueryBuilder<QueryQueryBuilder>
 	{
 		private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new[]
 		{

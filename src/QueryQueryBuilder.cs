@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    using Schema.Serialization;
     /// <summary>_Query</summary>
     /// <remarks>
     /// Класс Query

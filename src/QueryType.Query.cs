@@ -1,4 +1,3 @@
-using GraphQL.Client.Http;
 using System.Linq.Expressions;
 using System.Collections;
 using System.Collections.Generic;

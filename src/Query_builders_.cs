@@ -1,6 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -21,7 +21,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'totalCount' field in the query result.
 		/// </summary>
 		public RacAdjustPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("totalCount", alias, new[] { include, skip });
+			=> WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'totalCount' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'any' field in the query result.
 		/// </summary>
 		public RacAdjustPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("any", alias, new[] { include, skip });
+			=> WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'any' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'edges' object field in the query result.
 		/// </summary>
 		public RacAdjustPagedConnectionQueryBuilder WithEdges(RacAdjustPagedEdgeQueryBuilder racAdjustPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("edges", alias, racAdjustPagedEdgeQueryBuilder, new[] { include, skip });
+			=> WithObjectField("edges", alias, racAdjustPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'edges' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -57,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'pageInfo' object field in the query result.
 		/// </summary>
 		public RacAdjustPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			=> WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'pageInfo' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'items' object field in the query result.
 		/// </summary>
 		public RacAdjustPagedConnectionQueryBuilder WithItems(IRacAdjustQueryBuilder iRacAdjustQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("items", alias, iRacAdjustQueryBuilder, new[] { include, skip });
+			=> WithObjectField("items", alias, iRacAdjustQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'items' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).

@@ -10,40 +10,40 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Each backing field is a value type whose default has a null Name. Reading .Name below on
 		/// a never-assigned field therefore cannot throw, and a null Name means "not set".
 		/// </summary>
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnReestr;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnReestrType;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _freeNum;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnDelivery;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _sendDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _reestrYear;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _status;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _takeCodes;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _rtm;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isnUser;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _dueExpedition;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _note;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _isPersonal;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _numcreationFlag;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _packageCnt;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _docCnt;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _insWho;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _insDate;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _userIns;
-		private QUAVEREL.GraphQlApiManager.InputPropertyInfo _ftScore;
+		private InputPropertyInfo _isnReestr;
+		private InputPropertyInfo _isnReestrType;
+		private InputPropertyInfo _freeNum;
+		private InputPropertyInfo _isnDelivery;
+		private InputPropertyInfo _sendDate;
+		private InputPropertyInfo _reestrYear;
+		private InputPropertyInfo _status;
+		private InputPropertyInfo _takeCodes;
+		private InputPropertyInfo _rtm;
+		private InputPropertyInfo _isnUser;
+		private InputPropertyInfo _dueExpedition;
+		private InputPropertyInfo _note;
+		private InputPropertyInfo _isPersonal;
+		private InputPropertyInfo _numcreationFlag;
+		private InputPropertyInfo _packageCnt;
+		private InputPropertyInfo _docCnt;
+		private InputPropertyInfo _insWho;
+		private InputPropertyInfo _insDate;
+		private InputPropertyInfo _userIns;
+		private InputPropertyInfo _ftScore;
 		
 		/// <summary>
 		/// The converter serializes the wrapped parameter rather than the wrapper object.
 		/// Properties in this class need no JsonProperty except FtScore, because the default
 		/// camel-cased name already matches.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnReestr
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnReestr
 		{
 			// Before any assignment the getter returns null, not a parameter holding a null
 			// direction.
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnReestr.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnReestr.Value;
 			}
 
 			// Assigning always records the field, even when the value is null. An explicit null is
@@ -52,254 +52,254 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The string literal is the API field name the query builder emits. Renaming the
 				// C# property does not change it, but changing this literal does.
-				_isnReestr = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnReestr", Value = value };
+				_isnReestr = new InputPropertyInfo { Name = "isnReestr", Value = value };
 			}
 		}
 		
 		/// <summary>
 		/// Same pattern as IsnReestr: an unset field reports a null Name and is skipped.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnReestrType
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnReestrType
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnReestrType.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnReestrType.Value;
 			}
 
 			set
 			{
-				_isnReestrType = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnReestrType", Value = value };
+				_isnReestrType = new InputPropertyInfo { Name = "isnReestrType", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FreeNum
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FreeNum
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_freeNum.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_freeNum.Value;
 			}
 
 			set
 			{
-				_freeNum = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "freeNum", Value = value };
+				_freeNum = new InputPropertyInfo { Name = "freeNum", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnDelivery
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnDelivery
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnDelivery.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnDelivery.Value;
 			}
 
 			set
 			{
-				_isnDelivery = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnDelivery", Value = value };
+				_isnDelivery = new InputPropertyInfo { Name = "isnDelivery", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> SendDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> SendDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_sendDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_sendDate.Value;
 			}
 
 			set
 			{
-				_sendDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "sendDate", Value = value };
+				_sendDate = new InputPropertyInfo { Name = "sendDate", Value = value };
 			}
 		}
 		
 		/// <summary>
 		/// The field is named like a year but takes a sort direction, not a year value.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReestrYear
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> ReestrYear
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reestrYear.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_reestrYear.Value;
 			}
 
 			set
 			{
-				_reestrYear = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "reestrYear", Value = value };
+				_reestrYear = new InputPropertyInfo { Name = "reestrYear", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Status
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Status
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_status.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_status.Value;
 			}
 
 			set
 			{
-				_status = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "status", Value = value };
+				_status = new InputPropertyInfo { Name = "status", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> TakeCodes
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> TakeCodes
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_takeCodes.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_takeCodes.Value;
 			}
 
 			set
 			{
-				_takeCodes = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "takeCodes", Value = value };
+				_takeCodes = new InputPropertyInfo { Name = "takeCodes", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Rtm
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Rtm
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_rtm.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_rtm.Value;
 			}
 
 			set
 			{
-				_rtm = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "rtm", Value = value };
+				_rtm = new InputPropertyInfo { Name = "rtm", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnUser
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsnUser
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnUser.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isnUser.Value;
 			}
 
 			set
 			{
-				_isnUser = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isnUser", Value = value };
+				_isnUser = new InputPropertyInfo { Name = "isnUser", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> DueExpedition
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> DueExpedition
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_dueExpedition.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_dueExpedition.Value;
 			}
 
 			set
 			{
-				_dueExpedition = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "dueExpedition", Value = value };
+				_dueExpedition = new InputPropertyInfo { Name = "dueExpedition", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Note
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> Note
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_note.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_note.Value;
 			}
 
 			set
 			{
-				_note = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "note", Value = value };
+				_note = new InputPropertyInfo { Name = "note", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsPersonal
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> IsPersonal
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isPersonal.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_isPersonal.Value;
 			}
 
 			set
 			{
-				_isPersonal = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "isPersonal", Value = value };
+				_isPersonal = new InputPropertyInfo { Name = "isPersonal", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> NumcreationFlag
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> NumcreationFlag
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_numcreationFlag.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_numcreationFlag.Value;
 			}
 
 			set
 			{
-				_numcreationFlag = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "numcreationFlag", Value = value };
+				_numcreationFlag = new InputPropertyInfo { Name = "numcreationFlag", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> PackageCnt
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> PackageCnt
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_packageCnt.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_packageCnt.Value;
 			}
 
 			set
 			{
-				_packageCnt = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "packageCnt", Value = value };
+				_packageCnt = new InputPropertyInfo { Name = "packageCnt", Value = value };
 			}
 		}
 		
 		/// <summary>
 		/// Counts such as this one are sorted on, not filtered, in this input.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> DocCnt
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> DocCnt
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_docCnt.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_docCnt.Value;
 			}
 
 			set
 			{
-				_docCnt = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "docCnt", Value = value };
+				_docCnt = new InputPropertyInfo { Name = "docCnt", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> InsWho
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> InsWho
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_insWho.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_insWho.Value;
 			}
 
 			set
 			{
-				_insWho = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "insWho", Value = value };
+				_insWho = new InputPropertyInfo { Name = "insWho", Value = value };
 			}
 		}
 		
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> InsDate
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> InsDate
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_insDate.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_insDate.Value;
 			}
 
 			set
 			{
-				_insDate = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "insDate", Value = value };
+				_insDate = new InputPropertyInfo { Name = "insDate", Value = value };
 			}
 		}
 		
@@ -307,19 +307,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Unlike the other properties, this one carries a nested ordering object for the inserting
 		/// user rather than a direction. Its own set fields are emitted when the builder walks it.
 		/// </summary>
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput> UserIns
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput> UserIns
 		{
 			get
 			{
 				// The cast must name the same generic type as the setter's value. Otherwise a
 				// stored value of a different parameter type fails here at run time.
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput>)_userIns.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.UserClOrderItemInput>)_userIns.Value;
 			}
 
 			set
 			{
-				_userIns = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "userIns", Value = value };
+				_userIns = new InputPropertyInfo { Name = "userIns", Value = value };
 			}
 		}
 		
@@ -328,19 +328,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// the server would not recognize the field.
 		/// </summary>
 		[Newtonsoft.Json.JsonProperty("_ftScore")]
-		[Newtonsoft.Json.JsonConverter(typeof(global::QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
-		public global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
+		[Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>))]
+		public QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?> FtScore
 		{
 			get
 			{
-				return (global::QUAVEREL.GraphQlApiManager.QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
+				return (QueryBuilderParameter<global::QUAVEREL.GraphQlApiManager.Schema.SortDirection?>)_ftScore.Value;
 			}
 
 			set
 			{
 				// This literal must match the JsonProperty name above, so that the builder and the
 				// serializer use the same key.
-				_ftScore = new QUAVEREL.GraphQlApiManager.InputPropertyInfo { Name = "_ftScore", Value = value };
+				_ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
 			}
 		}
 		
@@ -350,7 +350,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// keeps only the last value, so no field appears twice. With nothing set, the sequence is
 		/// empty.
 		/// </summary>
-		System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.InputPropertyInfo> QUAVEREL.GraphQlApiManager.IGraphQlInputObject.GetPropertyValues()
+		System.Collections.Generic.IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
 		{
 			// A null Name means the setter never ran. A set field with a null Value still passes
 			// this check.

@@ -77,9 +77,9 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         
         /// <summary>
-        /// The default fragment and operation make this a nested selection.
+        /// No operation type or name, so this builder is only used nested.
         /// </summary>
-        public RefAccessCardCursoredConnectionQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public RefAccessCardCursoredConnectionQueryBuilder() : base(null, null)
         {
         }
 

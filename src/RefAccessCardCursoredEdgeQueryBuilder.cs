@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             return ExceptField("fullTextHit");
         }
         
-        public RefAccessCardCursoredEdgeQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public RefAccessCardCursoredEdgeQueryBuilder() : base(null, null)
         {
         }
 

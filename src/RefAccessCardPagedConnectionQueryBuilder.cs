@@ -77,9 +77,9 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         
         /// <summary>
-        /// No fragment or operation, so this builder is only used nested.
+        /// No operation type or name, so this builder is only used nested.
         /// </summary>
-        public RefAccessCardPagedConnectionQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public RefAccessCardPagedConnectionQueryBuilder() : base(null, null)
         {
         }
 

@@ -52,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             return ExceptField("fullTextHit");
         }
         
-        public RefAccessCardPagedEdgeQueryBuilder() : base(default(GraphQlFragment), default(Operation))
+        public RefAccessCardPagedEdgeQueryBuilder() : base(null, null)
         {
         }
 

@@ -1,4 +1,4 @@
-using GraphQlApiManager;
+using System.Collections.Generic;
 
 // ReSharper disable once CheckNamespace
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -20,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefContextContextCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredConnectionQueryBuilder ExceptTotalCount()
         {
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefContextContextCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredConnectionQueryBuilder ExceptAny()
         {
@@ -40,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextCursoredConnectionQueryBuilder WithEdges(RefContextContextCursoredEdgeQueryBuilder refContextContextCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, refContextContextCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, refContextContextCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredConnectionQueryBuilder ExceptEdges()
         {
@@ -52,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredConnectionQueryBuilder ExceptPageInfo()
         {
@@ -63,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextCursoredConnectionQueryBuilder WithItems(IRefContextContextQueryBuilder iRefContextContextQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefContextContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iRefContextContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredConnectionQueryBuilder ExceptItems()
         {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -19,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefContextContextCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredEdgeQueryBuilder ExceptCursor()
         {
@@ -31,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextCursoredEdgeQueryBuilder WithNode(IRefContextContextQueryBuilder iRefContextContextQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iRefContextContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iRefContextContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredEdgeQueryBuilder ExceptNode()
         {
@@ -42,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextCursoredEdgeQueryBuilder ExceptFullTextHit()
         {

@@ -1,5 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

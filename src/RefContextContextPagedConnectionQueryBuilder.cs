@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -22,7 +20,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextPagedConnectionQueryBuilder ExceptTotalCount()
         {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefContextContextPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextPagedConnectionQueryBuilder ExceptAny()
         {
@@ -38,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefContextContextPagedConnectionQueryBuilder WithEdges(RefContextContextPagedEdgeQueryBuilder refContextContextPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, refContextContextPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, refContextContextPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextPagedConnectionQueryBuilder ExceptEdges()
         {
@@ -50,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextPagedConnectionQueryBuilder ExceptPageInfo()
         {
@@ -62,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefContextContextPagedConnectionQueryBuilder WithItems(IRefContextContextQueryBuilder iRefContextContextQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefContextContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iRefContextContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextContextPagedConnectionQueryBuilder ExceptItems()
         {

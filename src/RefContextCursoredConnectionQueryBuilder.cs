@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -27,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The include and skip arguments may both be null; they are handed over as a
             // two-element array and attached to the field as GraphQL directives.
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredConnectionQueryBuilder ExceptTotalCount()
         {
@@ -35,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefContextCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredConnectionQueryBuilder ExceptAny()
         {
@@ -45,7 +43,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The nested builder decides which edge fields are selected, and the alias renames the
             // field in the response.
-            return WithObjectField("edges", alias, refContextCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, refContextCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredConnectionQueryBuilder ExceptEdges()
         {
@@ -53,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefContextCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredConnectionQueryBuilder ExceptPageInfo()
         {
@@ -63,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Items takes the interface builder, so the caller can add type-specific fragments
             // below it.
-            return WithObjectField("items", alias, iRefContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iRefContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredConnectionQueryBuilder ExceptItems()
         {

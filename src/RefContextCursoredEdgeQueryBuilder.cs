@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -20,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefContextCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredEdgeQueryBuilder ExceptCursor()
         {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The node is the same interface type that the connection's items field returns, so
             // one IRefContextQueryBuilder can serve both fields.
-            return WithObjectField("node", alias, iRefContextQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iRefContextQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredEdgeQueryBuilder ExceptNode()
         {
@@ -40,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The full-text hit is selected through its own builder; when no full-text search was
             // run the server may leave it empty.
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefContextCursoredEdgeQueryBuilder ExceptFullTextHit()
         {

@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.GraphApi;
-using QUAVEREL.GraphQlApiManager.GraphApi.ExpressionObjects;
 using Newtonsoft.Json;
 
 #nullable enable annotations

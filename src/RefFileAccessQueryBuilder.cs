@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefFileAccessQueryBuilder WithDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IDepartmentQueryBuilder>("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileAccessQueryBuilder ExceptDepartment()
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefFileAccessQueryBuilder WithRefFile(IRefFileQueryBuilder iRefFileQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IRefFileQueryBuilder>("refFile", alias, iRefFileQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("refFile", alias, iRefFileQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileAccessQueryBuilder ExceptRefFile()

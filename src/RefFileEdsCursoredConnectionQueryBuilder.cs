@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClient.Core;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -30,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 		public RefFileEdsCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("totalCount", alias, new []{include, skip});
+			WithScalarField("totalCount", alias, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
 
@@ -38,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Selects the scalar "any" field as it is named in the schema.
 		/// </summary>
 		public RefFileEdsCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("any", alias, new []{include, skip});
+			WithScalarField("any", alias, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredConnectionQueryBuilder ExceptAny() => ExceptField("any");
 
@@ -46,17 +45,17 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Edges and items both select attachments; a query may ask for either shape or both.
 		/// </summary>
 		public RefFileEdsCursoredConnectionQueryBuilder WithEdges(RefFileEdsCursoredEdgeQueryBuilder refFileEdsCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("edges", alias, refFileEdsCursoredEdgeQueryBuilder, new []{include, skip});
+			WithObjectField("edges", alias, refFileEdsCursoredEdgeQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
 
 		public RefFileEdsCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new []{include, skip});
+			WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
 
 		public RefFileEdsCursoredConnectionQueryBuilder WithItems(IRefFileEdsQueryBuilder iRefFileEdsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("items", alias, iRefFileEdsQueryBuilder, new []{include, skip});
+			WithObjectField("items", alias, iRefFileEdsQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredConnectionQueryBuilder ExceptItems() => ExceptField("items");
 	}

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClient.Core;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -28,17 +27,17 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
 
 		public RefFileEdsCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithScalarField("cursor", alias, new []{include, skip});
+			WithScalarField("cursor", alias, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
 
 		public RefFileEdsCursoredEdgeQueryBuilder WithNode(IRefFileEdsQueryBuilder iRefFileEdsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("node", alias, iRefFileEdsQueryBuilder, new []{include, skip});
+			WithObjectField("node", alias, iRefFileEdsQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
 
 		public RefFileEdsCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => 
-			WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new []{include, skip});
+			WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[]{include, skip});
 
 		public RefFileEdsCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");
 	}

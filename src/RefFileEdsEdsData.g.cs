@@ -1,4 +1,3 @@
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -20,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder ExceptTotalCount()
         {
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder ExceptAny()
         {
@@ -39,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder WithEdges(RefFileEdsEdsDataCursoredEdgeQueryBuilder refFileEdsEdsDataCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, refFileEdsEdsDataCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, refFileEdsEdsDataCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder ExceptEdges()
         {
@@ -50,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder ExceptPageInfo()
         {
@@ -61,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder WithItems(IRefFileEdsEdsDataQueryBuilder iRefFileEdsEdsDataQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefFileEdsEdsDataQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iRefFileEdsEdsDataQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataCursoredConnectionQueryBuilder ExceptItems()
         {

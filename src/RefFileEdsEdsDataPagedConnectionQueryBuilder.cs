@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -22,7 +20,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder ExceptTotalCount()
         {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder ExceptAny()
         {
@@ -38,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder WithEdges(RefFileEdsEdsDataPagedEdgeQueryBuilder refFileEdsEdsDataPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, refFileEdsEdsDataPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, refFileEdsEdsDataPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder ExceptEdges()
         {
@@ -50,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder ExceptPageInfo()
         {
@@ -61,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataPagedConnectionQueryBuilder WithItems(IRefFileEdsEdsDataQueryBuilder iRefFileEdsEdsDataQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefFileEdsEdsDataQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iRefFileEdsEdsDataQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedConnectionQueryBuilder ExceptItems()
         {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -19,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefFileEdsEdsDataPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedEdgeQueryBuilder ExceptCursor()
         {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataPagedEdgeQueryBuilder WithNode(IRefFileEdsEdsDataQueryBuilder iRefFileEdsEdsDataQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iRefFileEdsEdsDataQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iRefFileEdsEdsDataQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedEdgeQueryBuilder ExceptNode()
         {
@@ -41,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefFileEdsEdsDataPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public RefFileEdsEdsDataPagedEdgeQueryBuilder ExceptFullTextHit()
         {

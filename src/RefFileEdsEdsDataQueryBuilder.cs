@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefFileEdsEdsDataQueryBuilder WithRefFileEds(IRefFileEdsQueryBuilder iRefFileEdsQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IRefFileEdsQueryBuilder>("refFileEds", alias, iRefFileEdsQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("refFileEds", alias, iRefFileEdsQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileEdsEdsDataQueryBuilder ExceptRefFileEds()

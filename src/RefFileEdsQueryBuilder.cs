@@ -137,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefFileEdsQueryBuilder WithPerson(IDepartmentQueryBuilder iDepartmentQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IDepartmentQueryBuilder>("person", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("person", alias, iDepartmentQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileEdsQueryBuilder ExceptPerson()
@@ -147,7 +147,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
   
     public RefFileEdsQueryBuilder WithRefFile(IRefFileQueryBuilder iRefFileQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IRefFileQueryBuilder>("refFile", alias, iRefFileQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("refFile", alias, iRefFileQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileEdsQueryBuilder ExceptRefFile()
@@ -161,7 +161,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefFileEdsQueryBuilder WithSignKindCl(ISignKindClQueryBuilder iSignKindClQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<ISignKindClQueryBuilder>("signKindCl", alias, iSignKindClQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("signKindCl", alias, iSignKindClQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefFileEdsQueryBuilder ExceptSignKindCl()

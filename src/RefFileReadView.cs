@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL.Types;
 
 /// <summary>
 /// Maps the "RefFileReadView" type, a pair of untyped identifiers.

@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // This count is the total for the whole connection, not just the edges returned in
             // this batch.
-            return WithScalarField("totalCount", alias, new [] {include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>The total number of items in this connection.</summary>
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>true if this connection contains any items, false if it is empty.</summary>
         public RefLetterCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new [] {include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>true if this connection contains any items, false if it is empty.</summary>
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterCursoredConnectionQueryBuilder WithEdges(RefLetterCursoredEdgeQueryBuilder refLetterCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, refLetterCursoredEdgeQueryBuilder, new [] {include, skip});
+            return WithObjectField("edges", alias, refLetterCursoredEdgeQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredConnectionQueryBuilder ExceptEdges()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefLetterCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new [] {include, skip});
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterCursoredConnectionQueryBuilder WithItems(IRefLetterQueryBuilder iRefLetterQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefLetterQueryBuilder, new [] {include, skip});
+            return WithObjectField("items", alias, iRefLetterQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredConnectionQueryBuilder ExceptItems()

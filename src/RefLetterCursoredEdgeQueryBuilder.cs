@@ -37,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursor marks this edge's position in the result and is the value used to resume
             // fetching after it.
-            return WithScalarField("cursor", alias, new [] {include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredEdgeQueryBuilder ExceptCursor()
@@ -47,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefLetterCursoredEdgeQueryBuilder WithNode(IRefLetterQueryBuilder iRefLetterQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iRefLetterQueryBuilder, new [] {include, skip});
+            return WithObjectField("node", alias, iRefLetterQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredEdgeQueryBuilder ExceptNode()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] {include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public RefLetterPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // This count covers the whole result set, not only the rows on the current page.
-            return WithScalarField("totalCount", alias, new [] {include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>The total number of items in this connection.</summary>
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // any is false when the connection is empty, which lets a caller test for results
             // without fetching totalCount.
-            return WithScalarField("any", alias, new [] {include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[] {include, skip});
         }
 
         /// <summary>true if this connection contains any items, false if it is empty.</summary>
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Each edge wraps one letter, so the letter fields go on the builder passed to
             // WithNode on the edge, not on this builder.
-            return WithObjectField("edges", alias, refLetterPagedEdgeQueryBuilder, new [] {include, skip});
+            return WithObjectField("edges", alias, refLetterPagedEdgeQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedConnectionQueryBuilder ExceptEdges()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefLetterPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new [] {include, skip});
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedConnectionQueryBuilder ExceptPageInfo()
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterPagedConnectionQueryBuilder WithItems(IRefLetterQueryBuilder iRefLetterQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iRefLetterQueryBuilder, new [] {include, skip});
+            return WithObjectField("items", alias, iRefLetterQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedConnectionQueryBuilder ExceptItems()

@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public RefLetterPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new [] {include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedEdgeQueryBuilder ExceptCursor()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterPagedEdgeQueryBuilder WithNode(IRefLetterQueryBuilder iRefLetterQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iRefLetterQueryBuilder, new [] {include, skip});
+            return WithObjectField("node", alias, iRefLetterQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedEdgeQueryBuilder ExceptNode()
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public RefLetterPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] {include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public RefLetterPagedEdgeQueryBuilder ExceptFullTextHit()

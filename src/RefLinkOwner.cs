@@ -1,4 +1,3 @@
-using GraphQlClient.Core;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

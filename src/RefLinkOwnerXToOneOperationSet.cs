@@ -1,4 +1,3 @@
-using GraphQlInlineQueryBuilding;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Converters;
-using GraphQlClient.Core;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -22,10 +21,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public object? UpdWho { get; set; }
         
         /// <summary>
-        /// ArRubricValue is parsed by ArJsonInterfaceConverter, not the GraphQL interface
+        /// ArRubricValue is parsed by ArJsonConverter, not the GraphQL interface
         /// converter, so the two attributes must not be swapped.
         /// </summary>
-        [JsonConverter(typeof(ArJsonInterfaceConverter))]
+        [JsonConverter(typeof(ArJsonConverter))]
         public IIArRubricValue? ArRubricValue { get; set; }
         /// <summary>
         /// Interface-typed references need the converter to choose a concrete class when

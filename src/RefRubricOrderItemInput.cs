@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 

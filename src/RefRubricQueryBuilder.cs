@@ -269,7 +269,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The nested builder decides which subfields of arRubricValue are fetched. Its type
 			// must match the QueryBuilderType recorded for this name in AllFieldMetadata.
-			return WithObjectField<IArRubricValueQueryBuilder>("arRubricValue", alias, iArRubricValueQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("arRubricValue", alias, iArRubricValueQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Takes a builder of the IDocRcQueryBuilder type, the same type
 			// RefSendQueryBuilder.WithDocRc uses for its own docRc field.
-			return WithObjectField<IDocRcQueryBuilder>("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -306,7 +306,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public RefRubricQueryBuilder WithRubricCl(IRubricClQueryBuilder iRubricClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField<IRubricClQueryBuilder>("rubricCl", alias, iRubricClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("rubricCl", alias, iRubricClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -324,7 +324,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// userIns and userUpd both use IUserClQueryBuilder. Giving them different aliases
 			// keeps the two user objects apart in the response.
-			return WithObjectField<IUserClQueryBuilder>("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Same builder type as WithUserIns. Only the field name decides which user record the
 			// subselection applies to.
-			return WithObjectField<IUserClQueryBuilder>("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

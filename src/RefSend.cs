@@ -1,5 +1,4 @@
 using QUAVEREL.GraphQlApiManager.Converters;
-using GraphQlClient.Core;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

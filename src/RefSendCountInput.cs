@@ -5,7 +5,6 @@
 // the code is regenerated.
 // </auto-generated>
 
-using QUAVEREL.GraphQlApiManager.Client;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema {

@@ -782,7 +782,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The nested builder's type must be IAddressQueryBuilder, the type recorded for
 			// "address" in AllFieldMetadata.
-			return WithObjectField<IAddressQueryBuilder>("address", alias, iAddressQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("address", alias, iAddressQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -801,7 +801,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Takes an ICitizenQueryBuilder. The nested builder chooses which subfields of citizen
 			// are returned.
-			return WithObjectField<ICitizenQueryBuilder>("citizen", alias, iCitizenQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("citizen", alias, iCitizenQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -818,7 +818,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public RefSendQueryBuilder WithContact(IContactQueryBuilder iContactQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField<IContactQueryBuilder>("contact", alias, iContactQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("contact", alias, iContactQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -837,7 +837,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// deliveryCl is the object form of isnDelivery, and the two are selected
 			// independently.
-			return WithObjectField<IDeliveryClQueryBuilder>("deliveryCl", alias, iDeliveryClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("deliveryCl", alias, iDeliveryClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -855,7 +855,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public RefSendQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Uses the same nested builder type as RefRubricQueryBuilder.WithDocRc.
-			return WithObjectField<IDocRcQueryBuilder>("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("docRc", alias, iDocRcQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -872,7 +872,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public RefSendQueryBuilder WithOrganizCl(IOrganizClQueryBuilder iOrganizClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField<IOrganizClQueryBuilder>("organizCl", alias, iOrganizClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("organizCl", alias, iOrganizClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -891,7 +891,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// "senduser" shares IUserClQueryBuilder with userIns and userUpd. Use aliases if the
 			// same builder setup is reused for more than one of these fields.
-			return WithObjectField<IUserClQueryBuilder>("senduser", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("senduser", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -910,7 +910,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// department and sendingDepartment take the same builder type. Only the field string
 			// tells the server which of the two to resolve.
-			return WithObjectField<IDepartmentQueryBuilder>("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("department", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -928,7 +928,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public RefSendQueryBuilder WithSendingDepartment(IDepartmentQueryBuilder iDepartmentQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField<IDepartmentQueryBuilder>("sendingDepartment", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("sendingDepartment", alias, iDepartmentQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -947,7 +947,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Both user fields use IUserClQueryBuilder, so they can share one nested builder
 			// configuration.
-			return WithObjectField<IUserClQueryBuilder>("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("userIns", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>
@@ -964,7 +964,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public RefSendQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField<IUserClQueryBuilder>("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField("userUpd", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		/// <summary>

@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// </summary>
     public RefUfolderQueryBuilder WithUfolder(IUfolderQueryBuilder iUfolderQueryBuilder , string alias = null, IncludeDirective include = null, SkipDirective skip = null)
     {
-      return WithObjectField<IUfolderQueryBuilder>("ufolder", alias, iUfolderQueryBuilder, new GraphQlDirective[]{include,skip});
+      return WithObjectField("ufolder", alias, iUfolderQueryBuilder, new GraphQlDirective[]{include,skip});
     }
 
     public RefUfolderQueryBuilder ExceptUfolder()

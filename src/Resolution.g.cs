@@ -1,4 +1,3 @@
-using GraphQL;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

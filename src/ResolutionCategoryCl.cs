@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Attributes;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.Base;
 
 
 

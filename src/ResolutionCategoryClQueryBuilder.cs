@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

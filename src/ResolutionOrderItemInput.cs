@@ -1,16 +1,10 @@
 using System.Collections.Generic;
-using QUAVEREL.GraphQlApiManager.Common;
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.Interface;
 using Microsoft.Extensions.DependencyInjection;
 using System.Net.Http.Json;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Http;
 using System.Web;
-using QUAVEREL.GraphQlApiManager.Logging;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -9,41 +9,41 @@ public  class ResprjPriorityClOrderItemInput : IGraphQlInputObject
     /// <summary>
     /// Name and value are stored together on set, and "isnLclassif" is the name the query receives.
     /// </summary>
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> IsnLclassif { get => (QueryBuilderParameter<SortDirection?>)_isnLclassif.Value; set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> Weight { get => (QueryBuilderParameter<SortDirection?>)_weight.Value; set => _weight = new InputPropertyInfo { Name = "weight", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> ClassifName { get => (QueryBuilderParameter<SortDirection?>)_classifName.Value; set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> Protected { get => (QueryBuilderParameter<SortDirection?>)_protected.Value; set => _protected = new InputPropertyInfo { Name = "protected", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> Deleted { get => (QueryBuilderParameter<SortDirection?>)_deleted.Value; set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> Note { get => (QueryBuilderParameter<SortDirection?>)_note.Value; set => _note = new InputPropertyInfo { Name = "note", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> InsWho { get => (QueryBuilderParameter<SortDirection?>)_insWho.Value; set => _insWho = new InputPropertyInfo { Name = "insWho", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> InsDate { get => (QueryBuilderParameter<SortDirection?>)_insDate.Value; set => _insDate = new InputPropertyInfo { Name = "insDate", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> UpdWho { get => (QueryBuilderParameter<SortDirection?>)_updWho.Value; set => _updWho = new InputPropertyInfo { Name = "updWho", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     public QueryBuilderParameter<SortDirection?> UpdDate { get => (QueryBuilderParameter<SortDirection?>)_updDate.Value; set => _updDate = new InputPropertyInfo { Name = "updDate", Value = value }; }
     /// <summary>
     /// This sorts by the related user entry's fields. The nested object controls which of them are
     /// sent.
     /// </summary>
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
     public QueryBuilderParameter<UserClOrderItemInput> UserIns { get => (QueryBuilderParameter<UserClOrderItemInput>)_userIns.Value; set => _userIns = new InputPropertyInfo { Name = "userIns", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
     public QueryBuilderParameter<UserClOrderItemInput> UserUpd { get => (QueryBuilderParameter<UserClOrderItemInput>)_userUpd.Value; set => _userUpd = new InputPropertyInfo { Name = "userUpd", Value = value }; }
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SevAssociationOrderItemInput>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SevAssociationOrderItemInput>))]
     public QueryBuilderParameter<SevAssociationOrderItemInput> SevAssociation { get => (QueryBuilderParameter<SevAssociationOrderItemInput>)_sevAssociation.Value; set => _sevAssociation = new InputPropertyInfo { Name = "sevAssociation", Value = value }; }
     /// <summary>
     /// The attribute keeps JSON serialization on the same "_ftScore" name the setter records.
     /// Otherwise the C# name FtScore would be used.
     /// </summary>
-    [JsonConverter(typeof(DELO.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
+    [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
     [JsonProperty("_ftScore")]
     public QueryBuilderParameter<SortDirection?> FtScore { get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value; set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value }; }
     #region Write values

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using GraphQL;
-using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

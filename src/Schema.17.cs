@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// is changed without the other, the wire value is written with the wrong converter
             /// type.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> IsnRefLink
             {
                 get
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> IsnCllink
             {
                 get
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> KindDoc
             {
                 get
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> IsnRefDoc
             {
                 get
@@ -106,7 +106,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> KindLinkedDoc
             {
                 get
@@ -120,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> IsnLinkedDoc
             {
                 get
@@ -138,7 +138,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Typed as string, unlike most scalars here, which take object. The converter and the
             /// cast in the getter must keep the string type.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<string>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
             public QueryBuilderParameter<string> LinkedNum
             {
                 get
@@ -152,7 +152,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<string>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
             public QueryBuilderParameter<string> UrlStr
             {
                 get
@@ -166,7 +166,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> Ordernum
             {
                 get
@@ -180,7 +180,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> RegCount
             {
                 get
@@ -194,7 +194,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> Transparent
             {
                 get
@@ -208,7 +208,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> SetTransparentPare
             {
                 get
@@ -222,7 +222,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> InsDate
             {
                 get
@@ -236,7 +236,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> InsWho
             {
                 get
@@ -250,7 +250,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> UpdDate
             {
                 get
@@ -264,7 +264,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> UpdWho
             {
                 get
@@ -282,7 +282,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Takes a nested container, so the link class can be deleted, created, attached or
             /// updated inside this same update rather than passed as a scalar.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutateLinkClOfRefLinkDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutateLinkClOfRefLinkDataContainerInput>))]
             public QueryBuilderParameter<MutateLinkClOfRefLinkDataContainerInput> LinkCl
             {
                 get
@@ -300,7 +300,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Nested container for the user recorded as the link's creator. It uses the same four
             /// operations as the other containers.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutateUserInsOfRefLinkDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutateUserInsOfRefLinkDataContainerInput>))]
             public QueryBuilderParameter<MutateUserInsOfRefLinkDataContainerInput> UserIns
             {
                 get
@@ -318,7 +318,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Nested container for the user recorded as the link's last updater. It has the same
             /// shape as UserIns but is a separate type, so each can be sent on its own.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutateUserUpdOfRefLinkDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutateUserUpdOfRefLinkDataContainerInput>))]
             public QueryBuilderParameter<MutateUserUpdOfRefLinkDataContainerInput> UserUpd
             {
                 get
@@ -336,7 +336,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// The owner is polymorphic. The container offers one slot for each owner kind, DocRc
             /// and PrjRc.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutateRefLinkOwnerPolymorphicDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutateRefLinkOwnerPolymorphicDataContainerInput>))]
             public QueryBuilderParameter<MutateRefLinkOwnerPolymorphicDataContainerInput> Owner
             {
                 get
@@ -420,7 +420,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         #endregion
 
         #region properties
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<LinkClPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<LinkClPrimaryKeyInput>))]
             public QueryBuilderParameter<LinkClPrimaryKeyInput> Delete
             {
                 get
@@ -434,7 +434,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreateLinkClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateLinkClDataInput>))]
             public QueryBuilderParameter<CreateLinkClDataInput> CreateLinkCl
             {
                 get
@@ -452,7 +452,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Attach and update both take UpdateLinkClDataInput. Which one is used is chosen by
             /// the field name sent, not by the value type.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateLinkClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateLinkClDataInput>))]
             public QueryBuilderParameter<UpdateLinkClDataInput> AttachLinkCl
             {
                 get
@@ -466,7 +466,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateLinkClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateLinkClDataInput>))]
             public QueryBuilderParameter<UpdateLinkClDataInput> UpdateLinkCl
             {
                 get
@@ -516,7 +516,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// <summary>
             /// Delete needs only the user primary key, not a full data object.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
             public QueryBuilderParameter<UserClPrimaryKeyInput> Delete
             {
                 get
@@ -530,7 +530,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
             public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl
             {
                 get
@@ -548,7 +548,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Shares UpdateUserClDataInput with UpdateUserCl. Only the field name "attachUserCl"
             /// tells the two apart.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
             public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl
             {
                 get
@@ -562,7 +562,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
             public QueryBuilderParameter<UpdateUserClDataInput> UpdateUserCl
             {
                 get
@@ -609,7 +609,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         #endregion
 
         #region properties
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UserClPrimaryKeyInput>))]
             public QueryBuilderParameter<UserClPrimaryKeyInput> Delete
             {
                 get
@@ -623,7 +623,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateUserClDataInput>))]
             public QueryBuilderParameter<CreateUserClDataInput> CreateUserCl
             {
                 get
@@ -637,7 +637,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
             public QueryBuilderParameter<UpdateUserClDataInput> AttachUserCl
             {
                 get
@@ -651,7 +651,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateUserClDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateUserClDataInput>))]
             public QueryBuilderParameter<UpdateUserClDataInput> UpdateUserCl
             {
                 get
@@ -699,7 +699,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// <summary>
             /// Nested operations for an owner of the DocRc kind.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutateDocRcOwnerOfRefLinkDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutateDocRcOwnerOfRefLinkDataContainerInput>))]
             public QueryBuilderParameter<MutateDocRcOwnerOfRefLinkDataContainerInput> DocRc
             {
                 get
@@ -716,7 +716,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// <summary>
             /// Nested operations for an owner of the PrjRc kind.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<MutatePrjRcOwnerOfRefLinkDataContainerInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<MutatePrjRcOwnerOfRefLinkDataContainerInput>))]
             public QueryBuilderParameter<MutatePrjRcOwnerOfRefLinkDataContainerInput> PrjRc
             {
                 get
@@ -759,7 +759,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         #endregion
 
         #region properties
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<DocRcPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<DocRcPrimaryKeyInput>))]
             public QueryBuilderParameter<DocRcPrimaryKeyInput> Delete
             {
                 get
@@ -773,7 +773,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreateDocRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateDocRcDataInput>))]
             public QueryBuilderParameter<CreateDocRcDataInput> CreateDocRc
             {
                 get
@@ -791,7 +791,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Attach and update share UpdateDocRcDataInput. The wire name is what tells them
             /// apart.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
             public QueryBuilderParameter<UpdateDocRcDataInput> AttachDocRc
             {
                 get
@@ -805,7 +805,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
             public QueryBuilderParameter<UpdateDocRcDataInput> UpdateDocRc
             {
                 get
@@ -851,7 +851,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         #endregion
 
         #region properties
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<PrjRcPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<PrjRcPrimaryKeyInput>))]
             public QueryBuilderParameter<PrjRcPrimaryKeyInput> Delete
             {
                 get
@@ -865,7 +865,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreatePrjRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreatePrjRcDataInput>))]
             public QueryBuilderParameter<CreatePrjRcDataInput> CreatePrjRc
             {
                 get
@@ -883,7 +883,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Attach and update share UpdatePrjRcDataInput. The wire name is what tells them
             /// apart.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
             public QueryBuilderParameter<UpdatePrjRcDataInput> AttachPrjRc
             {
                 get
@@ -897,7 +897,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdatePrjRcDataInput>))]
             public QueryBuilderParameter<UpdatePrjRcDataInput> UpdatePrjRc
             {
                 get
@@ -943,7 +943,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         #endregion
 
         #region properties
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ShablonDetailPrimaryKeyInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<ShablonDetailPrimaryKeyInput>))]
             public QueryBuilderParameter<ShablonDetailPrimaryKeyInput> Delete
             {
                 get
@@ -957,7 +957,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<CreateShablonDetailDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<CreateShablonDetailDataInput>))]
             public QueryBuilderParameter<CreateShablonDetailDataInput> CreateShablonDetail
             {
                 get
@@ -975,7 +975,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Attach and update share UpdateShablonDetailDataInput. The wire name is what tells
             /// them apart.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateShablonDetailDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateShablonDetailDataInput>))]
             public QueryBuilderParameter<UpdateShablonDetailDataInput> AttachShablonDetail
             {
                 get
@@ -989,7 +989,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
                 }
             }
 
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UpdateShablonDetailDataInput>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<UpdateShablonDetailDataInput>))]
             public QueryBuilderParameter<UpdateShablonDetailDataInput> UpdateShablonDetail
             {
                 get
@@ -1036,7 +1036,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             /// Typed as object, so the key value is not checked here and is passed on to the
             /// converter as given.
             /// </summary>
-            [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<object>))]
+            [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<object>))]
             public QueryBuilderParameter<object> IsnShablonDetail
             {
                 get

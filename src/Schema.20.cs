@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,4 +1,3 @@
-using GraphQL;
 using Newtonsoft.Json;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;

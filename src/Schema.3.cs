@@ -3,7 +3,6 @@
 namespace QUAVEREL.GraphQlApiManager.Schema {
 
     using System = global::System;
-    using GraphQL = global::GraphQL;
     using Newtonsoft.Json;
     using System.Collections.Generic;
 

@@ -881,7 +881,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// <summary>
     /// Результат выполнения произвольной фунции из AR/RcValue. Подробнее см. в документации по методу ar/rcvalue.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonInterfaceConverter))]
+    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.Converters.ArJsonConverter))]
     public IIArRcValue? ArRcValue { get; set; }
     /// <summary>
     /// Gets or sets docExes

@@ -1,8 +1,3 @@
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Concurrent;

@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Net.Http;
 using System.Net.Http.Json;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;

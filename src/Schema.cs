@@ -11,7 +11,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="IPrjReturnQueryBuilder" /> class.
         /// </summary>
-        public IPrjReturnQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public IPrjReturnQueryBuilder() : base(null, null)
         {
             // The interface builder asks for the type name on every instance, so each returned
             // object carries the concrete type it resolved to. This is what lets a fragment merged
@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The include and skip directives are always passed in that order. Either one may be
             // null when the caller leaves it out.
-            return WithScalarField(fieldName: @"isnPrjReturn", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"isnPrjReturn", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IPrjReturnQueryBuilder WithIsnPrj(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"isnPrj", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"isnPrj", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptIsnPrj() {
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IPrjReturnQueryBuilder WithReason(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"reason", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"reason", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptReason() {
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IPrjReturnQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"insWho", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"insWho", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptInsWho() {
@@ -103,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IPrjReturnQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"insDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"insDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptInsDate() {
@@ -118,7 +118,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IPrjReturnQueryBuilder WithReturnDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"returnDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"returnDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptReturnDate() {
@@ -136,7 +136,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The subselection comes wholly from the builder passed in. Whatever it selects is
             // what comes back under prjRc, or under the alias if one is given.
-            return WithObjectField(fieldName: @"prjRc", alias: alias, subFields: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"prjRc", alias: alias, queryBuilder: iPrjRcQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptPrjRc() {
@@ -153,7 +153,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IPrjReturnQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Same shape as prjRc. The nested builder decides which user fields are fetched.
-            return WithObjectField(fieldName: @"userCl", alias: alias, subFields: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"userCl", alias: alias, queryBuilder: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjReturnQueryBuilder ExceptUserCl() {
@@ -202,7 +202,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="PrjReturnPagedConnectionQueryBuilder" /> class.
         /// </summary>
-        public PrjReturnPagedConnectionQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public PrjReturnPagedConnectionQueryBuilder() : base(null, null)
         {
         }
 
@@ -226,7 +226,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The returned count can be null, as described above, so callers should not treat it
             // as always present.
-            return WithScalarField(fieldName: @"totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedConnectionQueryBuilder ExceptTotalCount() {
@@ -243,7 +243,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // This is a flag, not a count. It can be selected on its own when only the presence of
             // data matters.
-            return WithScalarField(fieldName: @"any", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedConnectionQueryBuilder ExceptAny() {
@@ -261,7 +261,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Each edge pairs a cursor with its node. The edge builder decides which of these are
             // fetched.
-            return WithObjectField(fieldName: @"edges", alias: alias, subFields: prjReturnPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"edges", alias: alias, queryBuilder: prjReturnPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedConnectionQueryBuilder ExceptEdges() {
@@ -279,7 +279,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The paged connection takes the paged page-info builder. The cursored connection
             // takes a different type, so the two cannot be swapped.
-            return WithObjectField(fieldName: @"pageInfo", alias: alias, subFields: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedConnectionQueryBuilder ExceptPageInfo() {
@@ -297,7 +297,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // items holds the same nodes as edges but without cursors. Select whichever one the
             // caller reads, to avoid fetching the data twice.
-            return WithObjectField(fieldName: @"items", alias: alias, subFields: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"items", alias: alias, queryBuilder: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedConnectionQueryBuilder ExceptItems() {
@@ -326,7 +326,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="PrjReturnPagedEdgeQueryBuilder" /> class.
         /// </summary>
-        public PrjReturnPagedEdgeQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public PrjReturnPagedEdgeQueryBuilder() : base(null, null)
         {
         }
 
@@ -350,7 +350,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursor identifies this element's position in the page. It is only returned if
             // selected here.
-            return WithScalarField(fieldName: @"cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedEdgeQueryBuilder ExceptCursor() {
@@ -367,7 +367,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnPagedEdgeQueryBuilder WithNode(IPrjReturnQueryBuilder iPrjReturnQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The node is shaped by the interface builder, which always includes the type name.
-            return WithObjectField(fieldName: @"node", alias: alias, subFields: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"node", alias: alias, queryBuilder: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedEdgeQueryBuilder ExceptNode() {
@@ -384,7 +384,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The full-text hit subselection applies to results from a full-text search.
-            return WithObjectField(fieldName: @"fullTextHit", alias: alias, subFields: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnPagedEdgeQueryBuilder ExceptFullTextHit() {
@@ -411,7 +411,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="PrjReturnCursoredConnectionQueryBuilder" /> class.
         /// </summary>
-        public PrjReturnCursoredConnectionQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public PrjReturnCursoredConnectionQueryBuilder() : base(null, null)
         {
         }
 
@@ -434,7 +434,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The count can be null, under the same conditions described for the paged connection.
-            return WithScalarField(fieldName: @"totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredConnectionQueryBuilder ExceptTotalCount() {
@@ -449,7 +449,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public PrjReturnCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"any", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredConnectionQueryBuilder ExceptAny() {
@@ -467,7 +467,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursored edge builder is required here. The paged edge type belongs to the other
             // connection.
-            return WithObjectField(fieldName: @"edges", alias: alias, subFields: prjReturnCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"edges", alias: alias, queryBuilder: prjReturnCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredConnectionQueryBuilder ExceptEdges() {
@@ -485,7 +485,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursored page-info builder matches this connection. It is not interchangeable
             // with the paged variant.
-            return WithObjectField(fieldName: @"pageInfo", alias: alias, subFields: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredConnectionQueryBuilder ExceptPageInfo() {
@@ -503,7 +503,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // items returns the nodes without cursors. Use it in place of edges when cursors are
             // not needed.
-            return WithObjectField(fieldName: @"items", alias: alias, subFields: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"items", alias: alias, queryBuilder: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredConnectionQueryBuilder ExceptItems() {
@@ -532,7 +532,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="PrjReturnCursoredEdgeQueryBuilder" /> class.
         /// </summary>
-        public PrjReturnCursoredEdgeQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public PrjReturnCursoredEdgeQueryBuilder() : base(null, null)
         {
         }
 
@@ -555,7 +555,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The cursor returned here is what a later cursored request continues from.
-            return WithScalarField(fieldName: @"cursor", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredEdgeQueryBuilder ExceptCursor() {
@@ -572,7 +572,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnCursoredEdgeQueryBuilder WithNode(IPrjReturnQueryBuilder iPrjReturnQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The node is shaped by the same interface builder used by items.
-            return WithObjectField(fieldName: @"node", alias: alias, subFields: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"node", alias: alias, queryBuilder: iPrjReturnQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredEdgeQueryBuilder ExceptNode() {
@@ -589,7 +589,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public PrjReturnCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // The subselection has the same shape as in the paged edge.
-            return WithObjectField(fieldName: @"fullTextHit", alias: alias, subFields: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public PrjReturnCursoredEdgeQueryBuilder ExceptFullTextHit() {
@@ -616,7 +616,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="IPrjRcAclQueryBuilder" /> class.
         /// </summary>
-        public IPrjRcAclQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public IPrjRcAclQueryBuilder() : base(null, null)
         {
             // The type name is selected up front for the same reason as in the other interface
             // builders: objects returned through this interface can then be told apart by concrete
@@ -643,7 +643,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public IPrjRcAclQueryBuilder WithCanAddFile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // This is the only direct field selectable on this builder.
-            return WithScalarField(fieldName: @"canAddFile", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"canAddFile", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IPrjRcAclQueryBuilder ExceptCanAddFile() {
@@ -682,7 +682,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Initializes a new instance of the <see cref="IRefCorrespQueryBuilder" /> class.
         /// </summary>
-        public IRefCorrespQueryBuilder() : base(fieldName: null, argumentCollection: null)
+        public IRefCorrespQueryBuilder() : base(null, null)
         {
             // The type name is requested from construction onward, so results can be split by
             // concrete type when WithRefCorrespFragment adds a type-specific fragment.
@@ -709,7 +709,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The field name string must stay in step with the matching Except method and the
             // metadata table.
-            return WithScalarField(fieldName: @"isnRefCorresp", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"isnRefCorresp", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptIsnRefCorresp() {
@@ -724,7 +724,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithIsnDocInp(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"isnDocInp", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"isnDocInp", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptIsnDocInp() {
@@ -739,7 +739,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithDueOrganiz(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"dueOrganiz", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"dueOrganiz", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptDueOrganiz() {
@@ -754,7 +754,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithIsnContact(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"isnContact", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"isnContact", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptIsnContact() {
@@ -769,7 +769,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithKindDoc(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"kindDoc", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"kindDoc", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptKindDoc() {
@@ -784,7 +784,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspKind", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspKind", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespKind() {
@@ -799,7 +799,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithOrdernum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"ordernum", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"ordernum", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptOrdernum() {
@@ -814,7 +814,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespDate() {
@@ -829,7 +829,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspNum", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspNum", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespNum() {
@@ -844,7 +844,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespSign(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspSign", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspSign", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespSign() {
@@ -859,7 +859,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithTelNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"telNum", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"telNum", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptTelNum() {
@@ -874,7 +874,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithAnnotat(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"annotat", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"annotat", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptAnnotat() {
@@ -889,7 +889,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespNumSearch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspNumSearch", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspNumSearch", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespNumSearch() {
@@ -904,7 +904,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithCorrespSignSearch(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"correspSignSearch", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"correspSignSearch", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptCorrespSignSearch() {
@@ -919,7 +919,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithDocName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"docName", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"docName", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptDocName() {
@@ -934,7 +934,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithConsists(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"consists", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"consists", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptConsists() {
@@ -949,7 +949,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithAnnotat1(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"annotat1", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"annotat1", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptAnnotat1() {
@@ -964,7 +964,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"note", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"note", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptNote() {
@@ -979,7 +979,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithNote1(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"note1", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"note1", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptNote1() {
@@ -994,7 +994,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithSenderFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"senderFlag", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"senderFlag", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptSenderFlag() {
@@ -1009,7 +1009,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"insDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"insDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptInsDate() {
@@ -1024,7 +1024,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"insWho", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"insWho", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptInsWho() {
@@ -1039,7 +1039,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"updDate", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"updDate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptUpdDate() {
@@ -1054,7 +1054,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField(fieldName: @"updWho", alias: alias, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithScalarField(fieldName: @"updWho", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptUpdWho() {
@@ -1072,7 +1072,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // contact, docRc, organizCl, userIns and userUpd all need a nested builder. An object
             // field cannot be requested without a subselection.
-            return WithObjectField(fieldName: @"contact", alias: alias, subFields: iContactQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"contact", alias: alias, queryBuilder: iContactQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptContact() {
@@ -1088,7 +1088,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithDocRc(IDocRcQueryBuilder iDocRcQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField(fieldName: @"docRc", alias: alias, subFields: iDocRcQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"docRc", alias: alias, queryBuilder: iDocRcQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptDocRc() {
@@ -1104,7 +1104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithOrganizCl(IOrganizClQueryBuilder iOrganizClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField(fieldName: @"organizCl", alias: alias, subFields: iOrganizClQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"organizCl", alias: alias, queryBuilder: iOrganizClQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptOrganizCl() {
@@ -1122,7 +1122,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // userIns and userUpd both take a user builder. An alias is needed only when one query
             // asks for the same field twice with different subselections.
-            return WithObjectField(fieldName: @"userIns", alias: alias, subFields: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"userIns", alias: alias, queryBuilder: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptUserIns() {
@@ -1138,7 +1138,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">Allows for conditional exclusion during runtime.</param>
         public IRefCorrespQueryBuilder WithUserUpd(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField(fieldName: @"userUpd", alias: alias, subFields: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip }, transformAppender: null);
+            return WithObjectField(fieldName: @"userUpd", alias: alias, queryBuilder: iUserClQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         public IRefCorrespQueryBuilder ExceptUserUpd() {

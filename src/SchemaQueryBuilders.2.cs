@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -762,7 +761,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
            // when every paging, ordering and filter parameter was left null. With all six set, the
            // list holds after, first, before, last, orderby, filter, in the order the checks above
            // add them.
-           return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, directives: new GraphQlDirective[]{include, skip}, arguments: args);
+           return WithObjectField("mtgIssuesPg", alias, mtgIssuePagedConnectionQueryBuilder, directives: new GraphQlDirective[]{include, skip}, args: args);
         }
         
         /// <summary>
@@ -796,7 +795,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
            // This uses the same argument-building rule as the paged variant. An argument is added
            // only when its parameter object is non-null, and the added arguments keep the order of
            // the checks.
-           return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, directives: new GraphQlDirective[]{include, skip}, arguments: args);
+           return WithObjectField("mtgIssuesCr", alias, mtgIssueCursoredConnectionQueryBuilder, directives: new GraphQlDirective[]{include, skip}, args: args);
         }
         
         /// <summary>

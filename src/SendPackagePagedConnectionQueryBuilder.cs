@@ -24,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedConnectionQueryBuilder WithTotalCount(string alias = null,
             IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] {include, skip});
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedConnectionQueryBuilder ExceptTotalCount()
@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] {include, skip});
+            return WithScalarField("any", alias, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedConnectionQueryBuilder ExceptAny()
@@ -46,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedConnectionQueryBuilder WithEdges(SendPackagePagedEdgeQueryBuilder sendPackagePagedEdgeQueryBuilder,
             string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, sendPackagePagedEdgeQueryBuilder, new[] {include, skip});
+            return WithObjectField("edges", alias, sendPackagePagedEdgeQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedConnectionQueryBuilder ExceptEdges()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] {include, skip});
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedConnectionQueryBuilder ExceptPageInfo()
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedConnectionQueryBuilder WithItems(ISendPackageQueryBuilder iSendPackageQueryBuilder,
             string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iSendPackageQueryBuilder, new[] {include, skip});
+            return WithObjectField("items", alias, iSendPackageQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedConnectionQueryBuilder ExceptItems()

@@ -19,7 +19,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null,
             SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] {include, skip});
+            return WithScalarField("cursor", alias, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedEdgeQueryBuilder ExceptCursor()
@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedEdgeQueryBuilder WithNode(ISendPackageQueryBuilder iSendPackageQueryBuilder,
             string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iSendPackageQueryBuilder, new[] {include, skip});
+            return WithObjectField("node", alias, iSendPackageQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedEdgeQueryBuilder ExceptNode()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         public SendPackagePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder,
             string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] {include, skip});
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] {include, skip});
         }
 
         public SendPackagePagedEdgeQueryBuilder ExceptFullTextHit()

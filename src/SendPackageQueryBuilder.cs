@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SendPackageQueryBuilder WithIsnPackage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnPackage", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnPackage", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptIsnPackage()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithIsnReestr(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnReestr", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnReestr", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptIsnReestr()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithOrderNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("orderNum", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("orderNum", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptOrderNum()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithIsnCitizen(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnCitizen", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnCitizen", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptIsnCitizen()
@@ -91,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithDueOrganiz(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("dueOrganiz", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("dueOrganiz", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptDueOrganiz()
@@ -101,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithSendPerson(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("sendPerson", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("sendPerson", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptSendPerson()
@@ -115,7 +115,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SendPackageQueryBuilder WithImpotance(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("impotance", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("impotance", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptImpotance()
@@ -125,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithEmergency(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("emergency", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("emergency", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptEmergency()
@@ -135,7 +135,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithIsnDopaddr(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnDopaddr", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnDopaddr", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptIsnDopaddr()
@@ -145,7 +145,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithBarCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("barCode", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("barCode", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptBarCode()
@@ -155,7 +155,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithIsnAddress(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnAddress", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnAddress", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptIsnAddress()
@@ -165,7 +165,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SendPackageQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("note", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("note", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptNote()
@@ -235,7 +235,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
             // The argument list and the directive pair are passed to the base class under the
             // schema field name "packItemsPg". An alias changes only the response key.
-            return WithObjectField("packItemsPg", alias, packItemsPagedConnectionQueryBuilder, argumentInfos: argInfos, directives: new GraphQlDirective[] { include, skip });
+            return WithObjectField("packItemsPg", alias, packItemsPagedConnectionQueryBuilder, args: argInfos, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptPackItemsPg()
@@ -266,7 +266,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (last != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
             if (orderby != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
             if (filter != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-            return WithObjectField("packItemsCr", alias, packItemsCursoredConnectionQueryBuilder, argumentInfos: argInfos, directives: new GraphQlDirective[] { include, skip });
+            return WithObjectField("packItemsCr", alias, packItemsCursoredConnectionQueryBuilder, args: argInfos, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SendPackageQueryBuilder ExceptPackItemsCr()

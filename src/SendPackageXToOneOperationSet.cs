@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using QUAVEREL.GraphQlApiManager.CustomScalars;
-using QUAVEREL.GraphQlApiManager.Infrastructure;
-using static QUAVEREL.GraphQlApiManager.GraphQLCorrelate;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

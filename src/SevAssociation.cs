@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;
 

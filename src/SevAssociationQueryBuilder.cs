@@ -35,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevAssociationQueryBuilder WithObjectId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("objectId", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("objectId", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevAssociationQueryBuilder ExceptObjectId()
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevAssociationQueryBuilder WithObjectName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("objectName", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("objectName", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevAssociationQueryBuilder ExceptObjectName()
@@ -55,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevAssociationQueryBuilder WithGlobalId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("globalId", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("globalId", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevAssociationQueryBuilder ExceptGlobalId()
@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevAssociationQueryBuilder WithOwnerId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("ownerId", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("ownerId", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevAssociationQueryBuilder ExceptOwnerId()
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevAssociationQueryBuilder WithSenderId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("senderId", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("senderId", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevAssociationQueryBuilder ExceptSenderId()

@@ -46,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("isnLclassif", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("isnLclassif", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptIsnLclassif()
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithChannelType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("channelType", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("channelType", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptChannelType()
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithParams(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("params", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("params", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptParams()
@@ -76,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("weight", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("weight", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptWeight()
@@ -86,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithClassifName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("classifName", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("classifName", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptClassifName()
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevChannelQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("protected", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("protected", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptProtected()
@@ -110,7 +110,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("deleted", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("deleted", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptDeleted()
@@ -120,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("note", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("note", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptNote()
@@ -130,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithEmailProfile(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("emailProfile", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("emailProfile", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptEmailProfile()
@@ -140,7 +140,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithInsWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insWho", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("insWho", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptInsWho()
@@ -150,7 +150,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithInsDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("insDate", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("insDate", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptInsDate()
@@ -160,7 +160,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updWho", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("updWho", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptUpdWho()
@@ -170,7 +170,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevChannelQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updDate", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("updDate", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptUpdDate()
@@ -236,7 +236,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (filter != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
             // The schema field name "sevParticipantsPg" is fixed. An alias renames only the
             // response key, so two aliases can fetch two different pages of the same list.
-            return WithObjectField("sevParticipantsPg", alias, sevParticipantPagedConnectionQueryBuilder, argumentInfos: argInfos, directives: new GraphQlDirective[] { include, skip });
+            return WithObjectField("sevParticipantsPg", alias, sevParticipantPagedConnectionQueryBuilder, args: argInfos, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptSevParticipantsPg()
@@ -266,7 +266,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (last != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "last", ArgumentValue = last }); }
             if (orderby != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
             if (filter != null) { argInfos.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
-            return WithObjectField("sevParticipantsCr", alias, sevParticipantCursoredConnectionQueryBuilder, argumentInfos: argInfos, directives: new GraphQlDirective[] { include, skip });
+            return WithObjectField("sevParticipantsCr", alias, sevParticipantCursoredConnectionQueryBuilder, args: argInfos, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevChannelQueryBuilder ExceptSevParticipantsCr()

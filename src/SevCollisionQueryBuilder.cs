@@ -34,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithCollisionCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("collisionCode", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("collisionCode", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptCollisionCode()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithReasonNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("reasonNum", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("reasonNum", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptReasonNum()
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithCollisionName(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("collisionName", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("collisionName", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptCollisionName()
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithResolveType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("resolveType", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("resolveType", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptResolveType()
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithDefaultResolveType(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("defaultResolveType", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("defaultResolveType", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptDefaultResolveType()
@@ -88,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevCollisionQueryBuilder WithAllowedResolveTypes(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("allowedResolveTypes", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("allowedResolveTypes", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptAllowedResolveTypes()
@@ -98,7 +98,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithUpdWho(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updWho", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("updWho", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptUpdWho()
@@ -108,7 +108,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
         public SevCollisionQueryBuilder WithUpdDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("updDate", alias, argumentInfos: null, directives: new GraphQlDirective[] { include, skip });
+            return WithScalarField("updDate", alias, args: null, directives: new GraphQlDirective[] { include, skip });
         }
 
         public SevCollisionQueryBuilder ExceptUpdDate()

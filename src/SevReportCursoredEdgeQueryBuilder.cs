@@ -1,5 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Enums;
-using QUAVEREL.GraphQlApiManager.InputObjects;
 using QUAVEREL.GraphQlApiManager.Interfaces;
 using Newtonsoft.Json;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 // ReSharper disable RedundantUsingDirective
 
 // ReSharper disable once CheckNamespace

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -39,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevRuleCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -49,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevRuleCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredConnectionQueryBuilder ExceptAny()
@@ -62,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredConnectionQueryBuilder WithEdges(SevRuleCursoredEdgeQueryBuilder sevRuleCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges",alias, sevRuleCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges",alias, sevRuleCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredConnectionQueryBuilder ExceptEdges()
@@ -75,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -88,7 +89,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredConnectionQueryBuilder WithItems(ISevRuleQueryBuilder iSevRuleQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items",alias, iSevRuleQueryBuilder, new[] { include, skip });
+            return WithObjectField("items",alias, iSevRuleQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredConnectionQueryBuilder ExceptItems()

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -36,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredEdgeQueryBuilder ExceptCursor()
@@ -49,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredEdgeQueryBuilder WithNode(ISevRuleQueryBuilder iSevRuleQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node",alias, iSevRuleQueryBuilder, new[] { include, skip });
+            return WithObjectField("node",alias, iSevRuleQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredEdgeQueryBuilder ExceptNode()
@@ -62,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRuleCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRuleCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -1,7 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    using GraphQL;
-    using GraphQlApiManager;
     using Newtonsoft.Json;
     using System.Collections.Generic;
     

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -45,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedConnectionQueryBuilder ExceptTotalCount()
@@ -55,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevRulePagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedConnectionQueryBuilder ExceptAny()
@@ -68,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedConnectionQueryBuilder WithEdges(SevRulePagedEdgeQueryBuilder sevRulePagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges",alias, sevRulePagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges",alias, sevRulePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedConnectionQueryBuilder ExceptEdges()
@@ -82,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo",alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo",alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedConnectionQueryBuilder ExceptPageInfo()
@@ -95,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedConnectionQueryBuilder WithItems(ISevRuleQueryBuilder iSevRuleQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items",alias, iSevRuleQueryBuilder, new[] { include, skip });
+            return WithObjectField("items",alias, iSevRuleQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedConnectionQueryBuilder ExceptItems()

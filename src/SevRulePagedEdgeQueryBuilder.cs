@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -33,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevRulePagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedEdgeQueryBuilder ExceptCursor()
@@ -46,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedEdgeQueryBuilder WithNode(ISevRuleQueryBuilder iSevRuleQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node",alias, iSevRuleQueryBuilder, new[] { include, skip });
+            return WithObjectField("node",alias, iSevRuleQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedEdgeQueryBuilder ExceptNode()
@@ -59,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevRulePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevRulePagedEdgeQueryBuilder ExceptFullTextHit()

@@ -1,7 +1,5 @@
-using QUAVEREL.GraphQlApiManager.Attributes;
 using QUAVEREL.GraphQlApiManager.Schema;
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.Base;
 
 
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -50,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -60,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevSyncReportCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredConnectionQueryBuilder ExceptAny()
@@ -74,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredConnectionQueryBuilder WithEdges(SevSyncReportCursoredEdgeQueryBuilder sevSyncReportCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges",alias, sevSyncReportCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges",alias, sevSyncReportCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredConnectionQueryBuilder ExceptEdges()
@@ -84,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         
         public SevSyncReportCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo",alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -98,7 +99,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredConnectionQueryBuilder WithItems(ISevSyncReportQueryBuilder iSevSyncReportQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items",alias, iSevSyncReportQueryBuilder, new[] { include, skip });
+            return WithObjectField("items",alias, iSevSyncReportQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredConnectionQueryBuilder ExceptItems()

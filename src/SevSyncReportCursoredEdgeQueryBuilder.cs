@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
     /// <summary>
@@ -37,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredEdgeQueryBuilder ExceptCursor()
@@ -51,7 +52,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredEdgeQueryBuilder WithNode(ISevSyncReportQueryBuilder iSevSyncReportQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node",alias, iSevSyncReportQueryBuilder, new[] { include, skip });
+            return WithObjectField("node",alias, iSevSyncReportQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredEdgeQueryBuilder ExceptNode()
@@ -64,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public SevSyncReportCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit",alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         public SevSyncReportCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -18,17 +18,17 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The include and skip directives go in as a two-element array even when both are null, so
 		/// the base class has to ignore null entries.
 		/// </summary>
-		public SevSyncReportQueryBuilder WithIsnSevSyncReport(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnSevSyncReport", alias: alias, directives: new[]{include, skip});
+		public SevSyncReportQueryBuilder WithIsnSevSyncReport(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnSevSyncReport", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SevSyncReportQueryBuilder ExceptIsnSevSyncReport() => ExceptField("isnSevSyncReport");
-		public SevSyncReportQueryBuilder WithIsnParticipant(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnParticipant", alias: alias, directives: new[]{include, skip});
+		public SevSyncReportQueryBuilder WithIsnParticipant(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnParticipant", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SevSyncReportQueryBuilder ExceptIsnParticipant() => ExceptField("isnParticipant");
-		public SevSyncReportQueryBuilder WithFileSyncDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("fileSyncDate", alias: alias, directives: new[]{include, skip});
+		public SevSyncReportQueryBuilder WithFileSyncDate(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("fileSyncDate", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SevSyncReportQueryBuilder ExceptFileSyncDate() => ExceptField("fileSyncDate");
 		/// <summary>
 		/// The nested builder picks which fields of sevParticipant are selected. Because the
 		/// parameter is typed as an interface, any builder that implements it can be passed in.
 		/// </summary>
-		public SevSyncReportQueryBuilder WithSevParticipant(ISevParticipantQueryBuilder iSevParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipant", alias: alias, queryBuilder: iSevParticipantQueryBuilder, directives: new[]{include, skip});
+		public SevSyncReportQueryBuilder WithSevParticipant(ISevParticipantQueryBuilder iSevParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sevParticipant", alias: alias, queryBuilder: iSevParticipantQueryBuilder, directives: new GraphQlDirective[]{include, skip});
 		public SevSyncReportQueryBuilder ExceptSevParticipant() => ExceptField("sevParticipant");
 
 		/// <summary>

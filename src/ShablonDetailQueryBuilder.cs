@@ -17,23 +17,23 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Passing an alias puts the value under that key in the response instead of under the
 		/// field name. This lets the same field be requested more than once under different names.
 		/// </summary>
-		public ShablonDetailQueryBuilder WithIsnShablonDetail(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnShablonDetail", alias: alias, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithIsnShablonDetail(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnShablonDetail", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptIsnShablonDetail() => ExceptField("isnShablonDetail");
-		public ShablonDetailQueryBuilder WithDue(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("due", alias: alias, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithDue(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("due", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptDue() => ExceptField("due");
-		public ShablonDetailQueryBuilder WithElement(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("element", alias: alias, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithElement(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("element", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptElement() => ExceptField("element");
-		public ShablonDetailQueryBuilder WithConstrType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("constrType", alias: alias, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithConstrType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("constrType", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptConstrType() => ExceptField("constrType");
-		public ShablonDetailQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias: alias, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithIsnLclassif(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLclassif", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptIsnLclassif() => ExceptField("isnLclassif");
 		/// <summary>
 		/// The fields of docgroupCl are chosen by the given builder. Any include or skip directives
 		/// apply to the whole nested field.
 		/// </summary>
-		public ShablonDetailQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("docgroupCl", alias: alias, queryBuilder: iDocgroupClQueryBuilder, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithDocgroupCl(IDocgroupClQueryBuilder iDocgroupClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("docgroupCl", alias: alias, queryBuilder: iDocgroupClQueryBuilder, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptDocgroupCl() => ExceptField("docgroupCl");
-		public ShablonDetailQueryBuilder WithLinkCl(ILinkClQueryBuilder iLinkClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("linkCl", alias: alias, queryBuilder: iLinkClQueryBuilder, directives: new[]{include, skip});
+		public ShablonDetailQueryBuilder WithLinkCl(ILinkClQueryBuilder iLinkClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("linkCl", alias: alias, queryBuilder: iLinkClQueryBuilder, directives: new GraphQlDirective[]{include, skip});
 		public ShablonDetailQueryBuilder ExceptLinkCl() => ExceptField("linkCl");
 
 		public ShablonDetailQueryBuilder() : base(null, null)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
 using Newtonsoft.Json;
 using QUAVEREL.GraphQlApiManager;
 

@@ -12,19 +12,19 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		protected override string TypeName => "Sqlcommands";
 
 		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
-		public SqlcommandsQueryBuilder WithCommand(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("command", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsQueryBuilder WithCommand(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("command", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsQueryBuilder ExceptCommand() => ExceptField("command");
-		public SqlcommandsQueryBuilder WithSortNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sortNum", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsQueryBuilder WithSortNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sortNum", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsQueryBuilder ExceptSortNum() => ExceptField("sortNum");
-		public SqlcommandsQueryBuilder WithApplication(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("application", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsQueryBuilder WithApplication(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("application", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsQueryBuilder ExceptApplication() => ExceptField("application");
-		public SqlcommandsQueryBuilder WithExceptionFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("exceptionFlag", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsQueryBuilder WithExceptionFlag(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("exceptionFlag", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsQueryBuilder ExceptExceptionFlag() => ExceptField("exceptionFlag");
 		/// <summary>
 		/// The sqltext field is requested here as a scalar. The separate SqlcommandsSqltext type
 		/// points back to this type through its own sqlcommands field.
 		/// </summary>
-		public SqlcommandsQueryBuilder WithSqltext(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sqltext", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsQueryBuilder WithSqltext(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sqltext", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsQueryBuilder ExceptSqltext() => ExceptField("sqltext");
 
 		public SqlcommandsQueryBuilder() : base(null, null)

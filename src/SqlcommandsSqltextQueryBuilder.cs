@@ -13,15 +13,15 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		protected override string TypeName => "SqlcommandsSqltext";
 
 		public override IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
-		public SqlcommandsSqltextQueryBuilder WithCommand(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("command", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsSqltextQueryBuilder WithCommand(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("command", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsSqltextQueryBuilder ExceptCommand() => ExceptField("command");
-		public SqlcommandsSqltextQueryBuilder WithSortNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sortNum", alias: alias, directives: new[]{include, skip});
+		public SqlcommandsSqltextQueryBuilder WithSortNum(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("sortNum", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsSqltextQueryBuilder ExceptSortNum() => ExceptField("sortNum");
 		/// <summary>
 		/// The sqlcommands field takes an ISqlcommandsQueryBuilder, which lets the caller choose
 		/// which of the parent command's fields come back.
 		/// </summary>
-		public SqlcommandsSqltextQueryBuilder WithSqlcommands(ISqlcommandsQueryBuilder iSqlcommandsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sqlcommands", alias: alias, queryBuilder: iSqlcommandsQueryBuilder, directives: new[]{include, skip});
+		public SqlcommandsSqltextQueryBuilder WithSqlcommands(ISqlcommandsQueryBuilder iSqlcommandsQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("sqlcommands", alias: alias, queryBuilder: iSqlcommandsQueryBuilder, directives: new GraphQlDirective[]{include, skip});
 		public SqlcommandsSqltextQueryBuilder ExceptSqlcommands() => ExceptField("sqlcommands");
 
 		public SqlcommandsSqltextQueryBuilder() : base(null, null)

@@ -16,11 +16,11 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// The field name is passed to the server unchanged, so hierKind has to match the schema
 		/// spelling exactly.
 		/// </summary>
-		public SrchArHierQueryBuilder WithHierKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierKind", alias: alias, directives: new[]{include, skip});
+		public SrchArHierQueryBuilder WithHierKind(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierKind", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SrchArHierQueryBuilder ExceptHierKind() => ExceptField("hierKind");
-		public SrchArHierQueryBuilder WithHierName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierName", alias: alias, directives: new[]{include, skip});
+		public SrchArHierQueryBuilder WithHierName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierName", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SrchArHierQueryBuilder ExceptHierName() => ExceptField("hierName");
-		public SrchArHierQueryBuilder WithHierUsage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierUsage", alias: alias, directives: new[]{include, skip});
+		public SrchArHierQueryBuilder WithHierUsage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("hierUsage", alias: alias, directives: new GraphQlDirective[]{include, skip});
 		public SrchArHierQueryBuilder ExceptHierUsage() => ExceptField("hierUsage");
 
 		public SrchArHierQueryBuilder() : base(null, null)

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -48,26 +44,26 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Group
         /// </summary>
-        public SrchGroupItemQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new[] { include, skip }); }
+        public SrchGroupItemQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupItemQueryBuilder ExceptIsnGroup() { return ExceptField("isnGroup"); }
 
-        public SrchGroupItemQueryBuilder WithIsnRequest(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnRequest", alias, new[] { include, skip }); }
+        public SrchGroupItemQueryBuilder WithIsnRequest(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnRequest", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupItemQueryBuilder ExceptIsnRequest() { return ExceptField("isnRequest"); }
 
-        public SrchGroupItemQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("weight", alias, new[] { include, skip }); }
+        public SrchGroupItemQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("weight", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupItemQueryBuilder ExceptWeight() { return ExceptField("weight"); }
 
         /// <summary>
         /// Takes an ISrchGroupQueryBuilder, so a group can be nested under its item; deep nesting
         /// grows the query with every level.
         /// </summary>
-        public SrchGroupItemQueryBuilder WithSrchGroup(ISrchGroupQueryBuilder iSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroup", alias, iSrchGroupQueryBuilder, new[] { include, skip }); }
+        public SrchGroupItemQueryBuilder WithSrchGroup(ISrchGroupQueryBuilder iSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroup", alias, iSrchGroupQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public SrchGroupItemQueryBuilder ExceptSrchGroup() { return ExceptField("srchGroup"); }
 
         /// <summary>
         /// Nested selection of the linked search request; the sub-builder picks its fields.
         /// </summary>
-        public SrchGroupItemQueryBuilder WithSrchRequest(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchRequest", alias, iSrchRequestQueryBuilder, new[] { include, skip }); }
+        public SrchGroupItemQueryBuilder WithSrchRequest(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchRequest", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public SrchGroupItemQueryBuilder ExceptSrchRequest() { return ExceptField("srchRequest"); }
         #endregion
     }

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
-using GraphQL;
 
 
 namespace QUAVEREL.GraphQlApiManager.Schema

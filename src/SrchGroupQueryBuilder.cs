@@ -1,9 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -68,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The include and skip directives travel together as a two-item array; either may be null
         /// when unused.
         /// </summary>
-        public SrchGroupQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new GraphQlDirective[] { include, skip }); }
         /// <summary>
         /// Except methods take a field by the same name out of the selection, so the string here
         /// must stay identical to the one in the matching With method.
@@ -78,29 +74,29 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Имя
         /// </summary>
-        public SrchGroupQueryBuilder WithName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("name", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("name", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptName() { return ExceptField("name"); }
 
-        public SrchGroupQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("weight", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithWeight(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("weight", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptWeight() { return ExceptField("weight"); }
 
-        public SrchGroupQueryBuilder WithAllowedForAll(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("allowedForAll", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithAllowedForAll(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("allowedForAll", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptAllowedForAll() { return ExceptField("allowedForAll"); }
 
-        public SrchGroupQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("protected", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithProtected(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("protected", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptProtected() { return ExceptField("protected"); }
 
         /// <summary>
         /// Примечание
         /// </summary>
-        public SrchGroupQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("note", alias, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("note", alias, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptNote() { return ExceptField("note"); }
 
         /// <summary>
         /// Plain list without paging arguments; use the Pg or Cr variant when the list needs
         /// limits, ordering or a filter.
         /// </summary>
-        public SrchGroupQueryBuilder WithSrchGroupItems(ISrchGroupItemQueryBuilder iSrchGroupItemQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroupItems", alias, iSrchGroupItemQueryBuilder, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithSrchGroupItems(ISrchGroupItemQueryBuilder iSrchGroupItemQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroupItems", alias, iSrchGroupItemQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptSrchGroupItems() { return ExceptField("srchGroupItems"); }
 
         /// <param name="after">The first record after</param>
@@ -127,7 +123,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // The custom arguments are attached to this field only; the nested builder's own
             // fields carry no arguments from here.
-            return WithObjectField("srchGroupItemsPg", alias, srchGroupItemPagedConnectionQueryBuilder, new[] { include, skip }, customArgs);
+            return WithObjectField("srchGroupItemsPg", alias, srchGroupItemPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, customArgs);
         }
         public SrchGroupQueryBuilder ExceptSrchGroupItemsPg() { return ExceptField("srchGroupItemsPg"); }
 
@@ -155,7 +151,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // A shared alias lets this field and srchGroupItemsPg appear together only if each is
             // given a different alias.
-            return WithObjectField("srchGroupItemsCr", alias, srchGroupItemCursoredConnectionQueryBuilder, new[] { include, skip }, customArgs);
+            return WithObjectField("srchGroupItemsCr", alias, srchGroupItemCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, customArgs);
         }
         public SrchGroupQueryBuilder ExceptSrchGroupItemsCr() { return ExceptField("srchGroupItemsCr"); }
 
@@ -163,7 +159,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Plain list of user assignments to this group, with no paging, ordering or filter
         /// arguments.
         /// </summary>
-        public SrchGroupQueryBuilder WithUserSrchGroups(IUserSrchGroupQueryBuilder iUserSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("userSrchGroups", alias, iUserSrchGroupQueryBuilder, new[] { include, skip }); }
+        public SrchGroupQueryBuilder WithUserSrchGroups(IUserSrchGroupQueryBuilder iUserSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("userSrchGroups", alias, iUserSrchGroupQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public SrchGroupQueryBuilder ExceptUserSrchGroups() { return ExceptField("userSrchGroups"); }
 
         /// <param name="after">The first record after</param>
@@ -187,7 +183,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
             // Orderby and filter here use the UserSrchGroup input types, not the SrchGroupItem
             // ones used by the item lists.
-            return WithObjectField("userSrchGroupsPg", alias, userSrchGroupPagedConnectionQueryBuilder, new[] { include, skip }, customArgs);
+            return WithObjectField("userSrchGroupsPg", alias, userSrchGroupPagedConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, customArgs);
         }
         public SrchGroupQueryBuilder ExceptUserSrchGroupsPg() { return ExceptField("userSrchGroupsPg"); }
 
@@ -212,7 +208,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             if (orderby != null) { customArgs.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderby", ArgumentValue = orderby }); }
             if (filter != null) { customArgs.Add(new QueryBuilderArgumentInfo { ArgumentName = "filter", ArgumentValue = filter }); }
 
-            return WithObjectField("userSrchGroupsCr", alias, userSrchGroupCursoredConnectionQueryBuilder, new[] { include, skip }, customArgs);
+            return WithObjectField("userSrchGroupsCr", alias, userSrchGroupCursoredConnectionQueryBuilder, new GraphQlDirective[] { include, skip }, customArgs);
         }
         public SrchGroupQueryBuilder ExceptUserSrchGroupsCr() { return ExceptField("userSrchGroupsCr"); }
 		#endregion

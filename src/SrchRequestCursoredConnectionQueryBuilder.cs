@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             // When any is false, the total number of elements is unknown and the returned page is
             // full, though the actual count may vary, so totalCount should not be treated as
             // exact.
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The edges in this connection hold the cursors to pass to the next request's after or
             // before argument.
-            return WithObjectField("edges", alias, srchRequestCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, srchRequestCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Cursored paging requires CursoredPageInfo; a PagedPageInfo builder will not compile
             // here.
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestCursoredConnectionQueryBuilder WithItems(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iSrchRequestQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>

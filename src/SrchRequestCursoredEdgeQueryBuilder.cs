@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursor string marks this row's position for later cursored requests made with
             // after or before.
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestCursoredEdgeQueryBuilder WithNode(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iSrchRequestQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // totalCount may not be final: the any field below flags a count that was not fully
             // calculated, so both fields are read together.
-            return WithScalarField("totalCount", alias, new [] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // any is the flag that shows whether totalCount was fully calculated; without it, a
             // partial count could be taken as the true total.
-            return WithScalarField("any", alias, new [] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // edges and items both carry the result rows. edges wraps each row with a cursor and
             // full-text hit, while items gives the bare rows.
-            return WithObjectField("edges", alias, srchRequestPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, srchRequestPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Page-numbered paging returns a PagedPageInfo type, which is different from the
             // CursoredPageInfo used by the cursored connection.
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -115,7 +115,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestPagedConnectionQueryBuilder WithItems(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iSrchRequestQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>

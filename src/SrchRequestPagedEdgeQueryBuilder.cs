@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The cursor is a string per row; it can be passed to the after or before argument of
             // the paging fields.
-            return WithScalarField("cursor", alias, new [] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <param name="skip">The directive `@skip(if:)` to conditionally skip the field.</param>
         public SrchRequestPagedEdgeQueryBuilder WithNode(ISrchRequestQueryBuilder iSrchRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iSrchRequestQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iSrchRequestQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // fullTextHit carries the full-text match information for this row and sits beside the
             // node, not inside it.
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         
         /// <summary>

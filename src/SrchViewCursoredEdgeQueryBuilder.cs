@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.SchemaBuilder;
 using System.Collections.Generic;
 
 #nullable disable

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Utilities;
 
 // ReSharper disable once CheckNamespace
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

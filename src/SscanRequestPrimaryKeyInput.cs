@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

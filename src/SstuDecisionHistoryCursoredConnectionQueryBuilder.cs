@@ -21,7 +21,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'totalCount' field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("totalCount", alias, new[] { include, skip });
+			=> WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'totalCount' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'any' field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("any", alias, new[] { include, skip });
+			=> WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'any' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'edges' object field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredConnectionQueryBuilder WithEdges(SstuDecisionHistoryCursoredEdgeQueryBuilder sstuDecisionHistoryCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("edges", alias, sstuDecisionHistoryCursoredEdgeQueryBuilder, new[] { include, skip });
+			=> WithObjectField("edges", alias, sstuDecisionHistoryCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'edges' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -57,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'pageInfo' object field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			=> WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'pageInfo' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'items' object field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredConnectionQueryBuilder WithItems(ISstuDecisionHistoryQueryBuilder iSstuDecisionHistoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("items", alias, iSstuDecisionHistoryQueryBuilder, new[] { include, skip });
+			=> WithObjectField("items", alias, iSstuDecisionHistoryQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'items' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).

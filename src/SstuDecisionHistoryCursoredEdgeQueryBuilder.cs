@@ -21,7 +21,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'cursor' field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithScalarField("cursor", alias, new[] { include, skip });
+			=> WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'cursor' field from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'node' object field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredEdgeQueryBuilder WithNode(ISstuDecisionHistoryQueryBuilder iSstuDecisionHistoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("node", alias, iSstuDecisionHistoryQueryBuilder, new[] { include, skip });
+			=> WithObjectField("node", alias, iSstuDecisionHistoryQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'node' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Includes the 'fullTextHit' object field in the query result.
 		/// </summary>
 		public SstuDecisionHistoryCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			=> WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Prevents the 'fullTextHit' object from being included in the query result (<see href="https://graphql.org/learn/queries/#directives"/>).

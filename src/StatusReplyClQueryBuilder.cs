@@ -1,4 +1,3 @@
-using GraphQL.Client.Abstractions.Utilities;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using GraphQLHelper.GraphQLQueryBuilder.Extension;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         public CreateTWuPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // Both slots are always filled, with null when the caller left that directive out.
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         /// <summary>
         /// Removes the field by name, so this string must equal the one in WithClientMutationId.
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateTWuPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptSuccess()
         {
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateTWuPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptMessage()
         {
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateTWuPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptMessageCode()
         {
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateTWuPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptMessageData()
         {
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateTWuPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptSystemMessage()
         {
@@ -127,7 +127,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public CreateTWuPayloadQueryBuilder WithData(ItWuQueryBuilder itWuQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, itWuQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, itWuQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public CreateTWuPayloadQueryBuilder ExceptData()
         {
@@ -188,7 +188,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptClientMutationId()
         {
@@ -197,7 +197,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptSuccess()
         {
@@ -206,7 +206,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptMessage()
         {
@@ -215,7 +215,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptMessageCode()
         {
@@ -224,7 +224,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptMessageData()
         {
@@ -233,7 +233,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateTWuPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptSystemMessage()
         {
@@ -246,7 +246,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public UpdateTWuPayloadQueryBuilder WithData(ItWuQueryBuilder itWuQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, itWuQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, itWuQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public UpdateTWuPayloadQueryBuilder ExceptData()
         {
@@ -301,7 +301,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptClientMutationId()
         {
@@ -310,7 +310,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptSuccess()
         {
@@ -319,7 +319,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptMessage()
         {
@@ -328,7 +328,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptMessageCode()
         {
@@ -337,7 +337,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptMessageData()
         {
@@ -346,7 +346,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteTWuPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteTWuPayloadQueryBuilder ExceptSystemMessage()
         {

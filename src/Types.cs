@@ -15,7 +15,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         ///Type for fragment
         /// </summary>
         public IDocTemplatesFilecontentsQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
             // Interface builders call WithTypeName here so every query for this type also asks for
             // __typename; the client needs it to tell which concrete type each returned item has.
@@ -47,7 +47,7 @@ new GraphQlFieldMetadata { Name = "docTemplates", IsComplex = true, QueryBuilder
         {
             // The include and skip directives are always passed as a two-element array, even when
             // both are null; the base builder is expected to ignore null entries.
-            return WithScalarField("isnTemplate", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("isnTemplate", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ new GraphQlFieldMetadata { Name = "docTemplates", IsComplex = true, QueryBuilder
         {
             // The nested builder is passed in by the caller rather than created here, so its field
             // selection is fixed when this call is made and becomes part of this query.
-            return WithObjectField("docTemplates", alias: alias, queryBuilder: iDocTemplatesQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("docTemplates", alias: alias, queryBuilder: iDocTemplatesQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ new GraphQlFieldMetadata { Name = "docTemplates", IsComplex = true, QueryBuilder
             // The fragment is applied to this interface, so its fields are sent only for items
             // whose concrete type matches the fragment's type. Without __typename from the
             // constructor, the client could not match fragment results to items.
-            return WithFragment(fragmentQueryBuilder: docTemplatesFilecontentsQueryBuilder, directives: new[] { include, skip });
+            return WithFragment(fragment: docTemplatesFilecontentsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
     }
     /// <summary>
@@ -111,7 +111,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder WithEdges(DocTemplatesFilecontentsPagedEdgeQueryBuilder docTemplatesFilecontentsPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias: alias, queryBuilder: docTemplatesFilecontentsPagedEdgeQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("edges", alias: alias, queryBuilder: docTemplatesFilecontentsPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder WithItems(IDocTemplatesFilecontentsQueryBuilder iDocTemplatesFilecontentsQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("items", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// type and not an interface used with fragments.
         /// </summary>
         public DocTemplatesFilecontentsPagedConnectionQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -218,7 +218,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         {
             // On the paged edge this cursor only labels the item; the page number moves through
             // the results, not this value.
-            return WithScalarField("cursor", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public DocTemplatesFilecontentsPagedEdgeQueryBuilder WithNode(IDocTemplatesFilecontentsQueryBuilder iDocTemplatesFilecontentsQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("node", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         {
             // fullTextHit can be null for any edge, because the server fills it only when the
             // latest full-text run found the item. Code reading the result must allow for that.
-            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         }
 
         public DocTemplatesFilecontentsPagedEdgeQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -291,7 +291,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
             // On the cursored connection the server computes totalCount only when the request asks
             // for it explicitly. If it is selected without that, no count may come back, so
             // readers must not rely on it.
-            return WithScalarField("totalCount", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public DocTemplatesFilecontentsCursoredConnectionQueryBuilder WithEdges(DocTemplatesFilecontentsCursoredEdgeQueryBuilder docTemplatesFilecontentsCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias: alias, queryBuilder: docTemplatesFilecontentsCursoredEdgeQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("edges", alias: alias, queryBuilder: docTemplatesFilecontentsCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         {
             // Cursored connections use CursoredPageInfoQueryBuilder, not the paged info builder;
             // passing the other builder would not type-check.
-            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         {
             // Here items are not paged, unlike edges, so selecting them can return the whole
             // filtered list rather than one page.
-            return WithObjectField("items", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("items", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         }
 
         public DocTemplatesFilecontentsCursoredConnectionQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -395,7 +395,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         {
             // This cursor is the point to continue from. Whether the next request reads after it
             // or before it depends on the backwards argument of that request.
-            return WithScalarField("cursor", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public DocTemplatesFilecontentsCursoredEdgeQueryBuilder WithNode(IDocTemplatesFilecontentsQueryBuilder iDocTemplatesFilecontentsQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("node", alias: alias, queryBuilder: iDocTemplatesFilecontentsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public DocTemplatesFilecontentsCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -439,7 +439,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         }
 
         public DocTemplatesFilecontentsCursoredEdgeQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -453,7 +453,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         ///Type for fragment
         /// </summary>
         public IBrirariaDbRegistrationQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
             // Like the other interface builder, this requests __typename on every query so each
             // registration in the result carries its concrete type name.
@@ -478,7 +478,7 @@ new GraphQlFieldMetadata { Name = "status" },
         {
             // The server returns "document" for type and "Opened" for status in every row at
             // present, so selecting these fields adds no information for now.
-            return WithScalarField("type", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("type", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ new GraphQlFieldMetadata { Name = "status" },
         /// </summary>
         public IBrirariaDbRegistrationQueryBuilder WithName(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("name", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("name", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ new GraphQlFieldMetadata { Name = "status" },
         /// </summary>
         public IBrirariaDbRegistrationQueryBuilder WithApp(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("app", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("app", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -526,7 +526,7 @@ new GraphQlFieldMetadata { Name = "status" },
         /// </summary>
         public IBrirariaDbRegistrationQueryBuilder WithStatus(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("status", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("status", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -543,7 +543,7 @@ new GraphQlFieldMetadata { Name = "status" },
         {
             // The fragment's fields are returned only for items whose __typename matches the
             // fragment's type, which is why the constructor always selects __typename.
-            return WithFragment(fragmentQueryBuilder: brirariaDbRegistrationQueryBuilder, directives: new[] { include, skip });
+            return WithFragment(fragment: brirariaDbRegistrationQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
     }
     /// <summary>
@@ -572,7 +572,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("totalCount", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -588,7 +588,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -604,7 +604,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationPagedConnectionQueryBuilder WithEdges(BrirariaDbRegistrationPagedEdgeQueryBuilder brirariaDbRegistrationPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias: alias, queryBuilder: brirariaDbRegistrationPagedEdgeQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("edges", alias: alias, queryBuilder: brirariaDbRegistrationPagedEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -620,7 +620,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: pagedPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -636,7 +636,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationPagedConnectionQueryBuilder WithItems(IBrirariaDbRegistrationQueryBuilder iBrirariaDbRegistrationQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("items", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -648,7 +648,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         }
 
         public BrirariaDbRegistrationPagedConnectionQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -672,7 +672,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         {
             // A paged-edge cursor must not be used as a continuation token; move to another page
             // by page number instead.
-            return WithScalarField("cursor", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -688,7 +688,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public BrirariaDbRegistrationPagedEdgeQueryBuilder WithNode(IBrirariaDbRegistrationQueryBuilder iBrirariaDbRegistrationQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("node", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -704,7 +704,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public BrirariaDbRegistrationPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -716,7 +716,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         }
 
         public BrirariaDbRegistrationPagedEdgeQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -742,7 +742,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         {
             // The same rule applies here as on the other cursored connection: the count is
             // computed only when the request asks for it explicitly, so it may be absent.
-            return WithScalarField("totalCount", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("totalCount", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -758,7 +758,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithScalarField("any", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("any", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -774,7 +774,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationCursoredConnectionQueryBuilder WithEdges(BrirariaDbRegistrationCursoredEdgeQueryBuilder brirariaDbRegistrationCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("edges", alias: alias, queryBuilder: brirariaDbRegistrationCursoredEdgeQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("edges", alias: alias, queryBuilder: brirariaDbRegistrationCursoredEdgeQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -790,7 +790,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("pageInfo", alias: alias, queryBuilder: cursoredPageInfoQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -806,7 +806,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public BrirariaDbRegistrationCursoredConnectionQueryBuilder WithItems(IBrirariaDbRegistrationQueryBuilder iBrirariaDbRegistrationQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("items", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("items", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -818,7 +818,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         }
 
         public BrirariaDbRegistrationCursoredConnectionQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }	/// <summary>
@@ -842,7 +842,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         {
             // Use this cursor from the first or the last edge, depending on direction, as the
             // starting point for the next cursored request.
-            return WithScalarField("cursor", alias: alias, directives: new[] { include, skip });
+            return WithScalarField("cursor", alias: alias, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -858,7 +858,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public BrirariaDbRegistrationCursoredEdgeQueryBuilder WithNode(IBrirariaDbRegistrationQueryBuilder iBrirariaDbRegistrationQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("node", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("node", alias: alias, queryBuilder: iBrirariaDbRegistrationQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -874,7 +874,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public BrirariaDbRegistrationCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
-            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new[] { include, skip });
+            return WithObjectField("fullTextHit", alias: alias, queryBuilder: fullTextHitQueryBuilder, directives: new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -886,7 +886,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         }
 
         public BrirariaDbRegistrationCursoredEdgeQueryBuilder()
-            : base(TypeName: null, ParentQueryBuilder: null)
+            : base(null, null)
         {
         }
     }

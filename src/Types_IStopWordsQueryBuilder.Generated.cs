@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -33,7 +31,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public IStopWordsQueryBuilder WithWord(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("word", alias, new[] { include, skip }, null);
+			return WithScalarField("word", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IStopWordsQueryBuilder ExceptWord()
@@ -46,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IStopWordsQueryBuilder WithStopWordsFragment(StopWordsQueryBuilder stopWordsQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithFragment(stopWordsQueryBuilder, new[] { include, skip });
+			return WithFragment(stopWordsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 	}
 }

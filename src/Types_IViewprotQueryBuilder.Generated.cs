@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -47,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithTableId(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("tableId", alias, new[] { include, skip }, null);
+			return WithScalarField("tableId", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptTableId()
@@ -57,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public IViewprotQueryBuilder WithOperId(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("operId", alias, new[] { include, skip }, null);
+			return WithScalarField("operId", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptOperId()
@@ -67,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public IViewprotQueryBuilder WithSuboperId(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("suboperId", alias, new[] { include, skip }, null);
+			return WithScalarField("suboperId", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptSuboperId()
@@ -77,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public IViewprotQueryBuilder WithOperDescribe(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("operDescribe", alias, new[] { include, skip }, null);
+			return WithScalarField("operDescribe", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptOperDescribe()
@@ -90,7 +88,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithRefIsn(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("refIsn", alias, new[] { include, skip }, null);
+			return WithScalarField("refIsn", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptRefIsn()
@@ -103,7 +101,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithTimeStamp(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("timeStamp", alias, new[] { include, skip }, null);
+			return WithScalarField("timeStamp", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptTimeStamp()
@@ -116,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithUserIsn(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("userIsn", alias, new[] { include, skip }, null);
+			return WithScalarField("userIsn", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptUserIsn()
@@ -126,7 +124,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public IViewprotQueryBuilder WithOperComment(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("operComment", alias, new[] { include, skip }, null);
+			return WithScalarField("operComment", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public IViewprotQueryBuilder ExceptOperComment()
@@ -139,7 +137,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("userCl", alias, iUserClQueryBuilder, new[] { include, skip });
+			return WithObjectField("userCl", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public IViewprotQueryBuilder ExceptUserCl()
@@ -152,7 +150,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithProtName(IProtNameQueryBuilder iProtNameQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("protName", alias, iProtNameQueryBuilder, new[] { include, skip });
+			return WithObjectField("protName", alias, iProtNameQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public IViewprotQueryBuilder ExceptProtName()
@@ -165,7 +163,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public IViewprotQueryBuilder WithViewprotFragment(ViewprotQueryBuilder viewprotQueryBuilder, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithFragment(viewprotQueryBuilder, new[] { include, skip });
+			return WithFragment(viewprotQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 	}

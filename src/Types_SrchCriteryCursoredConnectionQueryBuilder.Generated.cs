@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -32,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryCursoredConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The total count comes back as a scalar, so no nested builder is passed.
-			return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public SrchCriteryCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -43,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryCursoredConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The "any" field is a scalar with no subfields, taking only an alias and directives.
-			return WithScalarField("any", alias, new[] { include, skip }, null);
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public SrchCriteryCursoredConnectionQueryBuilder ExceptAny()
@@ -55,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Edges wrap each item with its cursor and full-text hit, unlike items, which return
 			// bare nodes.
-			return WithObjectField("edges", alias, srchCriteryCursoredEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, srchCriteryCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryCursoredConnectionQueryBuilder ExceptEdges()
@@ -67,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Page info here uses the cursored page info builder, matching the field metadata
 			// above.
-			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -78,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryCursoredConnectionQueryBuilder WithItems(ISrchCriteryQueryBuilder iSrchCriteryQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items select the same criterion fields as an edge node, without the cursor.
-			return WithObjectField("items", alias, iSrchCriteryQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iSrchCriteryQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryCursoredConnectionQueryBuilder ExceptItems()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryCursoredEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The cursor is a scalar; a null alias keeps the field name "cursor".
-			return WithScalarField("cursor", alias, new[] { include, skip }, null);
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public SrchCriteryCursoredEdgeQueryBuilder ExceptCursor()
@@ -39,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryCursoredEdgeQueryBuilder WithNode(ISrchCriteryQueryBuilder iSrchCriteryQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The node builder chooses which criterion fields each edge returns.
-			return WithObjectField("node", alias, iSrchCriteryQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iSrchCriteryQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryCursoredEdgeQueryBuilder ExceptNode()
@@ -49,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public SrchCriteryCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -31,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Include and skip directives are passed together, so either may be null; a null alias
 			// keeps the schema field name.
-			return WithScalarField("cursor", alias, new[] { include, skip }, null);
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public SrchCriteryPagedEdgeQueryBuilder ExceptCursor()
@@ -42,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryPagedEdgeQueryBuilder WithNode(ISrchCriteryQueryBuilder iSrchCriteryQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The node builder supplies the subfields of each search criterion on this edge.
-			return WithObjectField("node", alias, iSrchCriteryQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iSrchCriteryQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryPagedEdgeQueryBuilder ExceptNode()
@@ -53,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public SrchCriteryPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The full-text hit builder selects match details for the edge's node.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public SrchCriteryPagedEdgeQueryBuilder ExceptFullTextHit()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A scalar count needs no nested selection.
-			return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -40,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public StopWordsCursoredConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip }, null);
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsCursoredConnectionQueryBuilder ExceptAny()
@@ -51,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredConnectionQueryBuilder WithEdges(StopWordsCursoredEdgeQueryBuilder stopWordsCursoredEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Edges here must use the cursored edge builder listed in the metadata.
-			return WithObjectField("edges", alias, stopWordsCursoredEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, stopWordsCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsCursoredConnectionQueryBuilder ExceptEdges()
@@ -62,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Page info here takes the cursored builder, matching the metadata.
-			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -73,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredConnectionQueryBuilder WithItems(IStopWordsQueryBuilder iStopWordsQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items return stop-word nodes without cursors.
-			return WithObjectField("items", alias, iStopWordsQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iStopWordsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsCursoredConnectionQueryBuilder ExceptItems()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -28,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The cursor is a scalar string field on each edge.
-			return WithScalarField("cursor", alias, new[] { include, skip }, null);
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsCursoredEdgeQueryBuilder ExceptCursor()
@@ -39,7 +37,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsCursoredEdgeQueryBuilder WithNode(IStopWordsQueryBuilder iStopWordsQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The node builder selects the stop-word fields for each edge.
-			return WithObjectField("node", alias, iStopWordsQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iStopWordsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsCursoredEdgeQueryBuilder ExceptNode()
@@ -49,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public StopWordsCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsCursoredEdgeQueryBuilder ExceptFullTextHit()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The total count is requested as a plain scalar without arguments.
-			return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsPagedConnectionQueryBuilder ExceptTotalCount()
@@ -40,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public StopWordsPagedConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip }, null);
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsPagedConnectionQueryBuilder ExceptAny()
@@ -51,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedConnectionQueryBuilder WithEdges(StopWordsPagedEdgeQueryBuilder stopWordsPagedEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Each edge carries a cursor, node and full-text hit for one stop word.
-			return WithObjectField("edges", alias, stopWordsPagedEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, stopWordsPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsPagedConnectionQueryBuilder ExceptEdges()
@@ -62,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The paged page info builder must be passed here, not the cursored one.
-			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsPagedConnectionQueryBuilder ExceptPageInfo()
@@ -73,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedConnectionQueryBuilder WithItems(IStopWordsQueryBuilder iStopWordsQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items return stop-word nodes directly, without edge data.
-			return WithObjectField("items", alias, iStopWordsQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iStopWordsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsPagedConnectionQueryBuilder ExceptItems()

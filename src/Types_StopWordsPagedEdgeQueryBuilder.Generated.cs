@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -27,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public StopWordsPagedEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("cursor", alias, new[] { include, skip }, null);
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public StopWordsPagedEdgeQueryBuilder ExceptCursor()
@@ -38,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedEdgeQueryBuilder WithNode(IStopWordsQueryBuilder iStopWordsQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The stop-word builder passed in sets the subfields for each node.
-			return WithObjectField("node", alias, iStopWordsQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iStopWordsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsPagedEdgeQueryBuilder ExceptNode()
@@ -49,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public StopWordsPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The full-text hit builder selects match details for this edge.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public StopWordsPagedEdgeQueryBuilder ExceptFullTextHit()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -30,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedConnectionQueryBuilder WithTotalCount(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The total count is a scalar requested without arguments.
-			return WithScalarField("totalCount", alias, new[] { include, skip }, null);
+			return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public ViewprotPagedConnectionQueryBuilder ExceptTotalCount()
@@ -40,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public ViewprotPagedConnectionQueryBuilder WithAny(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("any", alias, new[] { include, skip }, null);
+			return WithScalarField("any", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public ViewprotPagedConnectionQueryBuilder ExceptAny()
@@ -51,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedConnectionQueryBuilder WithEdges(ViewprotPagedEdgeQueryBuilder viewprotPagedEdgeQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Edges wrap each audit record with its cursor and full-text hit.
-			return WithObjectField("edges", alias, viewprotPagedEdgeQueryBuilder, new[] { include, skip });
+			return WithObjectField("edges", alias, viewprotPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public ViewprotPagedConnectionQueryBuilder ExceptEdges()
@@ -62,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Page info here uses the paged builder, matching the metadata.
-			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+			return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public ViewprotPagedConnectionQueryBuilder ExceptPageInfo()
@@ -73,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedConnectionQueryBuilder WithItems(IViewprotQueryBuilder iViewprotQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Items return bare audit records, selected through the interface builder.
-			return WithObjectField("items", alias, iViewprotQueryBuilder, new[] { include, skip });
+			return WithObjectField("items", alias, iViewprotQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public ViewprotPagedConnectionQueryBuilder ExceptItems()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -27,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public ViewprotPagedEdgeQueryBuilder WithCursor(String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("cursor", alias, new[] { include, skip }, null);
+			return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip }, null);
 		}
 
 		public ViewprotPagedEdgeQueryBuilder ExceptCursor()
@@ -38,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedEdgeQueryBuilder WithNode(IViewprotQueryBuilder iViewprotQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The node builder selects the audit record fields for each edge.
-			return WithObjectField("node", alias, iViewprotQueryBuilder, new[] { include, skip });
+			return WithObjectField("node", alias, iViewprotQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public ViewprotPagedEdgeQueryBuilder ExceptNode()
@@ -49,7 +47,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public ViewprotPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, String alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The full-text hit builder selects match details for the edge's node.
-			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+			return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public ViewprotPagedEdgeQueryBuilder ExceptFullTextHit()

@@ -1,6 +1,3 @@
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 

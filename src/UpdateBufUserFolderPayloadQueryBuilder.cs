@@ -26,42 +26,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// With an alias, the value appears in the result under the alias and not under
 	        /// clientMutationId. Both the include and the skip directive are optional.
 	        /// </summary>
-	        public UpdateBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public UpdateBufUserFolderPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public UpdateBufUserFolderPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public UpdateBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public UpdateBufUserFolderPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public UpdateBufUserFolderPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public UpdateBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public UpdateBufUserFolderPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public UpdateBufUserFolderPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public UpdateBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public UpdateBufUserFolderPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public UpdateBufUserFolderPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public UpdateBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public UpdateBufUserFolderPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public UpdateBufUserFolderPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public UpdateBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public UpdateBufUserFolderPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -73,7 +73,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The updated folder is selected only through a sub-builder. The interface type here is
         /// the one named for "data" in the metadata, and the two must change together.
         /// </summary>
-        public UpdateBufUserFolderPayloadQueryBuilder WithData(IBufUserFolderQueryBuilder iBufUserFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<IBufUserFolderQueryBuilder>("data", alias, iBufUserFolderQueryBuilder, new[] { include, skip });
+        public UpdateBufUserFolderPayloadQueryBuilder WithData(IBufUserFolderQueryBuilder iBufUserFolderQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iBufUserFolderQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

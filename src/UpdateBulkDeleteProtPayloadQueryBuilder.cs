@@ -25,42 +25,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// With an alias, the value comes back under the alias and not under the field name.
 	        /// Either directive may be left null.
 	        /// </summary>
-	        public UpdateBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public UpdateBulkDeleteProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public UpdateBulkDeleteProtPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public UpdateBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public UpdateBulkDeleteProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public UpdateBulkDeleteProtPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public UpdateBulkDeleteProtPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public UpdateBulkDeleteProtPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public UpdateBulkDeleteProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public UpdateBulkDeleteProtPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public UpdateBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public UpdateBulkDeleteProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The updated record is selected through the given sub-builder. Its type is tied to the
         /// "data" entry in the metadata, and the two must change together.
         /// </summary>
-        public UpdateBulkDeleteProtPayloadQueryBuilder WithData(IBulkDeleteProtQueryBuilder iBulkDeleteProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<IBulkDeleteProtQueryBuilder>("data", alias, iBulkDeleteProtQueryBuilder, new[] { include, skip });
+        public UpdateBulkDeleteProtPayloadQueryBuilder WithData(IBulkDeleteProtQueryBuilder iBulkDeleteProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iBulkDeleteProtQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

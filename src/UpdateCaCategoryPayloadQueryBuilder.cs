@@ -24,42 +24,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	        /// With an alias, the value returns under the alias and not under clientMutationId. The
 	        /// two directives travel as one array, and either may be null.
 	        /// </summary>
-	        public UpdateCaCategoryPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new[] { include, skip });
+	        public UpdateCaCategoryPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field clientMutationId in result
         /// </summary>
 	    public UpdateCaCategoryPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
-	    public UpdateCaCategoryPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new[] { include, skip });
+	    public UpdateCaCategoryPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field success in result
         /// </summary>
 	    public UpdateCaCategoryPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
-	    public UpdateCaCategoryPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new[] { include, skip });
+	    public UpdateCaCategoryPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field message in result
         /// </summary>
 	    public UpdateCaCategoryPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
-	    public UpdateCaCategoryPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new[] { include, skip });
+	    public UpdateCaCategoryPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageCode in result
         /// </summary>
 	    public UpdateCaCategoryPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
-	    public UpdateCaCategoryPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new[] { include, skip });
+	    public UpdateCaCategoryPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field messageData in result
         /// </summary>
 	    public UpdateCaCategoryPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
-	    public UpdateCaCategoryPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new[] { include, skip });
+	    public UpdateCaCategoryPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field systemMessage in result
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The updated category is selected through a sub-builder whose type must match the "data"
         /// entry below.
         /// </summary>
-        public UpdateCaCategoryPayloadQueryBuilder WithData(ICaCategoryQueryBuilder iCaCategoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField<ICaCategoryQueryBuilder>("data", alias, iCaCategoryQueryBuilder, new[] { include, skip });
+        public UpdateCaCategoryPayloadQueryBuilder WithData(ICaCategoryQueryBuilder iCaCategoryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iCaCategoryQueryBuilder, new GraphQlDirective[] { include, skip });
 
         /// <summary>
         /// Exclude field data in result

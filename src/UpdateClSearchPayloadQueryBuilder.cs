@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptClientMutationId()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateClSearchPayloadQueryBuilder WithSuccess(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptSuccess()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateClSearchPayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptMessage()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateClSearchPayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptMessageCode()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateClSearchPayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptMessageData()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateClSearchPayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptSystemMessage()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The nested builder decides which record fields come back; "data" is marked
 				// complex with IClSearchQueryBuilder as its builder type.
-				return WithObjectField("data", alias, iClSearchQueryBuilder, new [] { include, skip });
+				return WithObjectField("data", alias, iClSearchQueryBuilder, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateClSearchPayloadQueryBuilder ExceptData()

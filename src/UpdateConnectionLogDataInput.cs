@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Runtime;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 

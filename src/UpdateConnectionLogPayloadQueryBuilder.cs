@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The include and skip directives travel as a two-element array in which either
 				// entry may be null.
-				return WithScalarField("clientMutationId", alias, new [] { include, skip });
+				return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptClientMutationId()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			public UpdateConnectionLogPayloadQueryBuilder WithSuccess(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
 				// Selects the "success" flag, which reports whether the update succeeded.
-				return WithScalarField("success", alias, new [] { include, skip });
+				return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptSuccess()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateConnectionLogPayloadQueryBuilder WithMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("message", alias, new [] { include, skip });
+				return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptMessage()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateConnectionLogPayloadQueryBuilder WithMessageCode(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageCode", alias, new [] { include, skip });
+				return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptMessageCode()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateConnectionLogPayloadQueryBuilder WithMessageData(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("messageData", alias, new [] { include, skip });
+				return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptMessageData()
@@ -90,7 +90,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		
 			public UpdateConnectionLogPayloadQueryBuilder WithSystemMessage(string alias = null, Schema.IncludeDirective include = null, Schema.SkipDirective skip = null)
 			{
-				return WithScalarField("systemMessage", alias, new [] { include, skip });
+				return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptSystemMessage()
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			{
 				// The nested builder decides which fields of the updated log entry are returned;
 				// its type must match QueryBuilderType in the field list.
-				return WithObjectField("data", alias, iConnectionLogQueryBuilder, new [] { include, skip });
+				return WithObjectField("data", alias, iConnectionLogQueryBuilder, new GraphQlDirective[] { include, skip });
 			}
 
 			public UpdateConnectionLogPayloadQueryBuilder ExceptData()

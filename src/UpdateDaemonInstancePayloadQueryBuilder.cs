@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 using QUAVEREL.GraphQlApiManager.Schema;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

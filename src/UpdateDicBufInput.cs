@@ -1,4 +1,3 @@
-using GraphQL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

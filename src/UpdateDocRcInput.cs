@@ -14,37 +14,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The struct default has a null Name, which marks this field as unset until the setter
         /// runs.
         /// </summary>
-        private GraphApiAlias.InputPropertyInfo _clientMutationId;
+        private InputPropertyInfo _clientMutationId;
 
         /// <summary>
         /// A unique identifier for the client performing the mutation.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<string>))]
-        public GraphApiAlias.QueryBuilderParameter<string> ClientMutationId 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        public QueryBuilderParameter<string> ClientMutationId 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<string>)_clientMutationId.Value;
-            set => _clientMutationId = new GraphApiAlias.InputPropertyInfo { Name = "clientMutationId", Value = value };
+            get => (QueryBuilderParameter<string>)_clientMutationId.Value;
+            set => _clientMutationId = new InputPropertyInfo { Name = "clientMutationId", Value = value };
         }
 
-        private GraphApiAlias.InputPropertyInfo _data;
+        private InputPropertyInfo _data;
 
         /// <summary>
         /// The change instructions for the specified `DocRc`.
         /// </summary>
-        [JsonConverter(typeof(GraphApiAlias.QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
-        public GraphApiAlias.QueryBuilderParameter<UpdateDocRcDataInput> Data 
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UpdateDocRcDataInput>))]
+        public QueryBuilderParameter<UpdateDocRcDataInput> Data 
         { 
-            get => (GraphApiAlias.QueryBuilderParameter<UpdateDocRcDataInput>)_data.Value;
+            get => (QueryBuilderParameter<UpdateDocRcDataInput>)_data.Value;
             // Only the fields assigned inside the nested data object are sent, so a partial update
             // leaves the other fields untouched.
-            set => _data = new GraphApiAlias.InputPropertyInfo { Name = "data", Value = value };
+            set => _data = new InputPropertyInfo { Name = "data", Value = value };
         }
 
         /// <summary>
         /// Emits clientMutationId and then data, each only if it was assigned. With neither
         /// assigned, nothing is sent.
         /// </summary>
-        IEnumerable<GraphApiAlias.InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
         {     
             if(_clientMutationId.Name != null)
             {

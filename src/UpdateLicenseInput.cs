@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
-using QUAVEREL.GraphQlApiManager.Client;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -22,37 +22,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateListItemsPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
 		public UpdateListItemsPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public UpdateListItemsPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public UpdateListItemsPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public UpdateListItemsPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public UpdateListItemsPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateListItemsPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateListItemsPayloadQueryBuilder WithData(IListItemsQueryBuilder iListItemsQueryBuilder,
 			string alias = null,
-			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iListItemsQueryBuilder, directives: new[] { include, skip });
+			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iListItemsQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes data from the selection, so the updated items are not returned and only the

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Either directive may be null.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptClientMutationId()
@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptSuccess()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptMessage()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptMessageCode()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptMessageData()
@@ -80,7 +80,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptSystemMessage()
@@ -95,7 +95,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoDispatcherProtPayloadQueryBuilder WithData(IMedoDispatcherProtQueryBuilder iMedoDispatcherProtQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A given alias renames "data" in the response.
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoDispatcherProtQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoDispatcherProtQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoDispatcherProtPayloadQueryBuilder ExceptData()

@@ -29,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoNodeClPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Include and skip are passed as one directive array; nulls are allowed.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptClientMutationId()
@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoNodeClPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptSuccess()
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoNodeClPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptMessage()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoNodeClPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptMessageCode()
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoNodeClPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptMessageData()
@@ -79,7 +79,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoNodeClPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptSystemMessage()
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoNodeClPayloadQueryBuilder WithData(IMedoNodeClQueryBuilder iMedoNodeClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A given alias renames "data" in the response.
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoNodeClQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoNodeClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoNodeClPayloadQueryBuilder ExceptData()

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoParticipantPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Include and skip are passed together, and either may be null.
-			return WithScalarField(field: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "clientMutationId", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptClientMutationId()
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoParticipantPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "success", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "success", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptSuccess()
@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoParticipantPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "message", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "message", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptMessage()
@@ -61,7 +61,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoParticipantPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageCode", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptMessageCode()
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoParticipantPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "messageData", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptMessageData()
@@ -81,7 +81,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateMedoParticipantPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(field: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
+			return WithScalarField(fieldName: "systemMessage", alias: alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptSystemMessage()
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateMedoParticipantPayloadQueryBuilder WithData(IMedoParticipantQueryBuilder iMedoParticipantQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// A given alias changes the response key for this field.
-			return WithObjectField(field: "data", alias: alias, queryBuilder: iMedoParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
+			return WithObjectField(fieldName: "data", alias: alias, queryBuilder: iMedoParticipantQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateMedoParticipantPayloadQueryBuilder ExceptData()

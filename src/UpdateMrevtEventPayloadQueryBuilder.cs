@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Client;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

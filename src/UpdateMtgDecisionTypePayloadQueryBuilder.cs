@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 
 #nullable enable

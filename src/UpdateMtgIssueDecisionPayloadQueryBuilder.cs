@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -71,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// the field in the response.
 		/// </summary>
 		public UpdateMtgIssueDecisionPayloadQueryBuilder WithData(IMtgIssueDecisionQueryBuilder iMtgIssueDecisionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
-			=> WithObjectField("data", alias: alias, objectFieldBuilder: iMtgIssueDecisionQueryBuilder, directives: new GraphQlDirective[] { include, skip });
+			=> WithObjectField("data", alias: alias, queryBuilder: iMtgIssueDecisionQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes "data" from the selection, which leaves only the status and message fields.

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using QUAVEREL.GraphQlApiManager;

@@ -22,37 +22,37 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithClientMutationId(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("clientMutationId", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptClientMutationId() => ExceptField("clientMutationId");
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithSuccess(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("success", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptSuccess() => ExceptField("success");
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("message", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptMessage() => ExceptField("message");
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithMessageCode(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageCode", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptMessageCode() => ExceptField("messageCode");
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithMessageData(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("messageData", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptMessageData() => ExceptField("messageData");
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithSystemMessage(
 				string alias = null,
-				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new[] { include, skip});
+				IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("systemMessage", alias, directives: new GraphQlDirective[] { include, skip});
 
 		public UpdateNewRecordCabinetPayloadQueryBuilder ExceptSystemMessage() => ExceptField("systemMessage");
 
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateNewRecordCabinetPayloadQueryBuilder WithData(INewRecordCabinetQueryBuilder iNewRecordCabinetQueryBuilder,
 			string alias = null,
-			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNewRecordCabinetQueryBuilder, directives: new[] { include, skip });
+			IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("data", alias, iNewRecordCabinetQueryBuilder, directives: new GraphQlDirective[] { include, skip });
 
 		/// <summary>
 		/// Removes data from the selection, so the updated cabinet is not returned and only the

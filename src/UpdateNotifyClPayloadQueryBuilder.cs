@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using QUAVEREL.GraphQlApiManager.JsonConverters;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyMsgTextPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Null directives are passed through unchanged in the array.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -67,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateNtfyMsgTextPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyMsgTextPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// The info or error window the user sees depends on this text together with "success".
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// "messageCode" replaces direct text when the server wants the client to localize the
 			// result.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Only meaningful when "messageCode" is at least 30000; without the code it has
 			// nothing to go with.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// Per the summary above, this flag applies to the "message" text and is read together
 			// with it.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The sub-builder chooses which fields of the modified record come back; the parameter
 			// comment calls it a bounded list of records.
-			return WithObjectField("data", alias, iNtfyMsgTextQueryBuilder, new []{include, skip});
+			return WithObjectField("data", alias, iNtfyMsgTextQueryBuilder, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

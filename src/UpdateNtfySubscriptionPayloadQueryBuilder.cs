@@ -1,4 +1,3 @@
-using GraphQL.Client.Abstractions;
 using System.Collections.Generic;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -51,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Directives that are not given stay null in the array.
-			return WithScalarField("clientMutationId", alias, new []{include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// True when the modification succeeded; check it before using "data".
-			return WithScalarField("success", alias, new []{include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Shown as an info or an error window depending on "success".
-			return WithScalarField("message", alias, new []{include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Request this when the server returns a localizable result code.
-			return WithScalarField("messageCode", alias, new []{include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Used only with codes of 30000 or higher.
-			return WithScalarField("messageData", alias, new []{include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		public UpdateNtfyUserEmailPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
 			// Per the summary above, this flag applies to the "message" text.
-			return WithScalarField("systemMessage", alias, new []{include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			SkipDirective skip = null)
 		{
 			// The nested builder controls which fields of the modified record come back.
-			return WithObjectField("data", alias, iNtfyUserEmailQueryBuilder, new []{include, skip});
+			return WithObjectField("data", alias, iNtfyUserEmailQueryBuilder, new GraphQlDirective[]{include, skip});
 		}
 
 		/// <summary>

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Serializer.Newtonsoft;
 
 using QUAVEREL.GraphQlApiManager;
 using QUAVEREL.GraphQlApiManager.Schema;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"clientMutationId", alias, new [] { include, skip });
+			return WithScalarField(@"clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptClientMutationId()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"success", alias, new [] { include, skip });
+			return WithScalarField(@"success", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptSuccess()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"message", alias, new [] { include, skip });
+			return WithScalarField(@"message", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptMessage()
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageCode", alias, new [] { include, skip });
+			return WithScalarField(@"messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptMessageCode()
@@ -86,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageData", alias, new [] { include, skip });
+			return WithScalarField(@"messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptMessageData()
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePassStopListPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"systemMessage", alias, new [] { include, skip });
+			return WithScalarField(@"systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptSystemMessage()
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The field name must stay "data" to match both the metadata entry and the server
 			// schema.
-			return WithObjectField(@"data", alias, iPassStopListQueryBuilder, new [] { include, skip });
+			return WithObjectField(@"data", alias, iPassStopListQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePassStopListPayloadQueryBuilder ExceptData()

@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"clientMutationId", alias, new [] { include, skip });
+			return WithScalarField(@"clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptClientMutationId()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"success", alias, new [] { include, skip });
+			return WithScalarField(@"success", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptSuccess()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"message", alias, new [] { include, skip });
+			return WithScalarField(@"message", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptMessage()
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageCode", alias, new [] { include, skip });
+			return WithScalarField(@"messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptMessageCode()
@@ -86,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageData", alias, new [] { include, skip });
+			return WithScalarField(@"messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptMessageData()
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePluginsPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"systemMessage", alias, new [] { include, skip });
+			return WithScalarField(@"systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptSystemMessage()
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The field name must stay "data" to match both the metadata entry and the server
 			// schema.
-			return WithObjectField(@"data", alias, iPluginsQueryBuilder, new [] { include, skip });
+			return WithObjectField(@"data", alias, iPluginsQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdatePluginsPayloadQueryBuilder ExceptData()

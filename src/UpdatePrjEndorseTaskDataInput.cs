@@ -1,7 +1,3 @@
-using GraphQL.Client;
-using GraphQL.Client;
-using GraphQL.Client;
-using GraphQL.Client;
 
 // This content is automatically generated
 

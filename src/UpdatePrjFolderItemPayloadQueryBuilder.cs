@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Reactive.Subjects;
-using GraphQL;
-using GraphQL.Client.Abstractions;
 
 // ReSharper disable InvalidXmlDocComment
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -15,7 +14,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptClientMutationId()
@@ -25,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptSuccess()
@@ -35,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptMessage()
@@ -45,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptMessageCode()
@@ -55,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptMessageData()
@@ -65,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjStageClPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptSystemMessage()
@@ -79,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdatePrjStageClPayloadQueryBuilder WithData(IPrjStageClQueryBuilder iPrjStageClQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-		    return WithObjectField("data", alias, iPrjStageClQueryBuilder, new [] { include, skip });
+		    return WithObjectField("data", alias, iPrjStageClQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjStageClPayloadQueryBuilder ExceptData()

@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -17,7 +16,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 		    // Requires a builder for the registration result, because an object field has to carry
 		    // its own selection set.
-		    return WithObjectField("registerDocResult", alias, iRegisterDocResultQueryBuilder, new [] { include, skip });
+		    return WithObjectField("registerDocResult", alias, iRegisterDocResultQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadCustomDataQueryBuilder ExceptRegisterDocResult()

@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -26,7 +25,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The include and skip directives are passed as a pair; either one may be null, in
 			// which case that directive is left out.
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptClientMutationId()
@@ -36,7 +35,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptSuccess()
@@ -46,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptMessage()
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptMessageCode()
@@ -66,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptMessageData()
@@ -76,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptSystemMessage()
@@ -88,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 		    // "data" is an object field, so the caller must supply a nested builder that chooses
 		    // its subfields; GraphQL rejects an object field without a selection.
-		    return WithObjectField("data", alias, iPrjVisaSignQueryBuilder, new [] { include, skip });
+		    return WithObjectField("data", alias, iPrjVisaSignQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptData()
@@ -98,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdatePrjVisaSignPayloadQueryBuilder WithCustomData(UpdatePrjVisaSignPayloadCustomDataQueryBuilder updatePrjVisaSignPayloadCustomDataQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-		    return WithObjectField("customData", alias, updatePrjVisaSignPayloadCustomDataQueryBuilder, new [] { include, skip });
+		    return WithObjectField("customData", alias, updatePrjVisaSignPayloadCustomDataQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdatePrjVisaSignPayloadQueryBuilder ExceptCustomData()

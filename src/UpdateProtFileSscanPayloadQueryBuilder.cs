@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"clientMutationId", alias, new [] { include, skip });
+			return WithScalarField(@"clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptClientMutationId()
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"success", alias, new [] { include, skip });
+			return WithScalarField(@"success", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptSuccess()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"message", alias, new [] { include, skip });
+			return WithScalarField(@"message", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptMessage()
@@ -72,7 +72,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageCode", alias, new [] { include, skip });
+			return WithScalarField(@"messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptMessageCode()
@@ -86,7 +86,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"messageData", alias, new [] { include, skip });
+			return WithScalarField(@"messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptMessageData()
@@ -100,7 +100,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateProtFileSscanPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField(@"systemMessage", alias, new [] { include, skip });
+			return WithScalarField(@"systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptSystemMessage()
@@ -117,7 +117,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		{
 			// The field name must stay "data" to match both the metadata entry and the server
 			// schema.
-			return WithObjectField(@"data", alias, iProtFileSscanQueryBuilder, new [] { include, skip });
+			return WithObjectField(@"data", alias, iProtFileSscanQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 		
 		public UpdateProtFileSscanPayloadQueryBuilder ExceptData()

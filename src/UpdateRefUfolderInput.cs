@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.GraphQLQueryBuilder.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -1,8 +1,4 @@
-using GraphQL.Client.Abstractions.Utilities;
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

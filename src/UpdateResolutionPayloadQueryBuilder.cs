@@ -1,4 +1,3 @@
-using GraphQlClientGenerator.isp_new_in_deloQueryBuilder;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
@@ -15,7 +14,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithClientMutationId(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] { include, skip });
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptClientMutationId()
@@ -25,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithSuccess(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("success", alias, new [] { include, skip });
+			return WithScalarField("success", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptSuccess()
@@ -35,7 +34,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("message", alias, new [] { include, skip });
+			return WithScalarField("message", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptMessage()
@@ -45,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithMessageCode(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] { include, skip });
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptMessageCode()
@@ -55,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithMessageData(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] { include, skip });
+			return WithScalarField("messageData", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptMessageData()
@@ -65,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateResolutionPayloadQueryBuilder WithSystemMessage(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] { include, skip });
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptSystemMessage()
@@ -79,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateResolutionPayloadQueryBuilder WithData(IResolutionQueryBuilder iResolutionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
 		{
-		    return WithObjectField("data", alias, iResolutionQueryBuilder, new [] { include, skip });
+		    return WithObjectField("data", alias, iResolutionQueryBuilder, new GraphQlDirective[] { include, skip });
 		}
 
 		public UpdateResolutionPayloadQueryBuilder ExceptData()

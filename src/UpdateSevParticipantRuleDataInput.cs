@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQlClientGenerator.BaseClasses;
 using Newtonsoft.Json.Linq;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

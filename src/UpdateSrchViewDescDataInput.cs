@@ -1,6 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    using GraphQL.Client.Abstractions.Utilities;
     using Newtonsoft.Json;
     using System.Collections.Generic;
     

@@ -20,7 +20,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptClientMutationId()
@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptSuccess()
@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptMessage()
@@ -50,7 +50,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptMessageCode()
@@ -60,7 +60,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptMessageData()
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRequestPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptSystemMessage()
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateUserRequestPayloadQueryBuilder WithData(IUserRequestQueryBuilder iUserRequestQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iUserRequestQueryBuilder, new [] {include, skip});
+			return WithObjectField("data", alias, iUserRequestQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRequestPayloadQueryBuilder ExceptData()

@@ -19,7 +19,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptClientMutationId()
@@ -29,7 +29,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptSuccess()
@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptMessage()
@@ -49,7 +49,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptMessageCode()
@@ -59,7 +59,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptMessageData()
@@ -69,7 +69,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptSystemMessage()
@@ -83,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateUserRightDocgroupPayloadQueryBuilder WithData(IUserRightDocgroupQueryBuilder iUserRightDocgroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iUserRightDocgroupQueryBuilder, new [] {include, skip});
+			return WithObjectField("data", alias, iUserRightDocgroupQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserRightDocgroupPayloadQueryBuilder ExceptData()

@@ -18,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("clientMutationId", alias, new [] {include, skip});
+			return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptClientMutationId()
@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("success", alias, new [] {include, skip});
+			return WithScalarField("success", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptSuccess()
@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("message", alias, new [] {include, skip});
+			return WithScalarField("message", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptMessage()
@@ -48,7 +48,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageCode", alias, new [] {include, skip});
+			return WithScalarField("messageCode", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptMessageCode()
@@ -58,7 +58,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("messageData", alias, new [] {include, skip});
+			return WithScalarField("messageData", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptMessageData()
@@ -68,7 +68,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 
 		public UpdateUserTechPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithScalarField("systemMessage", alias, new [] {include, skip});
+			return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptSystemMessage()
@@ -82,7 +82,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// </summary>
 		public UpdateUserTechPayloadQueryBuilder WithData(IUserTechQueryBuilder iUserTechQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
 		{
-			return WithObjectField("data", alias, iUserTechQueryBuilder, new [] {include, skip});
+			return WithObjectField("data", alias, iUserTechQueryBuilder, new GraphQlDirective[] {include, skip});
 		}
 
 		public UpdateUserTechPayloadQueryBuilder ExceptData()

@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using QUAVEREL.Extensions.QueryBuilder;
-	using GraphQL;
 	using Newtonsoft.Json;
 
 	/// <summary>

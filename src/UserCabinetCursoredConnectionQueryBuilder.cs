@@ -130,7 +130,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// attached.
 		/// </summary>
 		public UserCabinetCursoredConnectionQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

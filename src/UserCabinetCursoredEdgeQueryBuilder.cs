@@ -83,7 +83,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Both base arguments are null, which makes this a standalone builder.
 		/// </summary>
 		public UserCabinetCursoredEdgeQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

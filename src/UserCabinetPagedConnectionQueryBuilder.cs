@@ -129,7 +129,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// parent.
 		/// </summary>
 		public UserCabinetPagedConnectionQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		/// Both base arguments are null, which makes this a standalone builder.
 		/// </summary>
 		public UserCabinetPagedEdgeQueryBuilder()
-			: base(parentQueryBuilder: null, fieldName: null)
+			: base(null, null)
 		{
 		}
 

@@ -1,9 +1,6 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
 using System.Collections.Generic;
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Types;
 using Microsoft.Extensions.DependencyInjection;
 
 /// <summary>

@@ -1,8 +1,5 @@
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
-using GraphQL;
-using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Types;
 using Microsoft.Extensions.DependencyInjection;
 
 /// <summary>

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using QUAVEREL.GraphQlApiManager;
-using GraphQL;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

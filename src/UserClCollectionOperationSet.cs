@@ -1,4 +1,3 @@
-using QUAVEREL.GraphQlApiManager.Infrastructure;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 namespace QUAVEREL.GraphQlApiManager.Schema

@@ -26,81 +26,81 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// slot. A null result therefore cannot tell "unset" apart from "set to null"; only
         /// GetPropertyValues can.
         /// </summary>
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> IsnLclassif { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_isnLclassif)).Value; set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> IsnLclassif { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_isnLclassif)).Value; set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value }; }
         InputPropertyInfo _securlevel;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Securlevel { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_securlevel)).Value; set => _securlevel = new InputPropertyInfo { Name = "securlevel", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Securlevel { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_securlevel)).Value; set => _securlevel = new InputPropertyInfo { Name = "securlevel", Value = value }; }
         InputPropertyInfo _dueDep;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> DueDep { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_dueDep)).Value; set => _dueDep = new InputPropertyInfo { Name = "dueDep", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> DueDep { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_dueDep)).Value; set => _dueDep = new InputPropertyInfo { Name = "dueDep", Value = value }; }
         InputPropertyInfo _weight;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Weight { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_weight)).Value; set => _weight = new InputPropertyInfo { Name = "weight", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Weight { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_weight)).Value; set => _weight = new InputPropertyInfo { Name = "weight", Value = value }; }
         InputPropertyInfo _surnamePatron;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> SurnamePatron { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_surnamePatron)).Value; set => _surnamePatron = new InputPropertyInfo { Name = "surnamePatron", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> SurnamePatron { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_surnamePatron)).Value; set => _surnamePatron = new InputPropertyInfo { Name = "surnamePatron", Value = value }; }
         InputPropertyInfo _protected;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Protected { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_protected)).Value; set => _protected = new InputPropertyInfo { Name = "protected", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Protected { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_protected)).Value; set => _protected = new InputPropertyInfo { Name = "protected", Value = value }; }
         InputPropertyInfo _deleted;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Deleted { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_deleted)).Value; set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Deleted { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_deleted)).Value; set => _deleted = new InputPropertyInfo { Name = "deleted", Value = value }; }
         InputPropertyInfo _classifName;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> ClassifName { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_classifName)).Value; set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> ClassifName { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_classifName)).Value; set => _classifName = new InputPropertyInfo { Name = "classifName", Value = value }; }
         InputPropertyInfo _note;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Note { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_note)).Value; set => _note = new InputPropertyInfo { Name = "note", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Note { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_note)).Value; set => _note = new InputPropertyInfo { Name = "note", Value = value }; }
         InputPropertyInfo _oracleId;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> OracleId { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_oracleId)).Value; set => _oracleId = new InputPropertyInfo { Name = "oracleId", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> OracleId { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_oracleId)).Value; set => _oracleId = new InputPropertyInfo { Name = "oracleId", Value = value }; }
         InputPropertyInfo _admin;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Admin { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_admin)).Value; set => _admin = new InputPropertyInfo { Name = "admin", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Admin { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_admin)).Value; set => _admin = new InputPropertyInfo { Name = "admin", Value = value }; }
         InputPropertyInfo _usertype;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Usertype { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_usertype)).Value; set => _usertype = new InputPropertyInfo { Name = "usertype", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Usertype { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_usertype)).Value; set => _usertype = new InputPropertyInfo { Name = "usertype", Value = value }; }
         InputPropertyInfo _avSystems;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> AvSystems { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_avSystems)).Value; set => _avSystems = new InputPropertyInfo { Name = "avSystems", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> AvSystems { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_avSystems)).Value; set => _avSystems = new InputPropertyInfo { Name = "avSystems", Value = value }; }
         InputPropertyInfo _admSystems;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> AdmSystems { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_admSystems)).Value; set => _admSystems = new InputPropertyInfo { Name = "admSystems", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> AdmSystems { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_admSystems)).Value; set => _admSystems = new InputPropertyInfo { Name = "admSystems", Value = value }; }
         InputPropertyInfo _deloRights;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> DeloRights { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_deloRights)).Value; set => _deloRights = new InputPropertyInfo { Name = "deloRights", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> DeloRights { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_deloRights)).Value; set => _deloRights = new InputPropertyInfo { Name = "deloRights", Value = value }; }
         InputPropertyInfo _streamScanRights;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> StreamScanRights { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_streamScanRights)).Value; set => _streamScanRights = new InputPropertyInfo { Name = "streamScanRights", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> StreamScanRights { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_streamScanRights)).Value; set => _streamScanRights = new InputPropertyInfo { Name = "streamScanRights", Value = value }; }
         /// <summary>
         /// The wire name is spelled exactly as in the setter. Changing it here without changing the
         /// server schema would send a field the server does not know.
         /// </summary>
         InputPropertyInfo _archiveRigths;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> ArchiveRigths { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_archiveRigths)).Value; set => _archiveRigths = new InputPropertyInfo { Name = "archiveRigths", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> ArchiveRigths { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_archiveRigths)).Value; set => _archiveRigths = new InputPropertyInfo { Name = "archiveRigths", Value = value }; }
         InputPropertyInfo _techRights;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> TechRights { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_techRights)).Value; set => _techRights = new InputPropertyInfo { Name = "techRights", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> TechRights { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_techRights)).Value; set => _techRights = new InputPropertyInfo { Name = "techRights", Value = value }; }
         InputPropertyInfo _loginAttempts;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> LoginAttempts { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_loginAttempts)).Value; set => _loginAttempts = new InputPropertyInfo { Name = "loginAttempts", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> LoginAttempts { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_loginAttempts)).Value; set => _loginAttempts = new InputPropertyInfo { Name = "loginAttempts", Value = value }; }
         InputPropertyInfo _isPassword;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> IsPassword { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_isPassword)).Value; set => _isPassword = new InputPropertyInfo { Name = "isPassword", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> IsPassword { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_isPassword)).Value; set => _isPassword = new InputPropertyInfo { Name = "isPassword", Value = value }; }
         InputPropertyInfo _isSecurAdm;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> IsSecurAdm { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_isSecurAdm)).Value; set => _isSecurAdm = new InputPropertyInfo { Name = "isSecurAdm", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> IsSecurAdm { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_isSecurAdm)).Value; set => _isSecurAdm = new InputPropertyInfo { Name = "isSecurAdm", Value = value }; }
         InputPropertyInfo _passwordDate;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> PasswordDate { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_passwordDate)).Value; set => _passwordDate = new InputPropertyInfo { Name = "passwordDate", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> PasswordDate { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_passwordDate)).Value; set => _passwordDate = new InputPropertyInfo { Name = "passwordDate", Value = value }; }
         InputPropertyInfo _techDueDep;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> TechDueDep { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_techDueDep)).Value; set => _techDueDep = new InputPropertyInfo { Name = "techDueDep", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> TechDueDep { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_techDueDep)).Value; set => _techDueDep = new InputPropertyInfo { Name = "techDueDep", Value = value }; }
         InputPropertyInfo _note2;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> Note2 { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_note2)).Value; set => _note2 = new InputPropertyInfo { Name = "note2", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> Note2 { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_note2)).Value; set => _note2 = new InputPropertyInfo { Name = "note2", Value = value }; }
         /// <summary>
         /// Both the associated person and the associated department are sorted through the
         /// department order input type. That type applies the same set-only filtering to its own
@@ -119,8 +119,8 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         InputPropertyInfo _ftScore;
         [JsonProperty("_ftScore")]
-        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>))]
-        public QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>> FtScore { get => (QueryBuilderParameter<Nullable<QUAVEREL.GraphQlApiManager.SortDirection>>)((InputPropertyInfo)(_ftScore)).Value; set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<Nullable<SortDirection>>))]
+        public QueryBuilderParameter<Nullable<SortDirection>> FtScore { get => (QueryBuilderParameter<Nullable<SortDirection>>)((InputPropertyInfo)(_ftScore)).Value; set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value }; }
         /// <summary>
         /// Returns the assigned properties in declaration order, not in assignment order. Any field
         /// set explicitly, even to null, is included with its recorded Name. Fields never touched

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Diagnostics.Contracts;
 using System.Text.Json.Serialization;
-using GraphQL;
 
 namespace QUAVEREL.GraphQlApiManager.Schema;
 
@@ -18,10 +17,10 @@ public class UserClXToOneOperationSet : IGraphQlInputObject
 
     private @InputPropertyInfo _isNull;
 
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@UserClQueryFilterInput>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClQueryFilterInput> @Matches
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<@UserClQueryFilterInput>))]
+    public @QueryBuilderParameter<@UserClQueryFilterInput> @Matches
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@UserClQueryFilterInput>)this._matches.Value; }
+        get { return (@QueryBuilderParameter<@UserClQueryFilterInput>)this._matches.Value; }
         // Matches applies a nested user filter to the linked record.
         set { this._matches = new InputPropertyInfo { Name = "matches", Value = value }; }
     }
@@ -29,17 +28,17 @@ public class UserClXToOneOperationSet : IGraphQlInputObject
     /// <summary>
     /// IsNull is a nullable bool. Assigning null still marks the field as set and sends it.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<@bool?>))]
-    public QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@bool?> @IsNull
+    [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<bool?>))]
+    public @QueryBuilderParameter<bool?> @IsNull
     {
-        get { return (QUAVEREL.GraphQlApiManager.@QueryBuilderParameter<@bool?>)this._isNull.Value; }
+        get { return (@QueryBuilderParameter<bool?>)this._isNull.Value; }
         set { this._isNull = new InputPropertyInfo { Name = "isNull", Value = value }; }
     }
 
     /// <summary>
     /// The slot's Name, not its Value, decides whether each member is emitted.
     /// </summary>
-    System.Collections.Generic.IEnumerable<QUAVEREL.GraphQlApiManager.@InputPropertyInfo> QUAVEREL.GraphQlApiManager.@IGraphQlInputObject.GetPropertyValues()
+    System.Collections.Generic.IEnumerable<@InputPropertyInfo> @IGraphQlInputObject.GetPropertyValues()
     {
         if  (this._matches.Name != null)
             yield return this._matches;

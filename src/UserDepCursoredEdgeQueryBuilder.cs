@@ -38,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // The include and skip directives may both be null, since they default to null. Either
             // one, both or neither end up in the array passed on.
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         {
             // Passing an alias lets the same field appear twice with different sub-selections
             // without a name clash in the response.
-            return WithObjectField("node", alias, iUserDepQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iUserDepQueryBuilder, new GraphQlDirective[] { include, skip });
         }
         public UserDepCursoredEdgeQueryBuilder ExceptNode()
         {
@@ -70,7 +70,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// </summary>
         public UserDepCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         /// <summary>

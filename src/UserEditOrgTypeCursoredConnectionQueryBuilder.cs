@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using JetBrains.Annotations;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -19,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypeCursoredConnectionQueryBuilder WithTotalCount([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("totalCount", alias, new [] { include, skip });
+		return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypeCursoredConnectionQueryBuilder ExceptTotalCount()
@@ -28,7 +27,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public UserEditOrgTypeCursoredConnectionQueryBuilder WithAny([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("any", alias, new [] { include, skip });
+		return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypeCursoredConnectionQueryBuilder ExceptAny()
@@ -40,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypeCursoredConnectionQueryBuilder WithEdges([NotNull] UserEditOrgTypeCursoredEdgeQueryBuilder userEditOrgTypeCursoredEdgeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("edges", alias, userEditOrgTypeCursoredEdgeQueryBuilder, new [] { include, skip });
+		return WithObjectField("edges", alias, userEditOrgTypeCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypeCursoredConnectionQueryBuilder ExceptEdges()
@@ -52,7 +51,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypeCursoredConnectionQueryBuilder WithPageInfo([NotNull] CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new [] { include, skip });
+		return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypeCursoredConnectionQueryBuilder ExceptPageInfo()
@@ -64,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypeCursoredConnectionQueryBuilder WithItems([NotNull] IUserEditOrgTypeQueryBuilder iUserEditOrgTypeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("items", alias, iUserEditOrgTypeQueryBuilder, new [] { include, skip });
+		return WithObjectField("items", alias, iUserEditOrgTypeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypeCursoredConnectionQueryBuilder ExceptItems()

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using JetBrains.Annotations;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -19,7 +18,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedConnectionQueryBuilder WithTotalCount([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("totalCount", alias, new [] { include, skip });
+		return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedConnectionQueryBuilder ExceptTotalCount()
@@ -31,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedConnectionQueryBuilder WithAny([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("any", alias, new [] { include, skip });
+		return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedConnectionQueryBuilder ExceptAny()
@@ -44,7 +43,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedConnectionQueryBuilder WithEdges([NotNull] UserEditOrgTypePagedEdgeQueryBuilder userEditOrgTypePagedEdgeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("edges", alias, userEditOrgTypePagedEdgeQueryBuilder, new [] { include, skip });
+		return WithObjectField("edges", alias, userEditOrgTypePagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedConnectionQueryBuilder ExceptEdges()
@@ -56,7 +55,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedConnectionQueryBuilder WithPageInfo([NotNull] PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new [] { include, skip });
+		return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedConnectionQueryBuilder ExceptPageInfo()
@@ -68,7 +67,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedConnectionQueryBuilder WithItems([NotNull] IUserEditOrgTypeQueryBuilder iUserEditOrgTypeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("items", alias, iUserEditOrgTypeQueryBuilder, new [] { include, skip });
+		return WithObjectField("items", alias, iUserEditOrgTypeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedConnectionQueryBuilder ExceptItems()

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Http;
 using JetBrains.Annotations;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -18,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedEdgeQueryBuilder WithCursor([CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithScalarField("cursor", alias, new [] { include, skip });
+		return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedEdgeQueryBuilder ExceptCursor()
@@ -27,7 +26,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 		}
 	public UserEditOrgTypePagedEdgeQueryBuilder WithNode([NotNull] IUserEditOrgTypeQueryBuilder iUserEditOrgTypeQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("node", alias, iUserEditOrgTypeQueryBuilder, new [] { include, skip });
+		return WithObjectField("node", alias, iUserEditOrgTypeQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedEdgeQueryBuilder ExceptNode()
@@ -39,7 +38,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 	/// </summary>
 	public UserEditOrgTypePagedEdgeQueryBuilder WithFullTextHit([NotNull] FullTextHitQueryBuilder fullTextHitQueryBuilder, [CanBeNull] string alias = null, [CanBeNull] IncludeDirective include = null, [CanBeNull] SkipDirective skip = null)
 	{
-		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new [] { include, skip });
+		return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
 	}
 
 		public UserEditOrgTypePagedEdgeQueryBuilder ExceptFullTextHit()

@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections;
     using System.Collections.Generic;
-    using GraphQL.Client.Abstractions;
-    using GraphQL.Client.Abstractions.Websocket;
     using NewtonsoftJson = Newtonsoft.Json;
 
     /// <summary>
@@ -28,50 +26,50 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The converter writes the QueryBuilderParameter wrapper as its plain value, so the JSON
         /// carries the direction itself, not the wrapper object.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnLclassif
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnLclassif
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnLclassif.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnLclassif.Value;
             // Assigning null still records the field with its name, so an explicit null is sent,
             // unlike a property never assigned.
             set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Operation
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Operation
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_operation.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_operation.Value;
             set => _operation = new InputPropertyInfo { Name = "operation", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnObj
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnObj
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnObj.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnObj.Value;
             set => _isnObj = new InputPropertyInfo { Name = "isnObj", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> KindObj
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> KindObj
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_kindObj.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_kindObj.Value;
             set => _kindObj = new InputPropertyInfo { Name = "kindObj", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> LastAccessTime
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> LastAccessTime
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_lastAccessTime.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_lastAccessTime.Value;
             set => _lastAccessTime = new InputPropertyInfo { Name = "lastAccessTime", Value = value };
         }
 
         /// <summary>
         /// Nested sort on the linked user record, serialized as an object of its own order fields.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput> UserCl
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
+        public QueryBuilderParameter<UserClOrderItemInput> UserCl
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
+            get => (QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
             set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
@@ -80,10 +78,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// Name must keep "_ftScore".
         /// </summary>
         [NewtonsoftJson::JsonProperty("_ftScore")]
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FtScore
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_ftScore.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
 

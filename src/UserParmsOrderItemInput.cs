@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections;
     using System.Collections.Generic;
-    using GraphQL.Client.Abstractions;
-    using GraphQL.Client.Abstractions.Websocket;
     using NewtonsoftJson = Newtonsoft.Json;
 
     /// <summary>
@@ -24,39 +22,39 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// The converter emits the plain direction held by the wrapper.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnUserOwner
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnUserOwner
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnUserOwner.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnUserOwner.Value;
             // Setting null still records the field, so null is sent rather than omitted.
             set => _isnUserOwner = new InputPropertyInfo { Name = "isnUserOwner", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> ParmName
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> ParmName
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_parmName.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_parmName.Value;
             set => _parmName = new InputPropertyInfo { Name = "parmName", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> ParmGroup
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> ParmGroup
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_parmGroup.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_parmGroup.Value;
             set => _parmGroup = new InputPropertyInfo { Name = "parmGroup", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> ParmValue
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> ParmValue
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_parmValue.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_parmValue.Value;
             set => _parmValue = new InputPropertyInfo { Name = "parmValue", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput> UserCl
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
+        public QueryBuilderParameter<UserClOrderItemInput> UserCl
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
+            get => (QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
             set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
@@ -64,10 +62,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The leading underscore belongs to the server field name and must be kept in both places.
         /// </summary>
         [NewtonsoftJson::JsonProperty("_ftScore")]
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FtScore
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_ftScore.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
 

@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections;
     using System.Collections.Generic;
-    using GraphQL.Client.Abstractions;
-    using GraphQL.Client.Abstractions.Websocket;
     using NewtonsoftJson = Newtonsoft.Json;
 
     /// <summary>
@@ -25,49 +23,49 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// The converter writes the wrapped direction, not the wrapper object.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnUser
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnUser
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnUser.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnUser.Value;
             // Setting null still marks the field, so an explicit null is sent.
             set => _isnUser = new InputPropertyInfo { Name = "isnUser", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnRequest
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnRequest
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnRequest.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnRequest.Value;
             set => _isnRequest = new InputPropertyInfo { Name = "isnRequest", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Weight
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Weight
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_weight.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_weight.Value;
             set => _weight = new InputPropertyInfo { Name = "weight", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Params
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Params
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_params.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_params.Value;
             set => _params = new InputPropertyInfo { Name = "params", Value = value };
         }
 
         /// <summary>
         /// Nested sort on the linked search request record.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SrchRequestOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<SrchRequestOrderItemInput> SrchRequest
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SrchRequestOrderItemInput>))]
+        public QueryBuilderParameter<SrchRequestOrderItemInput> SrchRequest
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchRequestOrderItemInput>)_srchRequest.Value;
+            get => (QueryBuilderParameter<SrchRequestOrderItemInput>)_srchRequest.Value;
             set => _srchRequest = new InputPropertyInfo { Name = "srchRequest", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput> UserCl
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
+        public QueryBuilderParameter<UserClOrderItemInput> UserCl
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
+            get => (QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
             set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
@@ -75,10 +73,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The underscore prefix is part of the server name, kept in the attribute and in Name.
         /// </summary>
         [NewtonsoftJson::JsonProperty("_ftScore")]
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FtScore
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_ftScore.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
 

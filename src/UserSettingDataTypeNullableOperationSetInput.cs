@@ -21,7 +21,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Matches the NULL of a nullable Scalar?
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<bool?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<bool?>))]
         public QueryBuilderParameter<bool?> IsNull
         {
             get { return (QueryBuilderParameter<bool?>)_isNull.Value; }
@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with variable content to be used with the extended set compare commands.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserSettingDataTypeTargetSetNullInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserSettingDataTypeTargetSetNullInput>))]
         public QueryBuilderParameter<UserSettingDataTypeTargetSetNullInput> Equal
         {
             get { return (QueryBuilderParameter<UserSettingDataTypeTargetSetNullInput>)_equal.Value; }
@@ -44,7 +44,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with variable content to be used with the extended set compare commands.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserSettingDataTypeTargetSetNullInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserSettingDataTypeTargetSetNullInput>))]
         public QueryBuilderParameter<UserSettingDataTypeTargetSetNullInput> NotEqual
         {
             get { return (QueryBuilderParameter<UserSettingDataTypeTargetSetNullInput>)_notEqual.Value; }
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with variable content to be used with the extended set compare commands.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<UserSettingDataTypeTargetSetInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<UserSettingDataTypeTargetSetInput>>))]
         public QueryBuilderParameter<ICollection<UserSettingDataTypeTargetSetInput>> In
         {
             get { return (QueryBuilderParameter<ICollection<UserSettingDataTypeTargetSetInput>>)_in.Value; }
@@ -66,7 +66,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with variable content to be used with the extended set compare commands.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<UserSettingDataTypeTargetSetInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<UserSettingDataTypeTargetSetInput>>))]
         public QueryBuilderParameter<ICollection<UserSettingDataTypeTargetSetInput>> NotIn
         {
             get { return (QueryBuilderParameter<ICollection<UserSettingDataTypeTargetSetInput>>)_notIn.Value; }

@@ -17,7 +17,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// A nullable target value of defined type to compare.     
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserSettingDataType?>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserSettingDataType?>))]
         public QueryBuilderParameter<UserSettingDataType?> Value
         {
             get { return (QueryBuilderParameter<UserSettingDataType?>)_value.Value; }

@@ -27,7 +27,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<UserSettingQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<UserSettingQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<UserSettingQueryFilterInput>> And
         {
             // When And was never assigned, the stored Value is null, so the cast returns null
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Evaluates to a Boolean combination of the query schema entity type filters passed to this list element.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<ICollection<UserSettingQueryFilterInput>>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<UserSettingQueryFilterInput>>))]
         public QueryBuilderParameter<ICollection<UserSettingQueryFilterInput>> Or
         {
             get { return (QueryBuilderParameter<ICollection<UserSettingQueryFilterInput>>)_or.Value; }
@@ -53,7 +53,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type Long as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> Id
         {
             get { return (QueryBuilderParameter<NullableLongOperationSet>)_id.Value; }
@@ -64,7 +64,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type Long as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableLongOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableLongOperationSet>))]
         public QueryBuilderParameter<NullableLongOperationSet> UserId
         {
             get { return (QueryBuilderParameter<NullableLongOperationSet>)_userId.Value; }
@@ -74,7 +74,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Module
         {
             get { return (QueryBuilderParameter<NullableStringOperationSet>)_module.Value; }
@@ -84,7 +84,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Category
         {
             get { return (QueryBuilderParameter<NullableStringOperationSet>)_category.Value; }
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Subcategory
         {
             get { return (QueryBuilderParameter<NullableStringOperationSet>)_subcategory.Value; }
@@ -104,7 +104,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> SettingsKey
         {
             get { return (QueryBuilderParameter<NullableStringOperationSet>)_settingsKey.Value; }
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type String as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableStringOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableStringOperationSet>))]
         public QueryBuilderParameter<NullableStringOperationSet> Value
         {
             get { return (QueryBuilderParameter<NullableStringOperationSet>)_value.Value; }
@@ -126,7 +126,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type UserSettingDataType as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserSettingDataTypeNullableOperationSetInput>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<UserSettingDataTypeNullableOperationSetInput>))]
         public QueryBuilderParameter<UserSettingDataTypeNullableOperationSetInput> DataType
         {
             get { return (QueryBuilderParameter<UserSettingDataTypeNullableOperationSetInput>)_dataType.Value; }
@@ -138,7 +138,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type DateTime as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<NullableDateTimeOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<NullableDateTimeOperationSet>))]
         public QueryBuilderParameter<NullableDateTimeOperationSet> TimeStamp
         {
             get { return (QueryBuilderParameter<NullableDateTimeOperationSet>)_timeStamp.Value; }
@@ -148,7 +148,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Object with available operations for the scalar type FtGroup as input.
         /// </summary>
-        [JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<FtGroupOperationSet>))]
+        [JsonConverter(typeof(QueryBuilderParameterConverter<FtGroupOperationSet>))]
         public QueryBuilderParameter<FtGroupOperationSet> Default
         {
             get { return (QueryBuilderParameter<FtGroupOperationSet>)_default.Value; }

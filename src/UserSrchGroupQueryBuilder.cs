@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
@@ -46,22 +42,22 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// Scalar field; the alias renames it in the response, and the directives may be null.
         /// </summary>
-        public UserSrchGroupQueryBuilder WithIsnUser(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnUser", alias, new[] { include, skip }); }
+        public UserSrchGroupQueryBuilder WithIsnUser(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnUser", alias, new GraphQlDirective[] { include, skip }); }
         public UserSrchGroupQueryBuilder ExceptIsnUser() { return ExceptField("isnUser"); }
 
-        public UserSrchGroupQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new[] { include, skip }); }
+        public UserSrchGroupQueryBuilder WithIsnGroup(string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithScalarField("isnGroup", alias, new GraphQlDirective[] { include, skip }); }
         public UserSrchGroupQueryBuilder ExceptIsnGroup() { return ExceptField("isnGroup"); }
 
         /// <summary>
         /// User
         /// </summary>
-        public UserSrchGroupQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("userCl", alias, iUserClQueryBuilder, new[] { include, skip }); }
+        public UserSrchGroupQueryBuilder WithUserCl(IUserClQueryBuilder iUserClQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("userCl", alias, iUserClQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public UserSrchGroupQueryBuilder ExceptUserCl() { return ExceptField("userCl"); }
 
         /// <summary>
         /// Group
         /// </summary>
-        public UserSrchGroupQueryBuilder WithSrchGroup(ISrchGroupQueryBuilder iSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroup", alias, iSrchGroupQueryBuilder, new[] { include, skip }); }
+        public UserSrchGroupQueryBuilder WithSrchGroup(ISrchGroupQueryBuilder iSrchGroupQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) { return WithObjectField("srchGroup", alias, iSrchGroupQueryBuilder, new GraphQlDirective[] { include, skip }); }
         public UserSrchGroupQueryBuilder ExceptSrchGroup() { return ExceptField("srchGroup"); }
         #endregion
     }

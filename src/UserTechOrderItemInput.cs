@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections;
     using System.Collections.Generic;
-    using GraphQL.Client.Abstractions;
-    using GraphQL.Client.Abstractions.Websocket;
     using NewtonsoftJson = Newtonsoft.Json;
 
     /// <summary>
@@ -25,46 +23,46 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// The converter writes the plain direction held by the wrapper.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnLclassif
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnLclassif
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnLclassif.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnLclassif.Value;
             // Setting null still marks the field, so null goes to the server.
             set => _isnLclassif = new InputPropertyInfo { Name = "isnLclassif", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FuncNum
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FuncNum
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_funcNum.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_funcNum.Value;
             set => _funcNum = new InputPropertyInfo { Name = "funcNum", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Due
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Due
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_due.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_due.Value;
             set => _due = new InputPropertyInfo { Name = "due", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> ClassifId
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> ClassifId
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_classifId.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_classifId.Value;
             set => _classifId = new InputPropertyInfo { Name = "classifId", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Allowed
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Allowed
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_allowed.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_allowed.Value;
             set => _allowed = new InputPropertyInfo { Name = "allowed", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput> UserCl
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
+        public QueryBuilderParameter<UserClOrderItemInput> UserCl
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
+            get => (QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
             set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
@@ -73,10 +71,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// and Name.
         /// </summary>
         [NewtonsoftJson::JsonProperty("_ftScore")]
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FtScore
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_ftScore.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
 

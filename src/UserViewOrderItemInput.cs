@@ -2,8 +2,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 {
     using System.Collections;
     using System.Collections.Generic;
-    using GraphQL.Client.Abstractions;
-    using GraphQL.Client.Abstractions.Websocket;
     using NewtonsoftJson = Newtonsoft.Json;
 
     /// <summary>
@@ -24,42 +22,42 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// The converter emits the wrapped direction rather than the wrapper object.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnUser
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnUser
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnUser.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnUser.Value;
             // Setting null still records the field, so null is sent.
             set => _isnUser = new InputPropertyInfo { Name = "isnUser", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> IsnView
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> IsnView
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_isnView.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_isnView.Value;
             set => _isnView = new InputPropertyInfo { Name = "isnView", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> Weight
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Weight
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_weight.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_weight.Value;
             set => _weight = new InputPropertyInfo { Name = "weight", Value = value };
         }
 
         /// <summary>
         /// Nested sort on the linked search view record.
         /// </summary>
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SrchViewOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<SrchViewOrderItemInput> SrchView
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SrchViewOrderItemInput>))]
+        public QueryBuilderParameter<SrchViewOrderItemInput> SrchView
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SrchViewOrderItemInput>)_srchView.Value;
+            get => (QueryBuilderParameter<SrchViewOrderItemInput>)_srchView.Value;
             set => _srchView = new InputPropertyInfo { Name = "srchView", Value = value };
         }
 
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<UserClOrderItemInput>))]
-        public GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput> UserCl
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<UserClOrderItemInput>))]
+        public QueryBuilderParameter<UserClOrderItemInput> UserCl
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
+            get => (QueryBuilderParameter<UserClOrderItemInput>)_userCl.Value;
             set => _userCl = new InputPropertyInfo { Name = "userCl", Value = value };
         }
 
@@ -67,10 +65,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// The underscore prefix belongs to the server field name and must match in both places.
         /// </summary>
         [NewtonsoftJson::JsonProperty("_ftScore")]
-        [NewtonsoftJson::JsonConverter(typeof(QUAVEREL.GraphQlApiManager.QueryBuilderParameterConverter<SortDirection?>))]
-        public GraphQlApiManager.QueryBuilderParameter<SortDirection?> FtScore
+        [NewtonsoftJson::JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> FtScore
         {
-            get => (QUAVEREL.GraphQlApiManager.QueryBuilderParameter<SortDirection?>)_ftScore.Value;
+            get => (QueryBuilderParameter<SortDirection?>)_ftScore.Value;
             set => _ftScore = new InputPropertyInfo { Name = "_ftScore", Value = value };
         }
 

@@ -28,7 +28,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region totalCount
 
-        public WapiSessionPagedConnectionQueryBuilder WithTotalCount(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionPagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("totalCount", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region any
 
-        public WapiSessionPagedConnectionQueryBuilder WithAny(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionPagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("any", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -54,7 +54,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region edges
 
-        public WapiSessionPagedConnectionQueryBuilder WithEdges(WapiSessionPagedEdgeQueryBuilder wapiSessionPagedEdgeQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionPagedConnectionQueryBuilder WithEdges(WapiSessionPagedEdgeQueryBuilder wapiSessionPagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("edges", alias, wapiSessionPagedEdgeQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -71,7 +71,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// This connection uses the paged page-info builder. Cursored connections use a different
         /// type.
         /// </summary>
-        public WapiSessionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// Items are typed by the session interface builder, so each item also carries __typename.
         /// </summary>
-        public WapiSessionPagedConnectionQueryBuilder WithItems(IWapiSessionQueryBuilder iWapiSessionQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionPagedConnectionQueryBuilder WithItems(IWapiSessionQueryBuilder iWapiSessionQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("items", alias, iWapiSessionQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

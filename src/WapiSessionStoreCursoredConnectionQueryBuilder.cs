@@ -33,7 +33,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// totalCount is a scalar selection with no arguments.
         /// </summary>
-        public WapiSessionStoreCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("totalCount", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -46,7 +46,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region any
 
-        public WapiSessionStoreCursoredConnectionQueryBuilder WithAny(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("any", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -63,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Select edges when the cursors are needed to ask for the next or previous page with after
         /// and before.
         /// </summary>
-        public WapiSessionStoreCursoredConnectionQueryBuilder WithEdges(WapiSessionStoreCursoredEdgeQueryBuilder wapiSessionStoreCursoredEdgeQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredConnectionQueryBuilder WithEdges(WapiSessionStoreCursoredEdgeQueryBuilder wapiSessionStoreCursoredEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("edges", alias, wapiSessionStoreCursoredEdgeQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -76,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region pageInfo
 
-        public WapiSessionStoreCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -92,7 +92,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// items gives the stores directly, without their cursors.
         /// </summary>
-        public WapiSessionStoreCursoredConnectionQueryBuilder WithItems(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredConnectionQueryBuilder WithItems(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("items", alias, iWapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

@@ -23,7 +23,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region cursor
 
-        public WapiSessionStoreCursoredEdgeQueryBuilder WithCursor(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("cursor", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -40,7 +40,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// The node builder is an interface builder, so __typename is always part of the nested
         /// selection unless it is removed.
         /// </summary>
-        public WapiSessionStoreCursoredEdgeQueryBuilder WithNode(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredEdgeQueryBuilder WithNode(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("node", alias, iWapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// fullTextHit takes the same builder type as it does on the paged and meeting edges.
         /// </summary>
-        public WapiSessionStoreCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStoreCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

@@ -32,7 +32,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// totalCount comes from the server alongside the page of rows.
         /// </summary>
-        public WapiSessionStorePagedConnectionQueryBuilder WithTotalCount(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedConnectionQueryBuilder WithTotalCount(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("totalCount", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -45,7 +45,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region any
 
-        public WapiSessionStorePagedConnectionQueryBuilder WithAny(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedConnectionQueryBuilder WithAny(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("any", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -62,7 +62,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// Edges wrap each store together with its cursor and full-text hit. Select them only when
         /// those extras are needed, since items gives the stores alone.
         /// </summary>
-        public WapiSessionStorePagedConnectionQueryBuilder WithEdges(WapiSessionStorePagedEdgeQueryBuilder wapiSessionStorePagedEdgeQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedConnectionQueryBuilder WithEdges(WapiSessionStorePagedEdgeQueryBuilder wapiSessionStorePagedEdgeQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("edges", alias, wapiSessionStorePagedEdgeQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -75,7 +75,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region pageInfo
 
-        public WapiSessionStorePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -91,7 +91,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// items takes the interface builder, so every item in the result also carries __typename.
         /// </summary>
-        public WapiSessionStorePagedConnectionQueryBuilder WithItems(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedConnectionQueryBuilder WithItems(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("items", alias, iWapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

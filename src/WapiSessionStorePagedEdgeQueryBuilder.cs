@@ -23,7 +23,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         #endregion
         #region cursor
 
-        public WapiSessionStorePagedEdgeQueryBuilder WithCursor(string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedEdgeQueryBuilder WithCursor(string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithScalarField("cursor", alias, new GraphQlDirective?[] { include, skip }, null);
         }
@@ -39,7 +39,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// <summary>
         /// The node is the store itself. Its builder adds __typename on construction.
         /// </summary>
-        public WapiSessionStorePagedEdgeQueryBuilder WithNode(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedEdgeQueryBuilder WithNode(IWapiSessionStoreQueryBuilder iWapiSessionStoreQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("node", alias, iWapiSessionStoreQueryBuilder, new GraphQlDirective?[] { include, skip });
         }
@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// fullTextHit is an object field, so it needs its own builder to say which subfields to
         /// fetch.
         /// </summary>
-        public WapiSessionStorePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, Directives.IncludeDirective? include = null, Directives.SkipDirective? skip = null)
+        public WapiSessionStorePagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string? alias = null, IncludeDirective? include = null, SkipDirective? skip = null)
         {
             return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective?[] { include, skip });
         }

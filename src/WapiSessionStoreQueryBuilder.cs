@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 
-using GraphQL;
-using GraphQL.Client;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Http;
 
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
-using QUAVEREL.GraphQlApiManager.Schema.InputTypes;
-using QUAVEREL.GraphQlApiManager.Schema.QueryBuilders;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 {

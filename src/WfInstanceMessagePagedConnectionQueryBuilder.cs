@@ -6,9 +6,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     using System.Collections.Generic;
     using System.Linq;
     
-    using GraphQL;
     
-    using GraphQlClient.Core;
     /// <summary>
     /// A connection struct with pages.
     ///  - No cursors

@@ -1,4 +1,3 @@
-using GraphQlGenerator;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

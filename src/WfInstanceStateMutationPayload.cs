@@ -63,7 +63,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfInstanceStatePayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptClientMutationId()
         {
@@ -76,7 +76,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public CreateWfInstanceStatePayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptSuccess()
         {
@@ -85,7 +85,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfInstanceStatePayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptMessage()
         {
@@ -94,7 +94,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfInstanceStatePayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptMessageCode()
         {
@@ -103,7 +103,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfInstanceStatePayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptMessageData()
         {
@@ -112,7 +112,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfInstanceStatePayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptSystemMessage()
         {
@@ -125,7 +125,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public CreateWfInstanceStatePayloadQueryBuilder WithData(IWfInstanceStateQueryBuilder iWfInstanceStateQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iWfInstanceStateQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, iWfInstanceStateQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public CreateWfInstanceStatePayloadQueryBuilder ExceptData()
         {
@@ -190,7 +190,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptClientMutationId()
         {
@@ -199,7 +199,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptSuccess()
         {
@@ -208,7 +208,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptMessage()
         {
@@ -217,7 +217,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptMessageCode()
         {
@@ -226,7 +226,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptMessageData()
         {
@@ -235,7 +235,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfInstanceStatePayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptSystemMessage()
         {
@@ -248,7 +248,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public UpdateWfInstanceStatePayloadQueryBuilder WithData(IWfInstanceStateQueryBuilder iWfInstanceStateQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iWfInstanceStateQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, iWfInstanceStateQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfInstanceStatePayloadQueryBuilder ExceptData()
         {
@@ -307,7 +307,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public DeleteWfInstanceStatePayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptClientMutationId()
         {
@@ -316,7 +316,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteWfInstanceStatePayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptSuccess()
         {
@@ -325,7 +325,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteWfInstanceStatePayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptMessage()
         {
@@ -334,7 +334,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteWfInstanceStatePayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptMessageCode()
         {
@@ -343,7 +343,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteWfInstanceStatePayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptMessageData()
         {
@@ -352,7 +352,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public DeleteWfInstanceStatePayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public DeleteWfInstanceStatePayloadQueryBuilder ExceptSystemMessage()
         {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
-using GraphQL.Client.Abstractions.Utilities;
 
 namespace QUAVEREL.GraphQlApiManager.Schema
 

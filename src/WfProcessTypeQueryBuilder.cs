@@ -6,35 +6,35 @@ namespace QUAVEREL.GraphQlApiManager.Schema
     /// connection (Cr). Each form has its own field name, so they can all sit in one query without
     /// aliases.
     /// </summary>
-    public class WfProcessTypeQueryBuilder : QUAVEREL.GraphQlApiManager.GraphQlQueryBuilder<WfProcessTypeQueryBuilder>
+    public class WfProcessTypeQueryBuilder : GraphQlQueryBuilder<WfProcessTypeQueryBuilder>
     {
         protected override string TypeName => "WfProcessType";
-        public override System.Collections.Generic.IReadOnlyList<QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata> AllFields => AllFieldMetadata;
-        public WfProcessTypeQueryBuilder WithIsnProcessType(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("isnProcessType", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public override System.Collections.Generic.IReadOnlyList<GraphQlFieldMetadata> AllFields => AllFieldMetadata;
+        public WfProcessTypeQueryBuilder WithIsnProcessType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnProcessType", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptIsnProcessType() => ExceptField("isnProcessType");
-        public WfProcessTypeQueryBuilder WithIsnLibrary(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("isnLibrary", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithIsnLibrary(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("isnLibrary", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptIsnLibrary() => ExceptField("isnLibrary");
-        public WfProcessTypeQueryBuilder WithProcessTypeName(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("processTypeName", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithProcessTypeName(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("processTypeName", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptProcessTypeName() => ExceptField("processTypeName");
-        public WfProcessTypeQueryBuilder WithProcessTypeDescription(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("processTypeDescription", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithProcessTypeDescription(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("processTypeDescription", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptProcessTypeDescription() => ExceptField("processTypeDescription");
-        public WfProcessTypeQueryBuilder WithDeleted(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("deleted", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithDeleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleted", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptDeleted() => ExceptField("deleted");
-        public WfProcessTypeQueryBuilder WithNote(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("note", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithNote(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("note", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptNote() => ExceptField("note");
-        public WfProcessTypeQueryBuilder WithDeleteCompleted(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("deleteCompleted", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithDeleteCompleted(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("deleteCompleted", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptDeleteCompleted() => ExceptField("deleteCompleted");
-        public WfProcessTypeQueryBuilder WithInstanceLimitType(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("instanceLimitType", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithInstanceLimitType(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("instanceLimitType", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptInstanceLimitType() => ExceptField("instanceLimitType");
-        public WfProcessTypeQueryBuilder WithKindObject(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("kindObject", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithKindObject(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("kindObject", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptKindObject() => ExceptField("kindObject");
-        public WfProcessTypeQueryBuilder WithMetaData(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("metaData", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithMetaData(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("metaData", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptMetaData() => ExceptField("metaData");
-        public WfProcessTypeQueryBuilder WithStartForm(string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithScalarField("startForm", alias, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithStartForm(string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithScalarField("startForm", alias, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptStartForm() => ExceptField("startForm");
-        public WfProcessTypeQueryBuilder WithWfLibrary(IWfLibraryQueryBuilder iWfLibraryQueryBuilder, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithObjectField("wfLibrary", alias, iWfLibraryQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithWfLibrary(IWfLibraryQueryBuilder iWfLibraryQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("wfLibrary", alias, iWfLibraryQueryBuilder, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptWfLibrary() => ExceptField("wfLibrary");
-        public WfProcessTypeQueryBuilder WithWfInstances(IWfInstanceQueryBuilder iWfInstanceQueryBuilder, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithObjectField("wfInstances", alias, iWfInstanceQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithWfInstances(IWfInstanceQueryBuilder iWfInstanceQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("wfInstances", alias, iWfInstanceQueryBuilder, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptWfInstances() => ExceptField("wfInstances");
         /// <summary>
         /// Requests the paged connection of instances. Every argument left null is left out of the
@@ -44,27 +44,27 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// arguments are not checked against each other here, so combining first with last, or
         /// after with before, reaches the server as given.
         /// </summary>
-        public WfProcessTypeQueryBuilder WithWfInstancesPg(WfInstancePagedConnectionQueryBuilder wfInstancePagedConnectionQueryBuilder, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> after = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> first = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> before = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> last = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfInstanceOrderItemInput>> orderby = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<WfInstanceQueryFilterInput> filter = null, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null)
+        public WfProcessTypeQueryBuilder WithWfInstancesPg(WfInstancePagedConnectionQueryBuilder wfInstancePagedConnectionQueryBuilder, QueryBuilderParameter<string> after = null, QueryBuilderParameter<int?> first = null, QueryBuilderParameter<string> before = null, QueryBuilderParameter<int?> last = null, QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfInstanceOrderItemInput>> orderby = null, QueryBuilderParameter<WfInstanceQueryFilterInput> filter = null, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             // A fresh list is made on every call, so repeated calls never share argument state. If
             // every argument is null the list stays empty, and an empty list is passed on instead
             // of null.
             var argumentMetadata = new System.Collections.Generic.List<QueryBuilderArgumentInfo>();
             if (after != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
             if (first != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
             if (before != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
             if (last != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
             if (orderby != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
             // The argument list goes to WithObjectField together with the directives. The nested
             // builder decides which connection fields, such as edges or page info, are selected.
-            return WithObjectField("wfInstancesPg", alias, wfInstancePagedConnectionQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, argumentMetadata);
+            return WithObjectField("wfInstancesPg", alias, wfInstancePagedConnectionQueryBuilder, new GraphQlDirective[]{include,skip}, argumentMetadata);
         }
         public WfProcessTypeQueryBuilder ExceptWfInstancesPg() => ExceptField("wfInstancesPg");
         /// <summary>
@@ -72,74 +72,74 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// connection field wfInstancesCr. The after and before cursors are strings the server is
         /// expected to accept.
         /// </summary>
-        public WfProcessTypeQueryBuilder WithWfInstancesCr(WfInstanceCursoredConnectionQueryBuilder wfInstanceCursoredConnectionQueryBuilder, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> after = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> first = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> before = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> last = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfInstanceOrderItemInput>> orderby = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<WfInstanceQueryFilterInput> filter = null, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null)
+        public WfProcessTypeQueryBuilder WithWfInstancesCr(WfInstanceCursoredConnectionQueryBuilder wfInstanceCursoredConnectionQueryBuilder, QueryBuilderParameter<string> after = null, QueryBuilderParameter<int?> first = null, QueryBuilderParameter<string> before = null, QueryBuilderParameter<int?> last = null, QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfInstanceOrderItemInput>> orderby = null, QueryBuilderParameter<WfInstanceQueryFilterInput> filter = null, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             var argumentMetadata = new System.Collections.Generic.List<QueryBuilderArgumentInfo>();
             if (after != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
             if (first != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
             if (before != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
             if (last != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
             if (orderby != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
             // Only the field name and the builder type differ from the paged version. A change to
             // the argument rules needs to be made in all four connection methods.
-            return WithObjectField("wfInstancesCr", alias, wfInstanceCursoredConnectionQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, argumentMetadata);
+            return WithObjectField("wfInstancesCr", alias, wfInstanceCursoredConnectionQueryBuilder, new GraphQlDirective[]{include,skip}, argumentMetadata);
         }
         public WfProcessTypeQueryBuilder ExceptWfInstancesCr() => ExceptField("wfInstancesCr");
         /// <summary>
         /// Plain list of related process configs, with no paging, ordering or filtering arguments.
         /// Every config the server returns for this type is included.
         /// </summary>
-        public WfProcessTypeQueryBuilder WithWfProcessConfigs(IWfProcessConfigQueryBuilder iWfProcessConfigQueryBuilder, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null) => WithObjectField("wfProcessConfigs", alias, iWfProcessConfigQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, null);
+        public WfProcessTypeQueryBuilder WithWfProcessConfigs(IWfProcessConfigQueryBuilder iWfProcessConfigQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null) => WithObjectField("wfProcessConfigs", alias, iWfProcessConfigQueryBuilder, new GraphQlDirective[]{include,skip}, null);
         public WfProcessTypeQueryBuilder ExceptWfProcessConfigs() => ExceptField("wfProcessConfigs");
         /// <summary>
         /// Paged connection of process configs. The argument handling matches WithWfInstancesPg,
         /// but the ordering and filter inputs are the WfProcessConfig types.
         /// </summary>
-        public WfProcessTypeQueryBuilder WithWfProcessConfigsPg(WfProcessConfigPagedConnectionQueryBuilder wfProcessConfigPagedConnectionQueryBuilder, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> after = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> first = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> before = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> last = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfProcessConfigOrderItemInput>> orderby = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<WfProcessConfigQueryFilterInput> filter = null, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null)
+        public WfProcessTypeQueryBuilder WithWfProcessConfigsPg(WfProcessConfigPagedConnectionQueryBuilder wfProcessConfigPagedConnectionQueryBuilder, QueryBuilderParameter<string> after = null, QueryBuilderParameter<int?> first = null, QueryBuilderParameter<string> before = null, QueryBuilderParameter<int?> last = null, QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfProcessConfigOrderItemInput>> orderby = null, QueryBuilderParameter<WfProcessConfigQueryFilterInput> filter = null, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             var argumentMetadata = new System.Collections.Generic.List<QueryBuilderArgumentInfo>();
             if (after != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
             if (first != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
             if (before != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
             if (last != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
             if (orderby != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("wfProcessConfigsPg", alias, wfProcessConfigPagedConnectionQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, argumentMetadata);
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
+            return WithObjectField("wfProcessConfigsPg", alias, wfProcessConfigPagedConnectionQueryBuilder, new GraphQlDirective[]{include,skip}, argumentMetadata);
         }
         public WfProcessTypeQueryBuilder ExceptWfProcessConfigsPg() => ExceptField("wfProcessConfigsPg");
         /// <summary>
         /// Cursored connection of process configs, with the same argument rules as the other
         /// connection methods.
         /// </summary>
-        public WfProcessTypeQueryBuilder WithWfProcessConfigsCr(WfProcessConfigCursoredConnectionQueryBuilder wfProcessConfigCursoredConnectionQueryBuilder, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> after = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> first = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<string> before = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<int?> last = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfProcessConfigOrderItemInput>> orderby = null, QUAVEREL.GraphQlApiManager.QueryBuilderParameter<WfProcessConfigQueryFilterInput> filter = null, string alias = null, QUAVEREL.GraphQlApiManager.IncludeDirective include = null, QUAVEREL.GraphQlApiManager.SkipDirective skip = null)
+        public WfProcessTypeQueryBuilder WithWfProcessConfigsCr(WfProcessConfigCursoredConnectionQueryBuilder wfProcessConfigCursoredConnectionQueryBuilder, QueryBuilderParameter<string> after = null, QueryBuilderParameter<int?> first = null, QueryBuilderParameter<string> before = null, QueryBuilderParameter<int?> last = null, QueryBuilderParameter<System.Collections.Generic.IEnumerable<WfProcessConfigOrderItemInput>> orderby = null, QueryBuilderParameter<WfProcessConfigQueryFilterInput> filter = null, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
             var argumentMetadata = new System.Collections.Generic.List<QueryBuilderArgumentInfo>();
             if (after != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "after", ArgumentValue = after});
             if (first != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "first", ArgumentValue = first});
             if (before != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "before", ArgumentValue = before});
             if (last != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "last", ArgumentValue = last});
             if (orderby != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "orderby", ArgumentValue = orderby});
             if (filter != null)
-                argumentMetadata.Add(new QUAVEREL.GraphQlApiManager.QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
-            return WithObjectField("wfProcessConfigsCr", alias, wfProcessConfigCursoredConnectionQueryBuilder, new QUAVEREL.GraphQlApiManager.GraphQlDirective[]{include,skip}, argumentMetadata);
+                argumentMetadata.Add(new QueryBuilderArgumentInfo{ArgumentName = "filter", ArgumentValue = filter});
+            return WithObjectField("wfProcessConfigsCr", alias, wfProcessConfigCursoredConnectionQueryBuilder, new GraphQlDirective[]{include,skip}, argumentMetadata);
         }
         public WfProcessTypeQueryBuilder ExceptWfProcessConfigsCr() => ExceptField("wfProcessConfigsCr");
         /// <summary>
@@ -156,6 +156,6 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// its concrete builder class, not an interface, which matches the parameter types of the
         /// Pg and Cr methods.
         /// </summary>
-        private static readonly QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata[] AllFieldMetadata = new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata[]{new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "isnProcessType", IsComplex = true},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "isnLibrary", IsComplex = true},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "processTypeName", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "processTypeDescription", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "deleted", IsComplex = true},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "note", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "deleteCompleted", IsComplex = true},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "instanceLimitType", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "kindObject", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "metaData", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "startForm", IsComplex = false},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfLibrary", IsComplex = true, QueryBuilderType = typeof(IWfLibraryQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfInstances", IsComplex = true, QueryBuilderType = typeof(IWfInstanceQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfInstancesPg", IsComplex = true, QueryBuilderType = typeof(WfInstancePagedConnectionQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfInstancesCr", IsComplex = true, QueryBuilderType = typeof(WfInstanceCursoredConnectionQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfProcessConfigs", IsComplex = true, QueryBuilderType = typeof(IWfProcessConfigQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfProcessConfigsPg", IsComplex = true, QueryBuilderType = typeof(WfProcessConfigPagedConnectionQueryBuilder)},new QUAVEREL.GraphQlApiManager.GraphQlFieldMetadata() {Name = "wfProcessConfigsCr", IsComplex = true, QueryBuilderType = typeof(WfProcessConfigCursoredConnectionQueryBuilder)}};
+        private static readonly GraphQlFieldMetadata[] AllFieldMetadata = new GraphQlFieldMetadata[]{new GraphQlFieldMetadata() {Name = "isnProcessType", IsComplex = true},new GraphQlFieldMetadata() {Name = "isnLibrary", IsComplex = true},new GraphQlFieldMetadata() {Name = "processTypeName", IsComplex = false},new GraphQlFieldMetadata() {Name = "processTypeDescription", IsComplex = false},new GraphQlFieldMetadata() {Name = "deleted", IsComplex = true},new GraphQlFieldMetadata() {Name = "note", IsComplex = false},new GraphQlFieldMetadata() {Name = "deleteCompleted", IsComplex = true},new GraphQlFieldMetadata() {Name = "instanceLimitType", IsComplex = false},new GraphQlFieldMetadata() {Name = "kindObject", IsComplex = false},new GraphQlFieldMetadata() {Name = "metaData", IsComplex = false},new GraphQlFieldMetadata() {Name = "startForm", IsComplex = false},new GraphQlFieldMetadata() {Name = "wfLibrary", IsComplex = true, QueryBuilderType = typeof(IWfLibraryQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfInstances", IsComplex = true, QueryBuilderType = typeof(IWfInstanceQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfInstancesPg", IsComplex = true, QueryBuilderType = typeof(WfInstancePagedConnectionQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfInstancesCr", IsComplex = true, QueryBuilderType = typeof(WfInstanceCursoredConnectionQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfProcessConfigs", IsComplex = true, QueryBuilderType = typeof(IWfProcessConfigQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfProcessConfigsPg", IsComplex = true, QueryBuilderType = typeof(WfProcessConfigPagedConnectionQueryBuilder)},new GraphQlFieldMetadata() {Name = "wfProcessConfigsCr", IsComplex = true, QueryBuilderType = typeof(WfProcessConfigCursoredConnectionQueryBuilder)}};
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text.Json;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

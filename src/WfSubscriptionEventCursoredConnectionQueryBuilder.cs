@@ -30,19 +30,19 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
         public WfSubscriptionEventCursoredConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder ExceptAny() => ExceptField("any");
         public WfSubscriptionEventCursoredConnectionQueryBuilder WithEdges(WfSubscriptionEventCursoredEdgeQueryBuilder wfSubscriptionEventCursoredEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, wfSubscriptionEventCursoredEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, wfSubscriptionEventCursoredEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
@@ -52,7 +52,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public WfSubscriptionEventCursoredConnectionQueryBuilder WithPageInfo(CursoredPageInfoQueryBuilder cursoredPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, cursoredPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
@@ -62,7 +62,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public WfSubscriptionEventCursoredConnectionQueryBuilder WithItems(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iWfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredConnectionQueryBuilder ExceptItems() => ExceptField("items");

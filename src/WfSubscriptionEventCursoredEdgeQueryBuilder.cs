@@ -25,13 +25,13 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
 
         public WfSubscriptionEventCursoredEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
         public WfSubscriptionEventCursoredEdgeQueryBuilder WithNode(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iWfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredEdgeQueryBuilder ExceptNode() => ExceptField("node");
@@ -40,7 +40,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public WfSubscriptionEventCursoredEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventCursoredEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");

@@ -65,7 +65,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public CreateWfSubscriptionEventPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         /// <summary>
         /// Removes the field by its schema name, so this string must equal the one in
@@ -78,7 +78,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfSubscriptionEventPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptSuccess()
         {
@@ -87,7 +87,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfSubscriptionEventPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptMessage()
         {
@@ -96,7 +96,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfSubscriptionEventPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptMessageCode()
         {
@@ -105,7 +105,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfSubscriptionEventPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptMessageData()
         {
@@ -114,7 +114,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public CreateWfSubscriptionEventPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptSystemMessage()
         {
@@ -127,7 +127,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public CreateWfSubscriptionEventPayloadQueryBuilder WithData(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iWfSubscriptionEventQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public CreateWfSubscriptionEventPayloadQueryBuilder ExceptData()
         {
@@ -191,7 +191,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithClientMutationId(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("clientMutationId", alias, new [] {include,skip});
+            return WithScalarField("clientMutationId", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptClientMutationId()
         {
@@ -200,7 +200,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithSuccess(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("success", alias, new [] {include,skip});
+            return WithScalarField("success", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptSuccess()
         {
@@ -209,7 +209,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("message", alias, new [] {include,skip});
+            return WithScalarField("message", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptMessage()
         {
@@ -218,7 +218,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithMessageCode(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageCode", alias, new [] {include,skip});
+            return WithScalarField("messageCode", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptMessageCode()
         {
@@ -227,7 +227,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithMessageData(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("messageData", alias, new [] {include,skip});
+            return WithScalarField("messageData", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptMessageData()
         {
@@ -236,7 +236,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithSystemMessage(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("systemMessage", alias, new [] {include,skip});
+            return WithScalarField("systemMessage", alias, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptSystemMessage()
         {
@@ -249,7 +249,7 @@ namespace QUAVEREL.GraphQlApiManager.Schema {
         /// </summary>
         public UpdateWfSubscriptionEventPayloadQueryBuilder WithData(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("data", alias, iWfSubscriptionEventQueryBuilder, new [] {include,skip});
+            return WithObjectField("data", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] {include,skip});
         }
         public UpdateWfSubscriptionEventPayloadQueryBuilder ExceptData()
         {

@@ -30,19 +30,19 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
 
         public WfSubscriptionEventPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
         public WfSubscriptionEventPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
         public WfSubscriptionEventPagedConnectionQueryBuilder WithEdges(WfSubscriptionEventPagedEdgeQueryBuilder wfSubscriptionEventPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, wfSubscriptionEventPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, wfSubscriptionEventPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
@@ -51,7 +51,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public WfSubscriptionEventPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
@@ -60,7 +60,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public WfSubscriptionEventPagedConnectionQueryBuilder WithItems(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iWfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedConnectionQueryBuilder ExceptItems() => ExceptField("items");

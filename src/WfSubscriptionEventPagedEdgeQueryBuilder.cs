@@ -25,13 +25,13 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
 
         public WfSubscriptionEventPagedEdgeQueryBuilder WithCursor(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("cursor", alias, new[] { include, skip });
+            return WithScalarField("cursor", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedEdgeQueryBuilder ExceptCursor() => ExceptField("cursor");
         public WfSubscriptionEventPagedEdgeQueryBuilder WithNode(IWfSubscriptionEventQueryBuilder iWfSubscriptionEventQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("node", alias, iWfSubscriptionEventQueryBuilder, new[] { include, skip });
+            return WithObjectField("node", alias, iWfSubscriptionEventQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedEdgeQueryBuilder ExceptNode() => ExceptField("node");
@@ -40,7 +40,7 @@ new GraphQlFieldMetadata { Name = "fullTextHit", IsComplex = true, QueryBuilderT
         /// </summary>
         public WfSubscriptionEventPagedEdgeQueryBuilder WithFullTextHit(FullTextHitQueryBuilder fullTextHitQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new[] { include, skip });
+            return WithObjectField("fullTextHit", alias, fullTextHitQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionEventPagedEdgeQueryBuilder ExceptFullTextHit() => ExceptField("fullTextHit");

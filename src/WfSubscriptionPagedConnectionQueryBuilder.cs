@@ -27,25 +27,25 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
 
         public WfSubscriptionPagedConnectionQueryBuilder WithTotalCount(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("totalCount", alias, new[] { include, skip });
+            return WithScalarField("totalCount", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionPagedConnectionQueryBuilder ExceptTotalCount() => ExceptField("totalCount");
         public WfSubscriptionPagedConnectionQueryBuilder WithAny(string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithScalarField("any", alias, new[] { include, skip });
+            return WithScalarField("any", alias, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionPagedConnectionQueryBuilder ExceptAny() => ExceptField("any");
         public WfSubscriptionPagedConnectionQueryBuilder WithEdges(WfSubscriptionPagedEdgeQueryBuilder wfSubscriptionPagedEdgeQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("edges", alias, wfSubscriptionPagedEdgeQueryBuilder, new[] { include, skip });
+            return WithObjectField("edges", alias, wfSubscriptionPagedEdgeQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionPagedConnectionQueryBuilder ExceptEdges() => ExceptField("edges");
         public WfSubscriptionPagedConnectionQueryBuilder WithPageInfo(PagedPageInfoQueryBuilder pagedPageInfoQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new[] { include, skip });
+            return WithObjectField("pageInfo", alias, pagedPageInfoQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionPagedConnectionQueryBuilder ExceptPageInfo() => ExceptField("pageInfo");
@@ -55,7 +55,7 @@ new GraphQlFieldMetadata { Name = "items", IsComplex = true, QueryBuilderType = 
         /// </summary>
         public WfSubscriptionPagedConnectionQueryBuilder WithItems(IWfSubscriptionQueryBuilder iWfSubscriptionQueryBuilder, string alias = null, IncludeDirective include = null, SkipDirective skip = null)
         {
-            return WithObjectField("items", alias, iWfSubscriptionQueryBuilder, new[] { include, skip });
+            return WithObjectField("items", alias, iWfSubscriptionQueryBuilder, new GraphQlDirective[] { include, skip });
         }
 
         public WfSubscriptionPagedConnectionQueryBuilder ExceptItems() => ExceptField("items");

@@ -5,11 +5,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
 
 using System.Net.Http.Json;
-using GraphQL;
-using GraphQL.Client.Abstractions.Websocket;
-using GraphQL.Client.Http;
-using GraphQL.Client.Serializer.Newtonsoft;
-using log4net;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace QUAVEREL.GraphQlApiManager.Schema

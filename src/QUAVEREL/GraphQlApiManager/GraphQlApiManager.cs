@@ -97,7 +97,7 @@ namespace QUAVEREL.GraphQlApiManager
         {
             // The query text is built compactly with Formatting.None; the indentation value has
             // effect only with indented formatting.
-            return await _requestSenderManager.PostGqlAsync<T>(builder.Build(Formatting.None, indentation: 2), GenerateUrlParameters(cardId, cabinetId, urlParameters));
+            return await _requestSenderManager.PostGqlAsync<T>(builder.Build(Formatting.None, indentationSize: 2), GenerateUrlParameters(cardId, cabinetId, urlParameters));
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace QUAVEREL.GraphQlApiManager
         {
             // Mutations go through the same POST path as queries; only the builder's content
             // differs.
-            return await _requestSenderManager.PostGqlAsync<T>(builder.Build(Formatting.None, indentation: 2), GenerateUrlParameters(cardId, cabinetId, urlParameters));
+            return await _requestSenderManager.PostGqlAsync<T>(builder.Build(Formatting.None, indentationSize: 2), GenerateUrlParameters(cardId, cabinetId, urlParameters));
         }
 
         /// <summary>

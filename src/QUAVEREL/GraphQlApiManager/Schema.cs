@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions.Utilities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -38,6 +39,12 @@ public class ArJsonConverter : JsonConverter
         foreach (var (name, value1) in objJson)
         {
             dict.Add(name, value1);
+        }
+
+        // An interface-typed member is read into the class that implements it.
+        if (objectType.IsInterface)
+        {
+            objectType = objectType.Assembly.GetTypes().Single(type => type.IsClass && objectType.IsAssignableFrom(type));
         }
 
         // objectType needs a constructor that takes this dictionary.

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
-using QUAVEREL.GraphQlApiManager.Exceptions;
+using System.Threading.Tasks;
 using QUAVEREL.GraphQlApiManager.Extensions;
 using QUAVEREL.GraphQlApiManager.Interfaces;
 using QUAVEREL.GraphQlApiManager.Models;
@@ -55,7 +58,7 @@ internal class BuildDocRcManager
         var fileTemplateInfo = await GetFileTemplateInfoAsync(fileTemplateIsn.Value);
         // A template that was not found or is marked deleted (Deleted == 1) is skipped, and the
         // card is returned without files.
-        if (fileTemplateInfo is null or { Deleted: 1 })
+        if (fileTemplateInfo is null or { Deleted: 1L })
             return;
         var fdulzTemplateId = await SendTemplateToFdulz(fileTemplateInfo);
         // The upload can fail or return no id; in that case the card gets no file rather than a
@@ -82,7 +85,7 @@ internal class BuildDocRcManager
             .WithDocDefaultValuesCr(
                 new DocDefaultValueCursoredConnectionQueryBuilder()
                     .WithItems(new IDocDefaultValueQueryBuilder().WithValue()),
-                options: QueryBuilderParameter<DocDefaultValueQueryFilterInput?>.FromObject(
+                filter: QueryBuilderParameter<DocDefaultValueQueryFilterInput?>.FromObject(
                     new DocDefaultValueQueryFilterInput()
                     {
                         DefaultId = new NullableStringOperationSet()
@@ -155,7 +158,7 @@ internal class BuildDocRcManager
                                 .WithApiName()
                                 .WithGqlApiName()
                                 .WithArType())),
-                options: QueryBuilderParameter<ArDocgroupQueryFilterInput?>.FromObject(
+                filter: QueryBuilderParameter<ArDocgroupQueryFilterInput?>.FromObject(
                     new ArDocgroupQueryFilterInput()
                     {
                         Docgroup = new DocgroupClXToOneOperationSet()
@@ -272,8 +275,8 @@ internal class BuildDocRcManager
                         .WithRegCount()
                         .WithTransparent()
                         .WithSetTransparentPare())
-                , DateTime.SpecifyKind(DateTime.Today, DateTimeKind.Utc)
-                , dueDocGroup: dueDocGroup
+                , DateTime.SpecifyKind(docDate, DateTimeKind.Utc)
+                , dueDocgroup: dueDocGroup
                 , regRcFromPrj: regRcFromPrj
                 , isnLinkPrj: isnLinkPrj);
 

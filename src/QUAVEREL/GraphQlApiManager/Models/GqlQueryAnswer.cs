@@ -19,8 +19,8 @@ namespace QUAVEREL.GraphQlApiManager.Models
 		[Newtonsoft.Json.JsonConverter(typeof(Converters.ConcreteConverter<GqlQueryPgAnswerPageInfo>))]
 		public IGqlQueryPgAnswerPageInfo PageInfo { get; set; }
 		/// <summary>
-		/// Edges has no concrete converter attribute, so reading it needs another way to pick
-		/// GqlQueryPgAnswerEdge&lt;T&gt;.
+		/// Edges has no converter attribute here: Newtonsoft takes the item converter that picks
+		/// GqlQueryPgAnswerEdge&lt;T&gt; from the JsonProperty attribute on IGqlQueryPgAnswer&lt;T&gt;.Edges.
 		/// </summary>
 		public IGqlQueryPgAnswerEdge<T>[] Edges { get; set; }
 		public T[] Items { get; set; }

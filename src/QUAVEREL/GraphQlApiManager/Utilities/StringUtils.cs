@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 
@@ -11,7 +12,7 @@ namespace QUAVEREL.GraphQlApiManager.Utilities
         /// Null passes through unchanged; any other string is converted via PascalCase and then its
         /// first letter is lowered.
         /// </summary>
-        public static string ToCamelCase(string s)
+        public static string ToCamelCase(this string s)
         {
             if (s == null)
                 return null;
