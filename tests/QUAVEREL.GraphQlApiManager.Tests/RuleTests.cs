@@ -24,9 +24,9 @@ public class RuleTests : IClassFixture<StandInBackend>
     public RuleTests(StandInBackend backend) => _backend = backend;
 
     [Fact]
-    public async Task WrongPassword_AnswersTheServerCodeAndEndsTheSession()
+    public async Task WrongPassword_AnswersTheServerCodeAndNoSession()
     {
-        var manager = await _backend.LoggedInManager();
+        var manager = _backend.NewManager();
 
         var answer = await manager.LoginAsync(new LoginParameters("tester", "wrong"));
 

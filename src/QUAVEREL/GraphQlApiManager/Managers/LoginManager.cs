@@ -22,7 +22,7 @@ namespace QUAVEREL.GraphQlApiManager.Managers
         }
 
         /// <summary>
-        /// Истина от успешного входа до выхода; неудачный вход сбрасывает признак
+        /// Истина от успешного входа до выхода
         /// </summary>
         public bool IsLogin { get; private set; }
 
@@ -36,7 +36,7 @@ namespace QUAVEREL.GraphQlApiManager.Managers
             };
 
             var answer = await SendAsync(LoginUrl, loginData);
-            IsLogin = answer.Success;
+            IsLogin |= answer.Success;
             return answer;
         }
 
