@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -202,6 +203,21 @@ public class RuleTests : IClassFixture<StandInBackend>
         var input = new DocRc { KindDoc = 1L, ArRcValue = new ArRcValue(fields) }.ToCreateDocRcDataInput();
 
         Assert.Equal(expected, input.ArRcValue.Value.CreateArRcValue.Value.RcKind.Value);
+    }
+
+    [Fact]
+    public void ArValueName_IsCamelCasedAlikeInATurkishCulture()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+        try
+        {
+            Assert.Equal(new[] { "isCitizen" }, Names(new CreateArRcValueDataInput().WithArValue("IS_CITIZEN", 1L)));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]

@@ -56,7 +56,7 @@ namespace QUAVEREL.GraphQlApiManager.Utilities
                 return word;
 
             // Only the first character is lowered, e.g. "IsnCitizen" gives "isnCitizen".
-            return string.Concat(word.Substring(0, 1).ToLower(), word.AsSpan(1));
+            return string.Concat(word.Substring(0, 1).ToLowerInvariant(), word.AsSpan(1));
         }
     }
 }
