@@ -36,9 +36,9 @@ public class ArJsonConverter : JsonConverter
         // Names differing only in case collide here, and Add throws on the second one.
         var dict = new Dictionary<string, dynamic>(StringComparer.OrdinalIgnoreCase);
 
-        foreach (var (name, value1) in objJson)
+        foreach (var (name, value) in objJson)
         {
-            dict.Add(name, value1);
+            dict.Add(name, value);
         }
 
         // An interface-typed member is read into the class that implements it.

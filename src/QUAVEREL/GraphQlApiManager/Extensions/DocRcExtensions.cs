@@ -18,11 +18,11 @@ public static class DocRcExtensions
         CreateDocRcDataInput op = BuildHelper.ToCreateDataInput<CreateDocRcDataInput>(rc);
         if (rc.ArRcValue is not null)
         {
-            op.ArRcValue = (QueryBuilderParameter<CreateArRcValueOfDocRcDataContainerInput>)new CreateArRcValueOfDocRcDataContainerInput()
+            op.ArRcValue = new CreateArRcValueOfDocRcDataContainerInput()
             {
                 // RcKind is excluded because it is set just below. The other excluded names are
                 // never copied into the create input.
-                CreateArRcValue = (QueryBuilderParameter<CreateArRcValueDataInput>)BuildHelper.ConvertAr<CreateArRcValueDataInput>(rc.ArRcValue, new[] { "RcKind", "DocRc", "IsnRc", "__typename" })
+                CreateArRcValue = BuildHelper.ConvertAr<CreateArRcValueDataInput>(rc.ArRcValue, new[] { "RcKind", "DocRc", "IsnRc", "__typename" })
             };
 
             // When the attribute carries no RcKind, the document's KindDoc is used instead.
@@ -83,10 +83,10 @@ public static class DocRcExtensions
 
                 if (refRubric.ArRubricValue is not null)
                 {
-                    refRubricDataInput.ArRubricValue = (QueryBuilderParameter<CreateArRubricValueOfRefRubricDataContainerInput>)new CreateArRubricValueOfRefRubricDataContainerInput()
+                    refRubricDataInput.ArRubricValue = new CreateArRubricValueOfRefRubricDataContainerInput()
                     {
                         // Excluded names are dropped from the rubric attribute and not sent.
-                        CreateArRubricValue = (QueryBuilderParameter<CreateArRubricValueDataInput>)BuildHelper.ConvertAr<CreateArRubricValueDataInput>(refRubric.ArRubricValue, new[] { "IsnRefRubric", "RefRubric", "__typename" })
+                        CreateArRubricValue = BuildHelper.ConvertAr<CreateArRubricValueDataInput>(refRubric.ArRubricValue, new[] { "IsnRefRubric", "RefRubric", "__typename" })
                     };
                 }
 

@@ -96,30 +96,30 @@ public static class BuildHelper
         var valueType = value.GetType();
         // The per-attribute setter is a private instance method declared on T itself. If it is
         // missing, an empty T is returned.
-        var arType = fieldType.GetMethod("WithArValueCamelCaseName", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic);
+        var withArValue = fieldType.GetMethod("WithArValueCamelCaseName", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.NonPublic);
 
-        if (arType is null)
+        if (withArValue is null)
         {
             return operation;
         }
 
         // Attribute values are read from the private "_fields" dictionary of the source object. If
         // it is absent or not a dictionary, an empty T is returned.
-        var objValue = valueType.GetField("_fields", BindingFlags.Instance | BindingFlags.NonPublic);
+        var fieldsField = valueType.GetField("_fields", BindingFlags.Instance | BindingFlags.NonPublic);
 
-        if (objValue is null)
+        if (fieldsField is null)
         {
             return operation;
         }
 
-        var v = objValue.GetValue(value) as IDictionary<string, object>;
+        var fields = fieldsField.GetValue(value) as IDictionary<string, object>;
 
-        if (v is null)
+        if (fields is null)
         {
             return operation;
         }
 
-        foreach (var (name, val) in v)
+        foreach (var (name, val) in fields)
         {
             // Excluded names are matched case-insensitively.
             if (excludeFields is not null && excludeFields.Any(el => el.Equals(name, StringComparison.OrdinalIgnoreCase)))
@@ -129,7 +129,7 @@ public static class BuildHelper
 
             // Only a result of type T replaces the current instance, so each call builds on the
             // previous one.
-            var result = arType.Invoke(operation, new object[] { name, val });
+            var result = withArValue.Invoke(operation, new object[] { name, val });
             if (result is T res)
             {
                 operation = res;

@@ -42,8 +42,7 @@ internal class BuildDocRcManager
         var data = rcTemplate.ToCreateDocRcDataInput();
         // The file template is looked up only after the rubric values are set, and it is attached
         // to the converted input, not to the fetched card.
-        var task = AddFiles(data, dueDocGroup);
-        await task;
+        await AddFiles(data, dueDocGroup);
         // Keeps only the date part of the planned date, dropping any time of day; a null plan date
         // stays null.
         data.PlanDate = ((DateTime?)data.PlanDate?.Value)?.Date;
@@ -137,14 +136,13 @@ internal class BuildDocRcManager
 
     private async Task<string?> SendTemplateToFdulz(DocTemplates fileTemplateInfo)
     {
-        var ans1 = await _manager.DownloadFile(fileTemplateInfo.Filecontents);
-        if (!ans1.Success)
+        var downloadAnswer = await _manager.DownloadFile(fileTemplateInfo.Filecontents);
+        if (!downloadAnswer.Success)
             return null;
-        var stream = ans1.Content;
 
         // Uploads under the template name. The downloaded stream is not disposed here.
-        var ans = await _manager.UploadFile(stream, fileTemplateInfo.NameTemplate);
-        return ans?.FdulzId;
+        var uploadAnswer = await _manager.UploadFile(downloadAnswer.Content, fileTemplateInfo.NameTemplate);
+        return uploadAnswer?.FdulzId;
     }
 
     private async Task<ArParameters> GetArParameters(string dueDocGroup)
@@ -283,8 +281,7 @@ internal class BuildDocRcManager
         query.Build(Formatting.Indented);
         var answer = await _manager.QueryAsync<DocRc>(query);
         // The answer's success flags are not checked here, unlike the other queries.
-        var result = answer.GqlAnswer.Result;
-        return result;
+        return answer.GqlAnswer.Result;
     }
 
 

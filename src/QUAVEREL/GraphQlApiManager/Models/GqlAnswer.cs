@@ -26,10 +26,8 @@ namespace QUAVEREL.GraphQlApiManager.Models
 		public GqlAnswer(GraphQL.GraphQLResponse<T> gqlResponse)
 		{
 			Result = gqlResponse.Data;
-			var qlErrors = gqlResponse.Errors;
-			// A null error list stays null so Success stays true; any error that is not a
-			// GraphQLError reaches GqlError as null.
-			Errors = qlErrors?.Select(el => new GqlError(el as GraphQL.GraphQLError)).ToArray();
+			// A null error list stays null so Success stays true.
+			Errors = gqlResponse.Errors?.Select(el => new GqlError(el)).ToArray();
 		}
 	}
 

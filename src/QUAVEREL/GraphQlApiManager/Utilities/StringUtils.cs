@@ -30,7 +30,7 @@ namespace QUAVEREL.GraphQlApiManager.Utilities
                 return text;
 
             text = text.Replace("_", " ");
-            string seperator = removeUnderscores ? string.Empty : "_";
+            string separator = removeUnderscores ? string.Empty : "_";
             var words = text.Split(' ');
             // A single word skips the join; the result is the same title-cased word.
             if (words.Length <= 1)
@@ -41,7 +41,7 @@ namespace QUAVEREL.GraphQlApiManager.Utilities
                 words[i] = CultureInfo.InvariantCulture.TextInfo.ToTitleCase(words[i].ToLowerInvariant());
             }
 
-            return string.Join(seperator, words);
+            return string.Join(separator, words);
         }
 
         public static string CamelCase(this string value)
