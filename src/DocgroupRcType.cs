@@ -1,24 +1,15 @@
-using QUAVEREL.GraphQlApiManager;
-using Newtonsoft.Json;
-
 namespace QUAVEREL.GraphQlApiManager.Schema
 {
-    /// <summary>
-    /// "docgroup rc type",
-    /// </summary>
-    public enum DocgroupRcType
-    {
-        /// <summary>
-        /// "draft",
-        /// </summary>
-        DRAFT,
-        /// <summary>
-        /// "in_work",
-        /// </summary>
-        IN_WORK,
-        /// <summary>
-        /// "reg",
-        /// </summary>
-        REG,
-    }
+	/// <summary>ВидПринадлежностьКлассификатора</summary>
+	public enum DocgroupRcType
+	{
+		/// <summary>НеОпределен</summary>
+		Unspecified = 0,
+		/// <summary>Входящий</summary>
+		Incoming = 1,
+		/// <summary>ОбращениеГраждан</summary>
+		CitizenLetter = 2,
+		/// <summary>Исходящий</summary>
+		Outgoing = 3,
+	}
 }
