@@ -40,13 +40,9 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
         public QueryBuilderParameter<SortDirection?> BindingType { get => (QueryBuilderParameter<SortDirection?>)_bindingType.Value; set => _bindingType = new InputPropertyInfo { Name = "bindingType", Value = value }; }
 
-        /// <summary>
-        /// Unlike its sibling fields, CreatedAt takes a DateTimeOffset? instead of a
-        /// SortDirection?. Whatever value is set is sent under "createdAt".
-        /// </summary>
         private InputPropertyInfo _createdAt;
-        [JsonConverter(typeof(QueryBuilderParameterConverter<DateTimeOffset?>))]
-        public QueryBuilderParameter<DateTimeOffset?> CreatedAt { get => (QueryBuilderParameter<DateTimeOffset?>)_createdAt.Value; set => _createdAt = new InputPropertyInfo { Name = "createdAt", Value = value }; }
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> CreatedAt { get => (QueryBuilderParameter<SortDirection?>)_createdAt.Value; set => _createdAt = new InputPropertyInfo { Name = "createdAt", Value = value }; }
 
         private InputPropertyInfo _appHostInstance;
         [JsonConverter(typeof(QueryBuilderParameterConverter<AppHostInstanceOrderItemInput>))]

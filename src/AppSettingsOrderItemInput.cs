@@ -84,12 +84,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
         /// <summary>
         /// App settings creation timestamp
         /// </summary>
-        [JsonConverter(typeof(QueryBuilderParameterConverter<DateTimeOffset?>))]
-        public QueryBuilderParameter<DateTimeOffset?> Timestamp
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> Timestamp
         {
-            // Unlike the other sort fields this one takes a DateTimeOffset value rather than a
-            // SortDirection, so it does not set a sort direction.
-            get => (QueryBuilderParameter<DateTimeOffset?>) _timestamp.Value;
+            get => (QueryBuilderParameter<SortDirection?>) _timestamp.Value;
             set => _timestamp = new InputPropertyInfo {Name = "timestamp", Value = value};
         }
 

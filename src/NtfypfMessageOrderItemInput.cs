@@ -70,14 +70,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			get => (QueryBuilderParameter<SortDirection?>)_cito.Value;
 			set => _cito = new InputPropertyInfo { Name = "cito", Value = value };
 		}
-		/// <summary>
-		/// This property wraps DateTimeOffset? rather than SortDirection?, and its converter is
-		/// typed to match.
-		/// </summary>
-		[JsonConverter(typeof(QueryBuilderParameterConverter<DateTimeOffset?>))]
-		public QueryBuilderParameter<DateTimeOffset?> CreatedAt
+		[JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+		public QueryBuilderParameter<SortDirection?> CreatedAt
 		{
-			get => (QueryBuilderParameter<DateTimeOffset?>)_createdAt.Value;
+			get => (QueryBuilderParameter<SortDirection?>)_createdAt.Value;
 			set => _createdAt = new InputPropertyInfo { Name = "createdAt", Value = value };
 		}
 		[JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]

@@ -112,14 +112,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
             set { _templateFileExtension = new InputPropertyInfo { Name = "templateFileExtension", Value = value }; }
         }
 
-        /// <summary>
-        /// The timestamp is ordered by a DateTimeOffset wrapper, unlike the other fields, which
-        /// hold only a sort direction.
-        /// </summary>
-        [JsonConverter(typeof(QueryBuilderParameterConverter<System.DateTimeOffset?>))]
-        public QueryBuilderParameter<System.DateTimeOffset?> TemplateFileTimestamp
+        [JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+        public QueryBuilderParameter<SortDirection?> TemplateFileTimestamp
         {
-            get { return (QueryBuilderParameter<System.DateTimeOffset?>)_templateFileTimestamp.Value; }
+            get { return (QueryBuilderParameter<SortDirection?>)_templateFileTimestamp.Value; }
             set { _templateFileTimestamp = new InputPropertyInfo { Name = "templateFileTimestamp", Value = value }; }
         }
 

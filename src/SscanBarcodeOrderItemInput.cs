@@ -27,10 +27,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			set { _isnBarcode = new InputPropertyInfo() { Name = "isnBarcode", Value = value }; }
 		}
 
-        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.DateTimeOffset?>))]
-		public QueryBuilderParameter<System.DateTimeOffset?> CreatedAt
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+		public QueryBuilderParameter<SortDirection?> CreatedAt
 		{
-			get { return (QueryBuilderParameter<System.DateTimeOffset?>)_createdAt.Value; }
+			get { return (QueryBuilderParameter<SortDirection?>)_createdAt.Value; }
 			set { _createdAt = new InputPropertyInfo() { Name = "createdAt", Value = value }; }
 		}
 

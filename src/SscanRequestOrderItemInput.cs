@@ -47,15 +47,10 @@ namespace QUAVEREL.GraphQlApiManager.Schema
 			set { _isnRequest = new InputPropertyInfo() { Name = "isnRequest", Value = value }; }
 		}
 
-        /// <summary>
-        /// This is the one property on this input typed as DateTimeOffset? instead of
-        /// SortDirection?. Only the converter and the cast in the getter need to agree on that
-        /// type.
-        /// </summary>
-        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<System.DateTimeOffset?>))]
-		public QueryBuilderParameter<System.DateTimeOffset?> CreatedAt
+        [Newtonsoft.Json.JsonConverter(typeof(QueryBuilderParameterConverter<SortDirection?>))]
+		public QueryBuilderParameter<SortDirection?> CreatedAt
 		{
-			get { return (QueryBuilderParameter<System.DateTimeOffset?>)_createdAt.Value; }
+			get { return (QueryBuilderParameter<SortDirection?>)_createdAt.Value; }
 			set { _createdAt = new InputPropertyInfo() { Name = "createdAt", Value = value }; }
 		}
 

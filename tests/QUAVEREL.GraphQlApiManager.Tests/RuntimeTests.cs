@@ -69,6 +69,7 @@ public class RuntimeTests
             Assert.Equal("{isNull: false}", Literal(new NullableStringOperationSet { IsNull = false }));
             Assert.Equal("{equal: null}", Literal(new NullableStringOperationSet { Equal = null }));
             Assert.Equal("{}", Literal(new NullableStringOperationSet()));
+            Assert.Equal("{createdAt: Desc}", Literal(new SscanRequestOrderItemInput { CreatedAt = SortDirection.Desc }));
         }
         finally
         {
