@@ -27,7 +27,7 @@ Console.WriteLine($"query: {cards.Success}, {cards.GqlAnswer?.Result?.TotalCount
 var upload = await api.UploadFile(new MemoryStream(Encoding.UTF8.GetBytes("Hello from the example")), "hello.txt");
 Console.WriteLine($"upload: {upload.Success}, id {upload.FdulzId}");
 var download = await api.DownloadFile(upload.FdulzId);
-Console.WriteLine($"download: {download.Success}, \"{(download.Content == null ? null : await new StreamReader(download.Content).ReadToEndAsync())}\"");
+Console.WriteLine($"download: {download.Success}, {download.FileName}: \"{(download.Content == null ? null : await new StreamReader(download.Content).ReadToEndAsync())}\"");
 
 var template = await api.GetRcCreateTemplate("0.2", DateTime.Today);
 Console.WriteLine($"template: group {template?.DueDocgroup?.Value}, {template?.RefRubrics?.Value?.Count()} rubrics, {template?.RefFiles?.Value?.Count()} files");

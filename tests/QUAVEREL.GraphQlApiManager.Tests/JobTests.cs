@@ -91,6 +91,7 @@ public class JobTests : IClassFixture<StandInBackend>
         Assert.True(answer.Success);
         var expected = await File.ReadAllTextAsync(Path.Combine(AppContext.BaseDirectory, "../../../../../stubs/Backend/files/tpl-7003"));
         Assert.Equal(expected, await new StreamReader(answer.Content).ReadToEndAsync());
+        Assert.Equal("memo-template", answer.FileName);
     }
 
     [Fact]

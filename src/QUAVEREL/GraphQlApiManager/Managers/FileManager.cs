@@ -24,7 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Managers
         }
 
         /// <summary>
-        /// Скачать файл по handle. fileName в запрос не передаётся (имя отдаёт сервер в Content-Disposition).
+        /// Скачать файл по handle. fileName в запрос не передаётся: имя без расширения берётся из Content-Disposition ответа, без него - fileName.
         /// </summary>
         public async Task<IDownloadFileAnswer> DownloadFile(string handle, string fileName = null)
         {
@@ -38,7 +38,9 @@ namespace QUAVEREL.GraphQlApiManager.Managers
                     return new DownloadFileAnswer(httpResponse);
                 }
 
-                return new DownloadFileAnswer(httpResponse, await response.Content.ReadAsStreamAsync());
+                var contentDisposition = response.Content.Headers.ContentDisposition;
+                return new DownloadFileAnswer(httpResponse, await response.Content.ReadAsStreamAsync(),
+                    Path.GetFileNameWithoutExtension(contentDisposition?.FileNameStar ?? contentDisposition?.FileName?.Trim('"')) ?? fileName);
             }
             catch (Exception ex)
             {

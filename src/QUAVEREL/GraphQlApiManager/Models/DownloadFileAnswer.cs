@@ -24,10 +24,7 @@ namespace QUAVEREL.GraphQlApiManager.Models
 		}
 
 		public DownloadFileAnswer(Exception exception): this(null, null, null, exception) { }
-		/// <summary>
-		/// Each public constructor fills one outcome; content and file name are never set together.
-		/// </summary>
-		public DownloadFileAnswer(IHttpResponse httpResponse, System.IO.Stream content) : this(httpResponse, content, null, null) { }
+		public DownloadFileAnswer(IHttpResponse httpResponse, System.IO.Stream content, string fileName = null) : this(httpResponse, content, fileName, null) { }
 		public DownloadFileAnswer(IHttpResponse httpResponse) : this(httpResponse, null, null, null) { }
 		public DownloadFileAnswer(IHttpResponse httpResponse, string filename) : this(httpResponse, null, filename, null) { }
 	}
