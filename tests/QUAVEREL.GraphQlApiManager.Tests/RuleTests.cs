@@ -241,6 +241,12 @@ public class RuleTests : IClassFixture<StandInBackend>
     }
 
     [Fact]
+    public async Task RcCreateTemplate_WithoutASession_IsNull()
+    {
+        Assert.Null(await _backend.NewManager().GetRcCreateTemplate("0.2", new DateTime(2024, 5, 1, 0, 0, 0, DateTimeKind.Utc)));
+    }
+
+    [Fact]
     public void RubricDefaultValue_IsConvertedByTheAttributeType()
     {
         var convert = typeof(BuildDocRcManager).GetMethod("ConvertArValue", BindingFlags.NonPublic | BindingFlags.Static)!;

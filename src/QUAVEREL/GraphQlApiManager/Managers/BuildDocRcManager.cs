@@ -25,7 +25,11 @@ internal class BuildDocRcManager
         long? isnLinkPrj = null)
     {
         var arParameters = await GetArParameters(dueDocGroup);
+        if (arParameters is null)
+            return null;
         var rcTemplate = await GetRcTemplate(arParameters, dueDocGroup, docDate, regRcFromPrj, isnLinkPrj);
+        if (rcTemplate is null)
+            return null;
         // Every rubric gets the same set of "T" attribute values, built again for each rubric so
         // that no two rubrics share one instance.
         foreach (var refRubric in rcTemplate.RefRubrics)
@@ -203,8 +207,7 @@ internal class BuildDocRcManager
         var ans = await _manager.QueryAsync<IGqlQueryPgAnswer<ArDocgroup>>(query);
         if (ans.Success && ans.GqlAnswer.Success && ans.GqlAnswer.Result?.Items is not null)
             return new ArParameters(ans.GqlAnswer.Result.Items);
-        // Returns null when the query fails, and the caller reads its properties without a null
-        // check.
+        // Returns null when the query fails; the caller then returns no template.
         return null;
     }
 
@@ -281,7 +284,7 @@ internal class BuildDocRcManager
         query.Build(Formatting.Indented);
         var answer = await _manager.QueryAsync<DocRc>(query);
         // The answer's success flags are not checked here, unlike the other queries.
-        return answer.GqlAnswer.Result;
+        return answer.GqlAnswer?.Result;
     }
 
 
